@@ -1,0 +1,25 @@
+namespace ns_lib_mzscheme_class_14382c106
+{
+	using Scheme.Rep;
+  
+	using Scheme.RT;
+  internal class CodeVector_40_0 : CodeVector {
+    public override int id() {
+      return 2621440;
+    }
+    public override CodeAddress call(int id) {
+      // Builds the accessor closure and binds it to the global in constant slot 3. Returns
+      // unspecified.
+      Instructions.lambda(CodeVector_40_1.instance, 2, 0);
+      Instructions.setreg31();
+      Instructions.reg31();
+      Instructions.setglbl(3);
+      Reg.Result = Factory.Unspecified;
+      return Instructions.rtn();
+    }
+
+    private CodeVector_40_0() : base(1) {
+    }
+    public static readonly CodeVector instance = new CodeVector_40_0();
+  }
+}

@@ -1,0 +1,22 @@
+namespace ns_lib_mzscheme_class_14382c106 {
+using Scheme.RT;
+using Scheme.Rep;
+using Scheme.Rep.Sym;
+using Scheme.Rep.Quo;
+internal class CodeVector_55_0 : Scheme.Rep.CodeVector {
+  public override int id() { return 3604480; }
+  public static readonly Scheme.Rep.CodeVector instance = new CodeVector_55_0();
+  private CodeVector_55_0() : base(1) {}
+
+  public override Scheme.RT.CodeAddress call(int incomingArgCount)
+  {
+  // Builds the accessor closure and stores it in global slot 3; the result is unspecified.
+  Instructions.lambda(CodeVector_55_1.instance, 2, 0);
+  Instructions.setreg31();
+  Instructions.reg31();
+  Instructions.setglbl(3);
+  Reg.Result = Factory.Unspecified;
+  return Instructions.rtn();
+}
+}
+}

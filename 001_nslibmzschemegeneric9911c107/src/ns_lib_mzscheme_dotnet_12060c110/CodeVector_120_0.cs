@@ -1,0 +1,38 @@
+namespace ns_lib_mzscheme_dotnet_12060c110 {
+	using Scheme.RT;
+	using Scheme.Rep;
+
+	class CodeVector_120_0 : CodeVector {
+
+		public override int id() { return 7864320; }
+
+		/// <summary>
+		/// Same shape as 119_0: one make-hash-table call whose result is stored into global slot 3.
+		/// </summary>
+		public override CodeAddress call(int ip) {
+			switch (ip) {
+				case 0:	  // L0
+					Instructions.save_storem_uniform(0);
+					Reg.Register1 = ((Procedure) Reg.Register0).constants[1];
+					Instructions.global(2, "make-hash-table");
+					((ContinuationFrame) Cont.cont).returnIndex = 1;;   // L1 now
+					// On timer expiry execution resumes past the switch, so the pending
+					// one-argument call still happens.
+					if ((Reg.timer = Reg.timer - 1) == 0) return Exn.faultTimer(2);
+					break;
+				case 1: 	// L1
+					Instructions.load_0_0();
+					Instructions.setreg31();
+					Instructions.reg31();
+					Instructions.setglbl(3);
+					Reg.Result = Factory.Unspecified;
+					Instructions.pop0();
+					return Instructions.rtn();
+			}
+			return Instructions.invoke1();
+		}
+
+		CodeVector_120_0() : base(3) { }
+		public static readonly CodeVector instance = new CodeVector_120_0();
+	}
+}

@@ -1,0 +1,24 @@
+namespace ns_lib_mzscheme_dotnet_12060c110 {
+	using Scheme.RT;
+	using Scheme.Rep;
+
+	class CodeVector_122_0 : CodeVector {
+
+		public override int id() { return 7995392; }
+
+		/// <summary>
+		/// Binds a three-argument procedure to global slot 3 at load time.
+		/// </summary>
+		public override CodeAddress call(int ip) {
+			Instructions.lambda(CodeVector_122_1.instance, 2, 0);
+			Instructions.setreg31();
+			Instructions.reg31();
+			Instructions.setglbl(3);
+			Reg.Result = Factory.Unspecified;
+			return Instructions.rtn();
+		}
+
+		CodeVector_122_0() : base(1) { }
+		public static readonly CodeVector instance = new CodeVector_122_0();
+	}
+}

@@ -1,0 +1,41 @@
+namespace ns_lib_mzscheme_dotnet_12060c110 {
+using Scheme.Rep;
+using Scheme.RT;
+
+/// <summary>
+/// Loader for clr-propertyinfo/property-type, one argument info.
+/// </summary>
+public class Loader_81 {
+  /// <summary>
+  /// Slot indices must match CodeVector_81_0. The global cells clr-propertyinfo/%property-type and
+  /// clr-object-&gt;class follow the debug record in this order.
+  /// </summary>
+  public static SObject constants () {
+    return Factory.makeVector
+      (new SObject[] {Factory.False,
+                      Factory.False,
+                      Factory.makeVector
+                        (new SObject[] {Factory.makeVector
+                                          (new SObject[] {Factory.internSymbol ("clr-propertyinfo/property-type"),
+                                                          Factory.False,
+                                                          SFixnum.one,
+                                                          Factory.False,
+                                                          Factory.False,
+                                                          Factory.makePairReversed
+                                                            (Factory.Null,
+                                                             Factory.internSymbol ("info"))}),
+                                        RT.Reg.globalCell ("clr-propertyinfo/%property-type"),
+                                        RT.Reg.globalCell ("clr-object->class")}),
+                      RT.Reg.globalCell ("clr-propertyinfo/property-type")});
+
+  }
+
+  public static readonly CodeVector entrypoint = CodeVector_81_0.instance;
+
+  private Loader_81 () {}
+
+  public static Procedure load () {
+    return new Procedure (entrypoint, constants ());
+  }
+}
+}

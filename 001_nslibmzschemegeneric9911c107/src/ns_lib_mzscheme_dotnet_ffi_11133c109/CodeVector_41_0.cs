@@ -1,0 +1,25 @@
+namespace ns_lib_mzscheme_dotnet_ffi_11133c109 {
+  using Scheme.RT;
+  using Scheme.Rep;
+
+  /// <summary>
+  /// Top-level initializer: creates the CodeVector_41_1 closure and binds it to global slot 3,
+  /// yielding unspecified.
+  /// </summary>
+  class CodeVector_41_0 : Scheme.Rep.CodeVector {
+    public override int id() {
+      return 2686976;
+    }
+    public override CodeAddress call(int context) {
+      Scheme.RT.Instructions.lambda(CodeVector_41_1.instance, 2, 0);
+      Scheme.RT.Instructions.setreg31();
+      Scheme.RT.Instructions.reg31();
+      Scheme.RT.Instructions.setglbl(3);
+      Scheme.RT.Reg.Result = Factory.Unspecified;
+      return Scheme.RT.Instructions.rtn();
+    }
+    private CodeVector_41_0() : base(1) {
+    }
+    public static readonly CodeVector instance = new CodeVector_41_0();
+  }
+}

@@ -1,0 +1,56 @@
+using Scheme.Rep;
+using Scheme.RT;
+
+//------------------
+// Code vector subclass for code block id 9895937.
+//
+
+namespace ns_lib_mzscheme_generic_9911c107 {
+    /// <summary>
+    /// The before or after thunk: swaps the saved cell value with the default object class.
+    /// </summary>
+    class CodeVector_151_1: CodeVector {
+        public override int id() { return 9895937; }
+
+        public override CodeAddress call(int code) {
+            switch (code) {
+                case 0:
+                default: {
+                    // Called by dynamic-wind with no arguments; any other count faults.
+                    if (Reg.Result != SFixnum.zero)
+                        return Exn.faultArgCount(0);
+                    Instructions.save1();
+                    Reg.Result = ((Procedure)Reg.Register0).rib[1];
+                    // Fetches the pending value before touching the global so neither value is
+                    // lost.
+                    Reg.Result = Reg.Result.op_cell_ref();
+                    Instructions.setreg31();
+                    Instructions.store_31_1();
+                    Instructions.global(1, "*default-object-class*");
+                    ((ContinuationFrame)Cont.cont).returnIndex = 1;
+                    if (--Reg.timer == 0) return Exn.faultTimer(2);
+                    goto case 2;
+                }
+                case 1: {
+                    Instructions.load_0_0();
+                    Instructions.setreg31();
+                    Instructions.load_1_1();
+                    Reg.Result = ((Procedure)Reg.Register0).rib[1];
+                    // Updates the cell with the value kept in the frame, completing the swap.
+                    Reg.Result = Reg.Result.op_cell_set(Reg.Register31);
+                    Instructions.global(1, "*default-object-class*");
+                    Instructions.pop1();
+                    if (--Reg.timer == 0) return Exn.faultTimer(3);
+                    goto case 3; //fallthrough
+                }
+                case 2: return Instructions.invoke0();
+                case 3: return Instructions.invoke1();
+            }
+        }
+
+        private CodeVector_151_1(): base(4) {
+        }
+
+        public static readonly CodeVector instance = new CodeVector_151_1();
+    }
+}

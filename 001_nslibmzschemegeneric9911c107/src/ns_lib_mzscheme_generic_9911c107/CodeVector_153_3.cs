@@ -1,0 +1,55 @@
+using Scheme.Rep;
+using Scheme.RT;
+
+//------------------
+// Code vector subclass for code block id 10027011.
+//
+
+namespace ns_lib_mzscheme_generic_9911c107 {
+    /// <summary>
+    /// After thunk restoring the default object class by swapping again.
+    /// </summary>
+    class CodeVector_153_3: CodeVector {
+        public override int id() { return 10027011; }
+
+        public override CodeAddress call(int code) {
+            switch (code) {
+                case 0:
+                default: {
+                    // Called with no arguments.
+                    if (Reg.Result != SFixnum.zero)
+                        return Exn.faultArgCount(0);
+                    Instructions.save1();
+                    Reg.Result = ((Procedure)Reg.Register0).rib[1];
+                    // Fetches the value saved by the before thunk.
+                    Reg.Result = Reg.Result.op_cell_ref();
+                    Instructions.setreg31();
+                    Instructions.store_31_1();
+                    Instructions.global(1, "*default-object-class*");
+                    ((ContinuationFrame)Cont.cont).returnIndex = 1;
+                    if (--Reg.timer == 0) return Exn.faultTimer(2);
+                    goto case 2;
+                }
+                case 1: {
+                    Instructions.load_0_0();
+                    Instructions.setreg31();
+                    Instructions.load_1_1();
+                    Reg.Result = ((Procedure)Reg.Register0).rib[1];
+                    // Updates the cell so a later re-entry swaps the right values.
+                    Reg.Result = Reg.Result.op_cell_set(Reg.Register31);
+                    Instructions.global(1, "*default-object-class*");
+                    Instructions.pop1();
+                    if (--Reg.timer == 0) return Exn.faultTimer(3);
+                    goto case 3; //fallthrough
+                }
+                case 2: return Instructions.invoke0();
+                case 3: return Instructions.invoke1();
+            }
+        }
+
+        private CodeVector_153_3(): base(4) {
+        }
+
+        public static readonly CodeVector instance = new CodeVector_153_3();
+    }
+}

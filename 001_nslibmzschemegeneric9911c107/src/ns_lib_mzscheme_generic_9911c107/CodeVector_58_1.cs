@@ -1,0 +1,33 @@
+using Scheme.RT;
+
+namespace ns_lib_mzscheme_generic_9911c107 {
+    /// <summary>
+    /// Finisher. It returns (apply min lst). The list order does not matter for min, so no reversal
+    /// is done.
+    /// </summary>
+    internal class CodeVector_58_1 : Scheme.Rep.CodeVector {
+        public override int id() {
+            return 3801089;
+        }
+        public override CodeAddress call(int index) {
+            switch(index) {
+                        case 0:
+                // Exactly one argument, the collected list, is required.
+                if (Reg.Result != Scheme.Rep.SFixnum.one)
+                            return Exn.faultArgCount(1);
+                Instructions.movereg_1_2();
+                Instructions.global(/* min */ 1, "min");
+                Instructions.setreg1();
+                Instructions.global(/* apply */ 2, "apply");
+                if ((Reg.timer = (Reg.timer-1)) == 0)
+                            return Exn.faultTimer(1);
+                goto default;
+                        default:
+                return Instructions.invoke2();
+            }
+        }
+        private CodeVector_58_1() : base(2) {
+        }
+        public static readonly Scheme.Rep.CodeVector instance = new CodeVector_58_1();
+    }
+}

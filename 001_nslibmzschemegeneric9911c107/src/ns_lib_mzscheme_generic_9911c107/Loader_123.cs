@@ -1,0 +1,63 @@
+namespace ns_lib_mzscheme_generic_9911c107 {
+using Scheme.RT;
+using Scheme.Rep;
+/// <summary>
+/// Builds the startup procedure that registers &lt;exact-integer&gt; as a class under
+/// &lt;primitive-class&gt;, with &lt;integer&gt; and &lt;exact-rational&gt; listed as its direct
+/// supers.
+/// </summary>
+public class Loader_123 {
+public static SObject constants() {
+  // The entry code fetches items from this table by index, so the slot order must stay as it is;
+  // the bignum and fixnum loaders read the cell that this loader fills.
+  return Factory.makeVector(new SObject[]{
+			       Factory.False,
+Factory.False,
+Factory.makeVector(new SObject[]{
+			               Factory.makeVector(new SObject[]{
+			                                    Factory.False,
+Factory.False,
+SFixnum.zero,
+Factory.False,
+Factory.False,
+Factory.Null}),
+Reg.globalCell("*default-object-class*")}),
+Factory.False,
+Factory.makeVector(new SObject[]{
+			               Factory.makeVector(new SObject[]{
+			                                    Factory.False,
+Factory.False,
+SFixnum.zero,
+Factory.False,
+Factory.False,
+Factory.Null}),
+Reg.globalCell("<primitive-class>"),
+Reg.globalCell("<integer>"),
+Reg.globalCell("<exact-rational>"),
+Factory.internSymbol(":name"),
+Factory.internSymbol("<exact-integer>"),
+Factory.internSymbol(":direct-supers"),
+Reg.globalCell("make")}),
+Factory.False,
+Factory.makeVector(new SObject[]{
+			               Factory.makeVector(new SObject[]{
+			                                    Factory.False,
+Factory.False,
+SFixnum.zero,
+Factory.False,
+Factory.False,
+Factory.Null}),
+Reg.globalCell("*default-object-class*")}),
+Reg.globalCell("dynamic-wind"),
+Reg.globalCell("<exact-integer>")});
+}
+public static readonly CodeVector entrypoint = CodeVector_123_0.instance;
+private Loader_123 () {}
+/// <summary>
+/// Every call builds a fresh constant table and pairs it with the one shared code vector.
+/// </summary>
+public static Procedure load () {
+  return new Procedure(entrypoint, constants());
+}
+}
+}

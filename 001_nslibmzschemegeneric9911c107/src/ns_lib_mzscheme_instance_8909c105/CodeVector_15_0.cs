@@ -1,0 +1,20 @@
+namespace ns_lib_mzscheme_instance_8909c105 {
+    /// <summary>
+    /// Top-level initializer: binds global constant 3 to a procedure built from CodeVector_15_1.
+    /// </summary>
+    internal class CodeVector_15_0 : Scheme.Rep.CodeVector {
+      public override int id() { return 983040;
+      }
+      public override Scheme.RT.CodeAddress call(int A_0) {
+        Scheme.RT.Instructions.lambda(CodeVector_15_1.instance, 2, 0);
+        Scheme.RT.Instructions.setreg31();
+        Scheme.RT.Instructions.reg31();
+        Scheme.RT.Instructions.setglbl(3);
+        Scheme.RT.Reg.Result = Scheme.Rep.Factory.Unspecified;
+        return Scheme.RT.Instructions.rtn();
+      }
+      private CodeVector_15_0() : base(1) { }
+      public static readonly Scheme.Rep.CodeVector instance =
+        new CodeVector_15_0();
+    }
+}

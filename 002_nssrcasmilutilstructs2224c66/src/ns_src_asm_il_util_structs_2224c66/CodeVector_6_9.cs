@@ -1,0 +1,77 @@
+using Scheme.RT;
+using Scheme.Rep;
+using Exn=Scheme.RT.Exn;
+using symbol=Scheme.Rep.SSymbol;
+using fixnum=Scheme.Rep.SFixnum;
+using boolean=Scheme.Rep.SBoolean;
+using procedure=Scheme.Rep.Procedure;
+using M=Scheme.RT.MacroExpansion;
+using Microcode=Scheme.RT.Primitive;
+using Primitive=Scheme.RT.PrimitiveImpl;
+using RTP=Scheme.RT.Primitive;
+namespace ns_src_asm_il_util_structs_2224c66 {
+  /// <summary>
+  /// Writer for slot 4, following the same check-then-store sequence as the other setters.
+  /// </summary>
+  class CodeVector_6_9 : CodeVector {
+    public override int id() { return 393225; }
+  public override CodeAddress call(int pc) {
+   switch (pc) {
+   case 0:
+   default:
+    // A count other than two faults at once.
+    if (Reg.Result != SFixnum.two) return Exn.faultArgCount(2);
+    goto case 1;
+   case 1:
+    Instructions.save_storem_uniform(2);
+		Instructions.@global(1, "cvclass?");
+    ((ContinuationFrame)Cont.cont).returnIndex = 2;
+    if ((Reg.timer = (Reg.timer - 1)) == 0) return Exn.faultTimer(3);
+    goto case 3;
+   case 3: return Instructions.invoke1();
+   case 2:
+    Instructions.load_0_0();
+    // A structure rejected by cvclass? is reported through error with five constant arguments.
+    if (Reg.Result == Factory.False) goto case 4;
+    Instructions.stack1();
+    Reg.Result = Reg.Result.op_vectorp();
+    // The operands are reloaded from stack slots after the call: the structure into 29, the value
+    // into 30.
+    Instructions.load_29_1();
+    Instructions.load_30_2();
+    if (Reg.Result == Factory.False) goto case 6;
+    Instructions.stack1();
+    Reg.Result = Reg.Result.op_vector_length_vec();
+    Instructions.setreg31();
+    Reg.Result = SFixnum.four;
+    // Index 4 is written only when 4 < length; otherwise the vector-set trap fires.
+    Reg.Result = Reg.Result.op_less_fix_fix(Reg.Register31);
+    if (Reg.Result == Factory.False) goto case 6;
+    Reg.Register31 = (SObject)SFixnum.four;
+    Instructions.stack1();
+    Reg.Result = Reg.Result.op_vector_set_trusted(Reg.Register31, Reg.Register30);
+    Instructions.pop2();
+    return Instructions.rtn();
+   case 4:
+    Instructions.load_6_1();
+    Reg.Register1 = ((procedure)Reg.Register0).constants[2];
+    Reg.Register2 = ((procedure)Reg.Register0).constants[3];
+    Reg.Register3 = ((procedure)Reg.Register0).constants[4];
+    Reg.Register4 = ((procedure)Reg.Register0).constants[5];
+    Reg.Register5 = ((procedure)Reg.Register0).constants[6];
+    Instructions.@global(7, "error");
+    // Pops two slots, matching save_storem_uniform(2).
+    Instructions.pop2();
+    if ((Reg.timer = (Reg.timer - 1)) == 0) return Exn.faultTimer(5);
+    goto case 5;
+   case 5: return Instructions.invoke6();
+   case 6:
+    Reg.Register1 = SFixnum.four;
+    // Trap operands name the registers holding the structure, the index and the value.
+    return Instructions.trap(29, 1, 30, 161);
+   }
+  }
+  private CodeVector_6_9() : base(7) {}
+  public static readonly CodeVector instance = new CodeVector_6_9();
+  }
+}
