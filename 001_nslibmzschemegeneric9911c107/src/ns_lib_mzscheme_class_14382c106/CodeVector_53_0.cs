@@ -1,8 +1,6 @@
 namespace ns_lib_mzscheme_class_14382c106 {
 using Scheme.RT;
 using Scheme.Rep;
-using Scheme.Rep.Sym;
-using Scheme.Rep.Quo;
 internal class CodeVector_53_0 : Scheme.Rep.CodeVector {
   public override int id() { return 3473408; }
   public static readonly Scheme.Rep.CodeVector instance = new CodeVector_53_0();

@@ -1,8 +1,6 @@
 namespace ns_lib_mzscheme_class_14382c106 {
 using Scheme.RT;
 using Scheme.Rep;
-using Scheme.Rep.Sym;
-using Scheme.Rep.Quo;
 /// <summary>
 /// Slot accessor body taking two arguments: it finds the argument's class, looks up constant 3 in
 /// that class's getter/setter list, and applies the entry's third element to the two saved

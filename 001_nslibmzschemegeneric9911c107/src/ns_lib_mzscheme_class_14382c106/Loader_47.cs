@@ -1,7 +1,5 @@
-using Scheme.Ast;
 using Scheme.Rep;
 using Scheme.RT;
-using Scheme.Rep.Sequence;
 
 namespace ns_lib_mzscheme_class_14382c106 { // dotnet.heap
 

@@ -23,19 +23,19 @@ internal class CodeVector_2_47 : CodeVector {
     // The pair built from rib slot 2 and the first argument is stored in frame slot 1 before the
     // call, because the call overwrites the registers and L3 conses the result onto this saved
     // pair.
-    Reg.Result = Reg.Register0.Procedure.rib[2];
+    Reg.Result = Reg.Register0.rib[2];
     Reg.Result = Factory.makePair(Reg.Result, Reg.Register1);
     Instructions.setreg31();
     Instructions.store_31_1();
-    Reg.Result = Reg.Register0.Procedure.rib[2];
+    Reg.Result = Reg.Register0.rib[2];
     Instructions.setreg2();
     Cont.cont.returnIndex = 1;
-    Reg.ProcRegister0 = Reg.Register0.Procedure.parent;
-    return Call.call(Reg.Register0.Procedure.entrypoint, 44);
+    Reg.ProcRegister0 = Reg.Register0.parent;
+    return Call.call(Reg.Register0.entrypoint, 44);
      L1 :
     Instructions.load_0_0();
     Instructions.setreg31();
-    Reg.Result = Reg.Register0.Procedure.rib[2];
+    Reg.Result = Reg.Register0.rib[2];
     Reg.implicitContinuation = 2;
     // The fixnum in rib slot 2 is incremented by one. implicitContinuation is set to 2 first so
     // that a non-fixnum addition resumes at L2, and it is reset to -1 afterwards.
@@ -52,8 +52,8 @@ internal class CodeVector_2_47 : CodeVector {
     Instructions.movereg_31_1();
     Reg.Register2 = SFixnum.pool[32776];
     Cont.cont.returnIndex = 3;
-    Reg.ProcRegister0 = Reg.Register0.Procedure.parent;
-    return Call.call(Reg.Register0.Procedure.entrypoint, 52);
+    Reg.ProcRegister0 = Reg.Register0.parent;
+    return Call.call(Reg.Register0.entrypoint, 52);
      L3 :
     Instructions.load_0_0();
     Instructions.setreg31();
@@ -62,7 +62,7 @@ internal class CodeVector_2_47 : CodeVector {
     Instructions.pop1();
     return Instructions.rtn();
      L4 :
-    Reg.Result = Reg.Register0.Procedure.rib[1];
+    Reg.Result = Reg.Register0.rib[1];
     return Instructions.rtn();
   }
   private CodeVector_2_47() : base(5){}
@@ -85,11 +85,11 @@ internal class CodeVector_2_51 : CodeVector {
     // the incremented count across its two calls to the grandparent.
     Instructions.save2();
     Instructions.movereg_2_3();
-    Reg.Result = Reg.Register0.Procedure.rib[2];
+    Reg.Result = Reg.Register0.rib[2];
     Reg.Result = Factory.makePair(Reg.Result, Reg.Register1);
     Instructions.setreg31();
     Instructions.store_31_2();
-    Reg.Result = Reg.Register0.Procedure.rib[2];
+    Reg.Result = Reg.Register0.rib[2];
     // If the increment is not a plain fixnum addition, the runtime resumes at L1, which keeps the
     // count in frame slot 1 either way.
     Reg.implicitContinuation = 1;
@@ -98,20 +98,20 @@ internal class CodeVector_2_51 : CodeVector {
      L1 :
     Instructions.setreg30();
     Instructions.store_30_1();
-    Reg.Result = Reg.Register0.Procedure.rib[2];
+    Reg.Result = Reg.Register0.rib[2];
     Instructions.setreg2();
     Cont.cont.returnIndex = 2;
     // The call reaches two rib levels up, so this closure must be created inside CodeVector_2_47's
     // environment.
-    Reg.ProcRegister0 = Reg.Register0.Procedure.parent.parent;
-    return Call.call(Reg.Register0.Procedure.entrypoint, 44);
+    Reg.ProcRegister0 = Reg.Register0.parent.parent;
+    return Call.call(Reg.Register0.entrypoint, 44);
      L2 :
     Instructions.load_0_0();
     Instructions.setreg1();
     Instructions.load_2_1();
     Cont.cont.returnIndex = 3;
-    Reg.ProcRegister0 = Reg.Register0.Procedure.parent.parent;
-    return Call.call(Reg.Register0.Procedure.entrypoint, 62);
+    Reg.ProcRegister0 = Reg.Register0.parent.parent;
+    return Call.call(Reg.Register0.entrypoint, 62);
      L3 :
     Instructions.load_0_0();
     Instructions.setreg31();
@@ -120,7 +120,7 @@ internal class CodeVector_2_51 : CodeVector {
     Instructions.pop2();
     return Instructions.rtn();
      L4 :
-    Reg.Result = Reg.Register0.Procedure.rib[1];
+    Reg.Result = Reg.Register0.rib[1];
     return Instructions.rtn();
   }
   private CodeVector_2_51() : base(5){}
@@ -199,7 +199,7 @@ internal class CodeVector_3_1 : CodeVector {
     // A non-pair stops the walk. The empty list returns the empty list, and any other atom is
     // reported through error with constant 3.
     if (!Reg.Result.isPair()) { goto L16; }
-    Reg.Register31 = Reg.Register1.Pair.first;
+    Reg.Register31 = ((SPair)Reg.Register1).first;
     Instructions.reg31();
     Reg.Result = Reg.Result.op_complexp();
     // A numeric head is looked up with assv. The rest of the matching entry, taken after the pair
@@ -222,10 +222,10 @@ internal class CodeVector_3_1 : CodeVector {
     Instructions.load_0_0();
     Instructions.setreg31();
     if (!Reg.Register31.isPair()) { goto L33; }
-    Reg.Register31 = Reg.Register31.Pair.rest;
+    Reg.Register31 = ((SPair)Reg.Register31).rest;
     Instructions.store_31_3();
     Instructions.stack1();
-    Reg.Result = Reg.Result.Pair.rest;
+    Reg.Result = ((SPair)Reg.Result).rest;
     Instructions.setreg1();
     Instructions.load_2_2();
     Cont.cont.returnIndex = 5;
@@ -248,7 +248,7 @@ internal class CodeVector_3_1 : CodeVector {
     Instructions.setreg30();
     Instructions.reg30();
     if (Reg.Result == Factory.False) { goto L8; }
-    Reg.Result = Reg.Register31.Pair.first;
+    Reg.Result = ((SPair)Reg.Register31).first;
     Reg.Result = Reg.Result.op_complexp();
     goto L9;
      L8 :
@@ -262,9 +262,9 @@ internal class CodeVector_3_1 : CodeVector {
     // This branch only runs when register 30 held true at L9, so the L35 trap is reached only if
     // that invariant is broken.
     if (Reg.Result == Factory.False) { goto L35; }
-    Reg.Register30 = Reg.Register31.Pair.first;
+    Reg.Register30 = ((SPair)Reg.Register31).first;
     Instructions.store_30_1();
-    Reg.Register1 = Reg.Register31.Pair.rest;
+    Reg.Register1 = ((SPair)Reg.Register31).rest;
     Cont.cont.returnIndex = 10;
     if (--Reg.timer != 0) { goto L2; }
     return Exn.faultTimer(2);
@@ -279,10 +279,10 @@ internal class CodeVector_3_1 : CodeVector {
     Instructions.store_31_1();
     Instructions.movereg_31_2();
     Instructions.stack3();
-    Reg.Result = Reg.Result.Pair.first;
+    Reg.Result = ((SPair)Reg.Result).first;
     Instructions.setreg30();
     if (!Reg.Register30.isPair()) { goto L34; }
-    Reg.Register1 = Reg.Register30.Pair.rest;
+    Reg.Register1 = ((SPair)Reg.Register30).rest;
     Cont.cont.returnIndex = 11;
     if (--Reg.timer != 0) { goto L2; }
     return Exn.faultTimer(2);
@@ -291,7 +291,7 @@ internal class CodeVector_3_1 : CodeVector {
     Instructions.setreg31();
     Instructions.store_31_2();
     Instructions.stack3();
-    Reg.Result = Reg.Result.Pair.rest;
+    Reg.Result = ((SPair)Reg.Result).rest;
     Instructions.setreg1();
     Instructions.load_2_1();
     Cont.cont.returnIndex = 12;
@@ -311,7 +311,7 @@ internal class CodeVector_3_1 : CodeVector {
      L14 :
     Instructions.save1();
     Instructions.store_31_1();
-    Reg.Register1 = Reg.Register1.Pair.rest;
+    Reg.Register1 = ((SPair)Reg.Register1).rest;
     Cont.cont.returnIndex = 15;
     if (--Reg.timer != 0) { goto L2; }
     return Exn.faultTimer(2);
@@ -328,7 +328,7 @@ internal class CodeVector_3_1 : CodeVector {
     Reg.Result = Factory.Null;
     return Instructions.rtn();
      L17 :
-    Reg.Register1 = Reg.Register0.Procedure.constants[3];
+    Reg.Register1 = Reg.Register0.constants[3];
     Instructions.global(4, "error");
     if (--Reg.timer == 0) { return Exn.faultTimer(18); }
      L18 :
@@ -343,7 +343,7 @@ internal class CodeVector_3_1 : CodeVector {
     goto L21;
      L20 :
     if (!Reg.Register2.isPair()) { goto L32; }
-    Reg.Result = Reg.Register2.Pair.first;
+    Reg.Result = ((SPair)Reg.Register2).first;
     Reg.Result = Factory.makeBoolean(Reg.Result == Factory.False);
      L21 :
     if (Reg.Result == Factory.False) { goto L25; }
@@ -370,10 +370,10 @@ internal class CodeVector_3_1 : CodeVector {
     return Instructions.rtn();
      L25 :
     if (!Reg.Register2.isPair()) { goto L32; }
-    Reg.Result = Reg.Register2.Pair.first;
+    Reg.Result = ((SPair)Reg.Register2).first;
     Reg.Result = Factory.makePair(Reg.Result, Reg.Register1);
     Instructions.setreg1();
-    Reg.Register2 = Reg.Register2.Pair.rest;
+    Reg.Register2 = ((SPair)Reg.Register2).rest;
     if (--Reg.timer != 0) { goto L19; }
     return Exn.faultTimer(19);
      L26 :
@@ -381,15 +381,15 @@ internal class CodeVector_3_1 : CodeVector {
     // At L26, a pair whose car is not false is an error (constant 6). A false car starts the L19
     // loop on the cdr with an empty collector, and a non-list tail is an error (constant 7).
     if (!Reg.Result.isPair()) { goto L29; }
-    Reg.Result = Reg.Register1.Pair.first;
+    Reg.Result = ((SPair)Reg.Register1).first;
     Reg.Result = Factory.makeBoolean(Reg.Result == Factory.False);
     if (Reg.Result == Factory.False) { goto L27; }
-    Reg.Register2 = Reg.Register1.Pair.rest;
+    Reg.Register2 = ((SPair)Reg.Register1).rest;
     Reg.Register1 = Factory.Null;
     if (--Reg.timer != 0) { goto L19; }
     return Exn.faultTimer(19);
      L27 :
-    Reg.Register1 = Reg.Register0.Procedure.constants[6];
+    Reg.Register1 = Reg.Register0.constants[6];
     Instructions.global(4, "error");
     if (--Reg.timer == 0) { return Exn.faultTimer(28); }
      L28 :
@@ -400,7 +400,7 @@ internal class CodeVector_3_1 : CodeVector {
     Reg.Result = Factory.Null;
     return Instructions.rtn();
      L30 :
-    Reg.Register1 = Reg.Register0.Procedure.constants[7];
+    Reg.Register1 = Reg.Register0.constants[7];
     Instructions.global(4, "error");
     if (--Reg.timer == 0) { return Exn.faultTimer(31); }
      L31 :

@@ -1,6 +1,7 @@
 namespace ns_lib_mzscheme_dotnet_12060c110 {
 using Scheme.Rep;
 using Scheme.RT;
+using RT = Scheme.RT;
 
 /// <summary>
 /// Loader for clr-methodinfo/return-type, one argument info.

@@ -1,6 +1,7 @@
 namespace ns_lib_mzscheme_dotnet_12060c110 {
 using Scheme.Rep;
 using Scheme.RT;
+using RT = Scheme.RT;
 
 /// <summary>
 /// Loader for marshal-out, which takes four arguments: max-arity, marshalers, arguments and

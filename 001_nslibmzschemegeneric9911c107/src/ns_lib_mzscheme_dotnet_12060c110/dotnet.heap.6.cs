@@ -1,7 +1,4 @@
-using rt = Scheme.RT.Runtime;
-using rec = Scheme.RT.Recovery;
 using ins = Scheme.RT.Instructions;
-using cnst = Scheme.RT.Constant;
 
 namespace ns_lib_mzscheme_dotnet_12060c110 {
   /// <summary>

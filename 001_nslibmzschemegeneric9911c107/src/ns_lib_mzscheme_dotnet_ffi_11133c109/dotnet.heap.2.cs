@@ -1,7 +1,6 @@
 using System;
 using Scheme.RT;
 using Scheme.Rep;
-using DynamicObject = Scheme.Rep.DynamicObject;
 
 namespace ns_lib_mzscheme_dotnet_ffi_11133c109
 {

@@ -468,16 +468,4 @@ if (--Reg.timer == 0) return Exn.faultTimer(3);
 private CodeVector_69_14() : base(4) {}
 public static readonly CodeVector instance = new CodeVector_69_14();}
 
-class CodeVector_70_0 : CodeVector {
-public override int id() { return
-  4587520; }
-public override CodeAddress call(int ret) {
-  Instructions.lambda(CodeVector_70_1.instance,2,0);
-  Instructions.setreg31();
-  Instructions.reg31();
-  Instructions.setglbl(3);
-  Reg.Result = Factory.Unspecified;
-  return Instructions.rtn();}
-private CodeVector_70_0() : base(1) {}
-public static readonly CodeVector instance = new CodeVector_70_0();}
 }

@@ -1,6 +1,5 @@
 using Scheme.RT;
 using Scheme.Rep;
-using Scheme.Rep.Compat;
 namespace ns_lib_mzscheme_identifier_10145c112 {
 internal class CodeVector_36_1 : Scheme.Rep.CodeVector {
 override public int id(){return 2359297;}

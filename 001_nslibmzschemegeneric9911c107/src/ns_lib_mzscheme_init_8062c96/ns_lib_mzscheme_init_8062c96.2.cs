@@ -1,36 +1,9 @@
 namespace ns_lib_mzscheme_init_8062c96 {
-  using S=Scheme.Rep.SchemeObject;
-  using SObject=Scheme.Rep.SchemeObject;
-  using SBox=Scheme.Rep.SchemeBox;
-  using SPair=Scheme.Rep.SchemePair;
-  using SValues=Scheme.Rep.SchemeValues;
-  using SSymbol=Scheme.Rep.SchemeSymbol;
-  using SString=Scheme.Rep.SchemeString;
-  using SInt=Scheme.Rep.SchemeInt32;
-  using SNumber=Scheme.Rep.SchemeNumber;
-  using SDouble=Scheme.Rep.SchemeDouble;
-  using SClass=Scheme.Rep.SchemeClass;
-  using SRecord=Scheme.Rep.SchemeRecord;
-  using SVec=Scheme.Rep.SchemeVec;
-  using SProc=Scheme.Rep.SchemeProc;
-  using SMethod=Scheme.Rep.SchemeMethod;
-  using SEmbed=Scheme.Rep.SchemeClosurePointer;
-  using SEmbedN=Scheme.Rep.SchemeClosureNativeWrapper;
-  using SA=Scheme.RT.Std_Argv;
   using SR=Scheme.RT.Reg;
   using SI=Scheme.RT.Instructions;
-  using SF=Scheme.RT.Frame0;
-  using SW=Scheme.RT.WindFrame;
   using SEx=Scheme.RT.Exn;
   using SFixnum=Scheme.Rep.SFixnum;
   using SChar=Scheme.Rep.SChar;
-  using SEOF=Scheme.Rep.SEOF;
-  using SNull=Scheme.Rep.SNull;
-  using SVoid=Scheme.Rep.SVoid;
-  using SNoValue=Scheme.Rep.SNoValue;
-  using STrue=Scheme.Rep.STrue;
-  using SFalse=Scheme.Rep.SFalse;
-  using SPromise=Scheme.Rep.SPromise;
   using CodeAddress=Scheme.RT.CodeAddress;
   using CV=Scheme.Rep.CodeVector;
   /// <summary>

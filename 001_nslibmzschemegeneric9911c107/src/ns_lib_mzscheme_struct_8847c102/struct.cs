@@ -1,11 +1,8 @@
-using PLT = Scheme.RT.PLTMzScheme;
-using Runtime = Scheme.RT.Runtime;
 namespace ns_lib_mzscheme_struct_8847c102
 {
 	using System.Runtime;
 	using Scheme.RT;
 	using Scheme.Rep;
-	using Int = Scheme.RT.IntegrableProcedure;
 	/// <summary>
 	/// Module entry: passes constant 1 to the $$trace global as a single-argument tail call.
 	/// </summary>

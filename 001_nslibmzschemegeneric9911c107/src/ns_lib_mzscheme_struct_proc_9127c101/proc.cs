@@ -1,11 +1,8 @@
-using PLT = Scheme.RT.PLTMzScheme;
-using Runtime = Scheme.RT.Runtime;
 namespace ns_lib_mzscheme_struct_proc_9127c101
 {
 	using System.Runtime;
 	using Scheme.RT;
 	using Scheme.Rep;
-	using Int = Scheme.RT.IntegrableProcedure;
 	/// <summary>
 	/// Wraps a two-argument procedure: calls make-struct-method/raw on both arguments, then stamps
 	/// the result with the struct-proc type tag so struct-proc? recognizes it.

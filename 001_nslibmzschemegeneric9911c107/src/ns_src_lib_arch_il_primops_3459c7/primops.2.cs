@@ -1,8 +1,5 @@
 using Scheme.RT;
 using Scheme.Rep;
-using Integrable = Scheme.Rep.Number.Integrable;
-using Real = Scheme.Rep.Number.Real;
-using num = Scheme.Rep.Number;
 using List = System.Collections.Generic.List<object>;
 using char_ = Scheme.Rep.SChar;
 namespace ns_src_lib_arch_il_primops_3459c7 {

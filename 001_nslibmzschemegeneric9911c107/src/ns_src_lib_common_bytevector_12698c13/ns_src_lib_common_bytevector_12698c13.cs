@@ -1,8 +1,6 @@
 using Scheme.RT;
 using static Scheme.RT.Instructions;
 using S = Scheme.RT.Reg;
-using B = Scheme.RT.Builtin;
-using I = Scheme.RT.IntSupport;
 using Scheme.Rep;
 
 namespace ns_src_lib_common_bytevector_12698c13 {
@@ -28,7 +26,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"make-sint-ref");
     // This must name case 1. The continuation resumes at this index, and a different value would
     // skip storing the result.
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     // When the timer runs out, the fault resumes at 2. No case 2 exists, so that path reaches the
     // call through invoke1 after the switch.
     if (--S.timer == 0) { return Exn.faultTimer (2); }
@@ -67,7 +65,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     save_storem_uniform(0);
     S.Register1 = SFixnum.two;
     global(1,"make-sint-set!");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -102,7 +100,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     // Register1 and register 2 must both be set before this load. invoke2 reads exactly those two
     // registers.
     global(2,"make-ref/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -130,7 +128,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-u16-set!");setreg2();
     S.Register1 = SFixnum.two;
     global(2,"make-set!/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -156,7 +154,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-s16-ref");setreg2();
     S.Register1 = SFixnum.two;
     global(2,"make-ref/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -182,7 +180,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-s16-set!");setreg2();
     S.Register1 = SFixnum.two;
     global(2,"make-set!/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -209,7 +207,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     // procedure names used with it.
     S.Register1 = SFixnum.four;
     global(1,"make-uint-ref");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -234,7 +232,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     save_storem_uniform(0);
     S.Register1 = SFixnum.four;
     global(1,"make-uint-set!");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -259,7 +257,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     save_storem_uniform(0);
     S.Register1 = SFixnum.four;
     global(1,"make-sint-ref");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -284,7 +282,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     save_storem_uniform(0);
     S.Register1 = SFixnum.four;
     global(1,"make-sint-set!");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -310,7 +308,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-u32-ref");setreg2();
     S.Register1 = SFixnum.four;
     global(2,"make-ref/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -336,7 +334,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-u32-set!");setreg2();
     S.Register1 = SFixnum.four;
     global(2,"make-set!/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -362,7 +360,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-s32-ref");setreg2();
     S.Register1 = SFixnum.four;
     global(2,"make-ref/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -388,7 +386,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-s32-set!");setreg2();
     S.Register1 = SFixnum.four;
     global(2,"make-set!/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -415,7 +413,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     // from a named constant. All eight 64-bit classes must use the same index.
     S.Register1 = SFixnum.pool[32776];
     global(1,"make-uint-ref");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -440,7 +438,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     save_storem_uniform(0);
     S.Register1 = SFixnum.pool[32776];
     global(1,"make-uint-set!");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -465,7 +463,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     save_storem_uniform(0);
     S.Register1 = SFixnum.pool[32776];
     global(1,"make-sint-ref");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -490,7 +488,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     save_storem_uniform(0);
     S.Register1 = SFixnum.pool[32776];
     global(1,"make-sint-set!");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -520,7 +518,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-u64-ref");setreg2();
     S.Register1 = SFixnum.pool[32776];
     global(2,"make-ref/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -546,7 +544,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-u64-set!");setreg2();
     S.Register1 = SFixnum.pool[32776];
     global(2,"make-set!/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -572,7 +570,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-s64-ref");setreg2();
     S.Register1 = SFixnum.pool[32776];
     global(2,"make-ref/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 
@@ -598,7 +596,7 @@ public override CodeAddress call(int PC) { switch (PC) {
     global(1,"bytevector-s64-set!");setreg2();
     S.Register1 = SFixnum.pool[32776];
     global(2,"make-set!/native");
-    Cont.frame ().returnIndex = 1;
+    Cont.cont.returnIndex = 1;
     if (--S.timer == 0) { return Exn.faultTimer (2); }
     break;
  case 1: 

@@ -2,9 +2,6 @@ using System;
 using Scheme.Rep;
 using Scheme.RT;
 using Procedure = Scheme.Rep.Procedure;
-using Pair = Scheme.Rep.Pair;
-using Symbol = Scheme.Rep.Symbol;
-using String = Scheme.Rep.String;
 
 namespace ns_src_lib_common_contag_153c64 {
   /// <summary>

@@ -1,6 +1,5 @@
 using System.Dynamic;
 using System.Linq.Expressions;
-using Microsoft.Linq.Expressions;
 using Scheme.Rep;
 using Scheme.RT;
 

@@ -1,15 +1,6 @@
 using Scheme.RT;
 using System;
-using Arithmetic = Scheme.RT.Arithmetic;
-using Ephemeron = Scheme.Rep.Ephemeron;
-using IProcedure = Scheme.Rep.IProcedure;
-using INamespace = Scheme.Rep.INamespace;
-using Numerics = Scheme.RT.Numerics;
-using Promise = Util.Promise;
 using Procedure = Scheme.Rep.Procedure;
-using Runtime = Scheme.RT.Runtime;
-using SBox = Scheme.Rep.SBox;
-using SchemeUtils = Util.SchemeUtils;
 using String = System.String;
 namespace ns_src_lib_common_fileio_15319c40 {
   // ns_src_lib_common_fileio_15319c40.sld Body

@@ -1,5 +1,4 @@
 using Scheme.RT;
-using Secd = Scheme.RT.Callable;
 using Fx = Scheme.Rep.SFixnum;
 #pragma warning disable 109
 namespace ns_src_lib_common_flonums_476c63 {

@@ -1,6 +1,5 @@
 using Scheme.RT;
 using Scheme.Rep;
-using cg = Scheme.RT.Callgate;
 using boolean=System.Boolean;
 
 

@@ -1,14 +1,8 @@
 namespace ns_src_lib_common_memstats_3436c20 {
-  using static ns_src_lib_common_memstats_3436c20.Labels;
-  using rib = Scheme.Rep.Rib;
-  using rtd = Scheme.RT.rtd;
 
   using Scheme.RT;
-  using ck = Scheme.RT.Continuation;
   using Instructions = Scheme.RT.Instructions;
-  using cce = Scheme.RT.CCE;
   using Scheme.Rep;
-  using rt_sr = Scheme.RT.SchemeRegister;
   using System.Numerics;
   using ex = Scheme.RT.Exn;
 

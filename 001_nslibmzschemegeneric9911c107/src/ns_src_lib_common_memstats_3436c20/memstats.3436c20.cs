@@ -1,7 +1,5 @@
 using Scheme.Rep;
-using Scheme.Rep.Building;
 using Scheme.RT;
-using DynamicRecord = Scheme.Rep.DynamicRecord;
 using SObject = Scheme.Rep.SObject;
 namespace ns_src_lib_common_memstats_3436c20 {
      public class Loader_49 {

@@ -1,6 +1,5 @@
 using Scheme.Rep;
 using Scheme.RT;
-using sc = Scheme.RT.StaticCheck;
 using SR = Scheme.Rep;
 
 namespace ns_src_lib_common_memstats_3436c20 {

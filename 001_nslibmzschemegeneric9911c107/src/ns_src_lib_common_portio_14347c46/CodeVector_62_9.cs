@@ -5,7 +5,6 @@ namespace ns_src_lib_common_portio_14347c46 {
     
     using Path = System.IO.Path;
     
-    using Scheme.Rep.Number;
     
     /// <summary>
     /// Holds no call override, so only its id and the constant passed to the base constructor set

@@ -1,3 +1,4 @@
+using System;
 using Scheme.RT;
 using Scheme.Rep;
 

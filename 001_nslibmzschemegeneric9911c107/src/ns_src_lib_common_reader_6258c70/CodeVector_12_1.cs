@@ -1,5 +1,4 @@
 using Scheme.Rep;
-using Thread=Scheme.Rep.Thread;
 
 namespace ns_src_lib_common_reader_6258c70 {
     internal partial class CodeVector_12_1 : CodeVector {

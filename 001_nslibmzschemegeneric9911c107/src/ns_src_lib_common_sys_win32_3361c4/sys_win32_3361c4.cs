@@ -3,10 +3,6 @@ using Scheme.Rep;
 using RT=Scheme.RT;
 using U8=System.Byte;
 using U32=System.UInt32;
-using Integer=Scheme.Rep.SchemeNumber;
-using Ratnum=Scheme.Rep.SchemeNumber;
-using Flonum=Scheme.Rep.SchemeNumber;
-using Char=Scheme.Rep.SchemeCharacter;
 using ns_src_lib_common_sys_win32_3361c4;
 namespace ns_src_lib_common_sys_win32_3361c4 {
   /// <summary>

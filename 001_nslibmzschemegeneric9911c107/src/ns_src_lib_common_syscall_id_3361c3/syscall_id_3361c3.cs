@@ -3,10 +3,6 @@ using Scheme.Rep;
 using RT=Scheme.RT;
 using U8=System.Byte;
 using U32=System.UInt32;
-using Integer=Scheme.Rep.SchemeNumber;
-using Ratnum=Scheme.Rep.SchemeNumber;
-using Flonum=Scheme.Rep.SchemeNumber;
-using Char=Scheme.Rep.SchemeCharacter;
 using ns_src_lib_common_syscall_id_3361c3;
 namespace ns_src_lib_common_syscall_id_3361c3 {
   /// <summary>

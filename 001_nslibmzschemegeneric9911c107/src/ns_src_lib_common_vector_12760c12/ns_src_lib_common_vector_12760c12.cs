@@ -382,20 +382,5 @@ namespace ns_src_lib_common_vector_12760c12 {
     private CodeVector_8_1() : base(6) {}
   }
 
-  class CodeVector_9_0 : Rep.CodeVector {
-    public override int id() { return (9 << 16) | 0; }
-    public static readonly Rep.CodeVector instance = new CodeVector_9_0();
-    public override CodeAddress call(int PC) {
-      // Builds a closure from CodeVector_9_1 and stores it in global slot 3, returning an
-      // unspecified value.
-      Instructions.lambda(CodeVector_9_1.instance, 2, 0);
-      Instructions.setreg31();
-      Instructions.reg31();
-      Instructions.setglbl(3);
-      Reg.Result = Rep.Factory.Unspecified;
-      return Instructions.rtn();
-    }
-    private CodeVector_9_0() : base(1) {}
-  }
 
 }

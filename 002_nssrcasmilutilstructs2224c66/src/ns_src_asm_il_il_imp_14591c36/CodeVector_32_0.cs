@@ -2,10 +2,6 @@ namespace ns_src_asm_il_il_imp_14591c36
 {
   using Scheme.RT;
   using Scheme.Rep;
-  using Op = Scheme.RT.Operation;
-  using EC = Scheme.RT.IExceptionCondition;
-  using Cons = Scheme.Rep.Pair;
-  using Debugging = Scheme.RT.Debug;
 
   internal class CodeVector_32_0:CodeVector
   {

@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using Scheme.RT;
 using Scheme.Rep;
-using Helper = Scheme.RT.Debug;
 
 namespace ns_src_asm_il_pass5p2_listify_6071c73 {
   /// <summary>

@@ -1,14 +1,8 @@
 using Scheme.RT;
 using Scheme.Rep;
 using Exn=Scheme.RT.Exn;
-using symbol=Scheme.Rep.SSymbol;
 using fixnum=Scheme.Rep.SFixnum;
-using boolean=Scheme.Rep.SBoolean;
 using procedure=Scheme.Rep.Procedure;
-using M=Scheme.RT.MacroExpansion;
-using Microcode=Scheme.RT.Primitive;
-using Primitive=Scheme.RT.PrimitiveImpl;
-using RTP=Scheme.RT.Primitive;
 namespace ns_src_asm_il_util_structs_2224c66 {
   /// <summary>
   /// Top-level initializer: creates four closures and binds each to a global through setglbl, then

@@ -1,14 +1,8 @@
 using Scheme.RT;
 using Scheme.Rep;
 using Exn=Scheme.RT.Exn;
-using symbol=Scheme.Rep.SSymbol;
 using fixnum=Scheme.Rep.SFixnum;
-using boolean=Scheme.Rep.SBoolean;
 using procedure=Scheme.Rep.Procedure;
-using M=Scheme.RT.MacroExpansion;
-using Microcode=Scheme.RT.Primitive;
-using Primitive=Scheme.RT.PrimitiveImpl;
-using RTP=Scheme.RT.Primitive;
 namespace ns_src_asm_il_util_structs_2224c66 {
   /// <summary>
   /// Constructor: builds a length-3 vector with slot 0 set to a tag constant, slot 1 set to the

@@ -71,7 +71,7 @@ case 6:
    Reg.Register1 = SFixnum.four;
    return Instructions.trap(29, 1, 30, 161);
 }
-throw new Fep("jump fell through");
+throw new System.InvalidProgramException("jump fell through");
 }
 private CodeVector_16_9(): base (7) { }
 public static readonly CodeVector instance = new CodeVector_16_9();
@@ -131,7 +131,7 @@ case 6:
    Reg.Register1 = SFixnum.three;
    return Instructions.trap(29, 1, 30, 161);
 }
-throw new Fep("jump fell through");
+throw new System.InvalidProgramException("jump fell through");
 }
 private CodeVector_16_10(): base (7) { }
 public static readonly CodeVector instance = new CodeVector_16_10();
@@ -191,7 +191,7 @@ case 6:
    Reg.Register1 = SFixnum.two;
    return Instructions.trap(29, 1, 30, 161);
 }
-throw new Fep("jump fell through");
+throw new System.InvalidProgramException("jump fell through");
 }
 private CodeVector_16_11(): base (7) { }
 public static readonly CodeVector instance = new CodeVector_16_11();
@@ -251,75 +251,12 @@ case 6:
    Reg.Register1 = SFixnum.one;
    return Instructions.trap(29, 1, 30, 161);
 }
-throw new Fep("jump fell through");
+throw new System.InvalidProgramException("jump fell through");
 }
 private CodeVector_16_12(): base (7) { }
 public static readonly CodeVector instance = new CodeVector_16_12();
 }
 
-/// <summary>
-/// Top-level body: creates twelve procedures and binds each to a global. Each lambda takes its code
-/// and constants from one slot and its global name from the next slot, so the slot pairs must stay
-/// in step.
-/// </summary>
-internal class CodeVector_17_0 : CodeVector {
-public override int id() { return 1114112; }
-public override CodeAddress call(int nargsify) {
-   Instructions.lambda(CodeVector_17_1.instance, 2, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(3);
-   Instructions.lambda(CodeVector_17_2.instance, 5, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(6);
-   Instructions.lambda(CodeVector_17_3.instance, 8, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(9);
-   Instructions.lambda(CodeVector_17_4.instance, 11, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(12);
-   Instructions.lambda(CodeVector_17_5.instance, 14, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(15);
-   Instructions.lambda(CodeVector_17_6.instance, 17, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(18);
-   Instructions.lambda(CodeVector_17_7.instance, 20, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(21);
-   Instructions.lambda(CodeVector_17_8.instance, 23, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(24);
-   Instructions.lambda(CodeVector_17_9.instance, 26, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(27);
-   Instructions.lambda(CodeVector_17_10.instance, 29, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(30);
-   Instructions.lambda(CodeVector_17_11.instance, 32, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(33);
-   Instructions.lambda(CodeVector_17_12.instance, 35, 0);
-   Instructions.setreg31();
-   Instructions.reg31();
-   Instructions.setglbl(36);
-   // The definitions yield no value of their own.
-   Reg.Result = Factory.Unspecified;
-   return Instructions.rtn();
-}
-private CodeVector_17_0(): base (1) { }
-public static readonly CodeVector instance = new CodeVector_17_0();
-}
 
 /// <summary>
 /// Constructor taking exactly five arguments. The fifth is the fill value for make-vector, so any
@@ -404,7 +341,7 @@ case 5:
    Reg.Register2 = SFixnum.zero;
    return Instructions.trap(1, 2, 0, 160);
 }
-throw new Fep("jump fell through");
+throw new System.InvalidProgramException("jump fell through");
 }
 private CodeVector_17_2(): base (6) { }
 public static readonly CodeVector instance = new CodeVector_17_2();
@@ -469,7 +406,7 @@ case 6:
    Reg.Register1 = SFixnum.pool[32773];
    return Instructions.trap(30, 1, 0, 160);
 }
-throw new Fep("jump fell through");
+throw new System.InvalidProgramException("jump fell through");
 }
 private CodeVector_17_3(): base (7) { }
 public static readonly CodeVector instance = new CodeVector_17_3();

@@ -1,11 +1,7 @@
 using Scheme.RT;
 using Scheme.Rep;
-using DescribableProcedure = Scheme.Rep.Closure.DescribableProcedure;
 using ContinuationFrame = Scheme.RT.ContinuationFrame;
-using Cell = Scheme.RT.Cell;
-using CellStar = Scheme.RT.CellStar;
 using Reg = Scheme.RT.Reg;
-using Warm = Scheme.RT.Warm;
 namespace ns_src_asm_shared_pass5p1_3002c58 {
   /// <summary>
   /// Entry for a three-argument global procedure. It reads three bytes from a bytevector, combines
@@ -582,21 +578,5 @@ namespace ns_src_asm_shared_pass5p1_3002c58 {
     public static readonly Scheme.Rep.CodeVector instance = new CodeVector_79_1();
   }
 
-  /// <summary>
-  /// Installs the closure for CodeVector_80_1 in global slot 3 and returns unspecified.
-  /// </summary>
-  class CodeVector_80_0 : Scheme.Rep.CodeVector {
-    public override int id() { return 5242880; }
-    public override Scheme.RT.CodeAddress call(int dummy) {
-      Scheme.RT.Instructions.lambda(CodeVector_80_1.instance, 2, 0);
-      Scheme.RT.Instructions.setreg31();
-      Scheme.RT.Instructions.reg31();
-      Scheme.RT.Instructions.setglbl(3);
-      Reg.Result = Scheme.Rep.Factory.Unspecified;
-      return Scheme.RT.Instructions.rtn();
-    }
-    CodeVector_80_0() : base(1) {}
-    public static readonly Scheme.Rep.CodeVector instance = new CodeVector_80_0();
-  }
 
 }

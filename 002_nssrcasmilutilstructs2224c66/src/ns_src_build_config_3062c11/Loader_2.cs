@@ -2,7 +2,6 @@ using System;
 
 using Scheme.RT;
 using Scheme.Rep;
-using Scheme.Rep.Util;
 
 using Address = System.UInt32;
 

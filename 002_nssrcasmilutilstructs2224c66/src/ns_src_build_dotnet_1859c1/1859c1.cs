@@ -1,4 +1,3 @@
-using Scheme.RT.Op;
 
 namespace ns_src_build_dotnet_1859c1
 {
@@ -455,21 +454,6 @@ L_0_0: Instructions.save_storem_uniform(0);
     }
     CodeVector_14_31() : base(16) { }
     public static readonly CodeVector instance = new CodeVector_14_31();
-  }
-  class CodeVector_15_0 : CodeVector
-  {
-    override public int id() { return 983040; }
-    override public CodeAddress call( int type )
-    {
-      Instructions.lambda(CodeVector_15_1.instance, 2, 0);
-      Instructions.setreg31();
-      Instructions.reg31();
-      Instructions.setglbl(3);
-      Reg.Result = Factory.Unspecified;
-      return Instructions.rtn();
-    }
-    CodeVector_15_0() : base(1) { }
-    public static readonly CodeVector instance = new CodeVector_15_0();
   }
 
 }

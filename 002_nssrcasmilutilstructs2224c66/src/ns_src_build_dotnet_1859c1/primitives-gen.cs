@@ -1,6 +1,4 @@
 using Scheme.Rep;
-using Scheme.IO;
-using Scheme.Rep.Util;
 using Scheme.RT;
 
 namespace ns_src_build_dotnet_1859c1

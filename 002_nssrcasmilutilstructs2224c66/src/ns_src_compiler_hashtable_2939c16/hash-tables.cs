@@ -1,6 +1,5 @@
 using System.Numerics;
 using Scheme.Rep;
-using Scheme.Rep.Sharing;
 using Scheme.RT;
 namespace ns_src_compiler_hashtable_2939c16 {
 public class Loader_21 {

@@ -1,4 +1,5 @@
 using Scheme.RT;
+using Scheme.Rep;
 
 namespace ns_src_compiler_hashtable_2939c16 {
   internal class CodeVector_24_69 : Scheme.Rep.CodeVector {

@@ -1,15 +1,9 @@
 using Rep = Scheme.Rep;
 using RT = Scheme.RT;
-using M = Scheme.RT.MacroIntrinsic;
-using B = Scheme.RT.Binding;
 using R = Scheme.RT.Reg;
 using I = Scheme.RT.Instructions;
-using Q = Scheme.RT.Quadruple;
-using Prims = Scheme.RT.PrimFun;
 using Scheme.RT;
 using Scheme.Rep;
-using Scheme.RT.Debug;
-using Scheme.RT.StackObjects;
 
 namespace ns_src_lib_common_ecodes_8994c33 {
 /// <summary>

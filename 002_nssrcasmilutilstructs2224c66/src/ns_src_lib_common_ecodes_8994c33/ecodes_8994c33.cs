@@ -1,6 +1,5 @@
 using Scheme.Rep;
 using Scheme.RT;
-using Scheme.BL;
 namespace ns_src_lib_common_ecodes_8994c33 {
 //DEFS
 class CodeVector_2_0 : CodeVector {

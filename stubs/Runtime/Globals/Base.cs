@@ -1,0 +1,72 @@
+// Stand-in for the rest of the system: the base-library procedures that several heap files call and
+// that no Loader of the first commit defines (errors, apply, lists, strings and symbols).
+using System.Collections.Generic;
+using System.Text;
+using Scheme.Rep;
+
+namespace Scheme.RT {
+  public static partial class Globals {
+    /// <summary>The elements of a proper list; anything else is an error of op.</summary>
+    public static List<SObject> listToArray(string op, SObject l) {
+      var r = new List<SObject>();
+      SObject x = l;
+      for (; x is SPair p; x = p.rest) r.Add(p.first);
+      if (x != Factory.Null) throw Exn.signal(op, l);
+      return r;
+    }
+
+    /// <summary>The text of an error: a symbol who first, then the message displayed and the irritants written.</summary>
+    static string errorText(SObject[] a) {
+      var sb = new StringBuilder();
+      int i = 0;
+      if (a.Length > 0 && (a[0] is SSymbol || a[0] == Factory.False)) {
+        if (a[0] is SSymbol who) sb.Append(who.name).Append(": ");
+        i = 1;
+      }
+      for (int first = i; i < a.Length; i++) {
+        if (i > first) sb.Append(' ');
+        sb.Append(i == first && a[i] is SUString s ? s.ToString() : Printer.write(a[i]));
+      }
+      return sb.ToString();
+    }
+
+    static SUString str(string op, SObject x) { return x as SUString ?? throw Exn.signal(op, x); }
+
+    static void install_Base() {
+      define("error", 0, -1, a => throw new SchemeError(errorText(a)));
+      define("assertion-violation", 2, -1, a => throw new SchemeError(errorText(a)));
+      defineTail("apply", 2, -1, a => {
+        var args = new List<SObject>();
+        for (int i = 1; i < a.Length - 1; i++) args.Add(a[i]);
+        args.AddRange(listToArray("apply", a[a.Length - 1]));
+        return Trampoline.tailCall(a[0], args.ToArray());
+      });
+      define("reverse", 1, 1, a => {
+        SObject r = Factory.Null;
+        foreach (SObject x in listToArray("reverse", a[0])) r = Factory.makePair(x, r);
+        return r;
+      });
+      define("append", 0, -1, a => {
+        if (a.Length == 0) return Factory.Null;
+        SObject r = a[a.Length - 1];
+        for (int i = a.Length - 2; i >= 0; i--) {
+          List<SObject> xs = listToArray("append", a[i]);
+          for (int j = xs.Count - 1; j >= 0; j--) r = Factory.makePair(xs[j], r);
+        }
+        return r;
+      });
+      define("assq", 2, 2, a => {
+        foreach (SObject e in listToArray("assq", a[1]))
+          if (e is SPair p && p.first == a[0]) return e;
+        return Factory.False;
+      });
+      define("string-append", 0, -1, a => {
+        var cs = new List<int>();
+        foreach (SObject s in a) cs.AddRange(str("string-append", s).chars);
+        return new SUString(cs.ToArray());
+      });
+      define("string->symbol", 1, 1, a => SSymbol.intern(str("string->symbol", a[0]).ToString()));
+      define("symbol->string", 1, 1, a => new SUString((a[0] as SSymbol ?? throw Exn.signal("symbol->string", a[0])).name));
+    }
+  }
+}
