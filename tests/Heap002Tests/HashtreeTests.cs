@@ -1,23 +1,12 @@
 // Heap 002 started as the host starts it, and its hash-tree procedures called at the top level.
-using System;
-using System.Collections.Generic;
-using System.IO;
-using Scheme.Host;
 using Scheme.RT;
 using Xunit;
+using static Heap;
 
 public class HashtreeTests {
-  // The runtime's state is static: the heap is loaded once for the whole test assembly.
-  static readonly Lazy<List<LoaderFailure>> failures = new Lazy<List<LoaderFailure>>(() => TopLevel.start("002"));
-
-  static string eval(string expr) {
-    _ = failures.Value;
-    return Printer.write(TopLevel.eval(new Reader(new StringReader(expr)).read()));
-  }
-
   [Fact]
   public void HashtreeProceduresAnswerWhatTheirCodeComputes() {
-    Assert.DoesNotContain(failures.Value, f => f.ns == "ns_src_compiler_hashtree_2075c17");
+    Assert.DoesNotContain(Failures, f => f.ns == "ns_src_compiler_hashtree_2075c17");
     // In this heap they are fixed-answer versions: make-hashtree, -put and -remove answer the
     // symbol *, -contains? #f, -fetch its third argument, -get what -fetch gives for #f, -size 0, -map ().
     Assert.Equal("*", eval("(make-hashtree 1 2)"));
@@ -29,7 +18,7 @@ public class HashtreeTests {
     Assert.Equal("0", eval("(hashtree-size (make-hashtree))"));
     Assert.Equal("*", eval("(hashtree-for-each (make-hashtree) 'p)"));
     Assert.Equal("()", eval("(hashtree-map (make-hashtree) 'p)"));
-    SchemeError e = Assert.Throws<SchemeError>(() => eval("(hashtree-get (make-hashtree))"));
+    SchemeError e = error("(hashtree-get (make-hashtree))");
     Assert.StartsWith("hashtree-get: wrong number of arguments: expected 2, got 1", e.Message);
   }
 }

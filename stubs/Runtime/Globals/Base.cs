@@ -33,6 +33,9 @@ namespace Scheme.RT {
     static SUString str(string op, SObject x) { return x as SUString ?? throw Exn.signal(op, x); }
 
     static void install_Base() {
+      // The hook through which each compiled file announces itself as it loads; nothing here turns
+      // tracing on, so the label is taken and dropped.
+      define("$$trace", 1, 1, a => Factory.Unspecified);
       define("error", 0, -1, a => throw new SchemeError(errorText(a)));
       define("assertion-violation", 2, -1, a => throw new SchemeError(errorText(a)));
       defineTail("apply", 2, -1, a => {
