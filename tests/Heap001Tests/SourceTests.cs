@@ -6,9 +6,9 @@ using static Heap;
 public class SourceTests {
   [Fact]
   public void FaultInHeapCodeNamesItsSourceFile() {
-    // endianness-violation (src\Lib\Common\bytevector, Loader_99) checks on entry that it has two arguments.
-    SchemeError e = error("(endianness-violation 'big)");
-    Assert.Equal(@"src\Lib\Common\bytevector", e.source);
-    Assert.Equal(@"endianness-violation: wrong number of arguments: expected 2, got 1 [src\Lib\Common\bytevector]", e.Message);
+    // vector-ref (src\Lib\Arch\IL\primops, Loader_77) traps on an index past the end of the vector.
+    SchemeError e = error("(vector-ref '#(1 2) 5)");
+    Assert.Equal(@"src\Lib\Arch\IL\primops", e.source);
+    Assert.Equal(@"vector-ref: bad argument #(1 2) 5 [src\Lib\Arch\IL\primops]", e.Message);
   }
 }

@@ -99,6 +99,11 @@ namespace Scheme.Rep {
       return Factory.Unspecified;
     }
 
+    public SObject op_vector_like_length() {
+      if (this is SVL v) return SFixnum.make(v.elements.Length);
+      throw Exn.signal("vector-like-length", this);
+    }
+
     // Strings.
 
     public SObject op_ustringp() { return Factory.makeBoolean(this is SUString); }
@@ -135,6 +140,20 @@ namespace Scheme.Rep {
       if (this is SByteVL b) return SFixnum.make(b.data.Length);
       throw Exn.signal("bytevector-like-length", this);
     }
+
+    public SObject op_bytevector_like_ref(SObject a) {
+      if (this is SByteVL b && isIndex(a, b.data.Length, out int i)) return SFixnum.make(b.data[i]);
+      throw Exn.signal("bytevector-like-ref", this, a);
+    }
+
+    public SObject op_bytevector_like_set(SObject a, SObject x) {
+      if (!(this is SByteVL b && isIndex(a, b.data.Length, out int i) && isByte(x)))
+        throw Exn.signal("bytevector-like-set!", this, a, x);
+      b.data[i] = (byte) ((SFixnum) x).value;
+      return Factory.Unspecified;
+    }
+
+    public SObject op_bytevectorp() { return Factory.makeBoolean(this is SByteVL b && b.tag == Tags.BYTEVECTOR); }
 
     public SObject op_make_bytevector() {
       if (!isLength(this, out int n)) throw Exn.signal("make-bytevector", this);

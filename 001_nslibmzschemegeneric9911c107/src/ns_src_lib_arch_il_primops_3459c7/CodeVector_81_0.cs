@@ -1,0 +1,52 @@
+using Scheme.RT;
+using Scheme.Rep;
+namespace ns_src_lib_arch_il_primops_3459c7 {
+internal class CodeVector_81_0 : Scheme.Rep.CodeVector {
+public override int id() {
+return 5308416;}
+public override CodeAddress call( int argCount) {
+// Installer: the closure over CodeVector_81_1 becomes the global vector-set!
+// (constant slot 3).
+Instructions.lambda( CodeVector_81_1.instance , 2,0) ;
+Instructions.setreg31() ;
+Instructions.reg31() ;
+Instructions.setglbl(3) ;
+Reg.Result = Factory.Unspecified;
+return Instructions.rtn();
+}
+private CodeVector_81_0() : base(1) {}
+public static readonly CodeVector instance = new CodeVector_81_0();
+}
+internal class CodeVector_81_1 : Scheme.Rep.CodeVector {
+public override int id() {
+return 5308417;}
+public override CodeAddress call( int argCount) {
+// vector-set! (x y z): stores z at index y of vector x. The unchecked store runs only after the
+// guards: y a fixnum, x a vector, 0 <= y < length.
+if (argCount == 0) {
+if (!(Reg.Result == SFixnum.three)) {
+return Exn.faultArgCount(3);}
+if (Reg.Register2.isFixnum()) {
+Instructions.reg1() ;
+Reg.Result = Reg.Result.op_vectorp();
+if (Reg.Result != Factory.False) {
+Instructions.reg1() ;
+Reg.Result = Reg.Result.op_vector_length_vec();
+// The length is parked in Register31 while Result takes the index: index < length.
+Instructions.setreg31() ;
+Instructions.reg2() ;
+Reg.Result = Reg.Result.op_less_fix_fix(Reg.Register31);
+if (Reg.Result != Factory.False) {
+// Lower bound: index >= 0.
+Reg.Result = Reg.Register2.op_greaterequal_fix_fix_int32(0);
+if (Reg.Result != Factory.False) {
+Instructions.reg1() ;
+Reg.Result = Reg.Result.op_vector_set_trusted(Reg.Register2,Reg.Register3);
+return Instructions.rtn();}}}}}
+// Every failed guard falls through to this trap, which names the operand registers.
+return Instructions.trap (1,2,3,161) ;
+}
+private CodeVector_81_1() : base(2) {}
+public static readonly CodeVector instance = new CodeVector_81_1();
+}
+}

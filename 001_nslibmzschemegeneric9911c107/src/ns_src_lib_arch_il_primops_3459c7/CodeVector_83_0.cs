@@ -1,0 +1,34 @@
+using Scheme.RT;
+using Scheme.Rep;
+namespace ns_src_lib_arch_il_primops_3459c7 {
+internal class CodeVector_83_0 : Scheme.Rep.CodeVector {
+public override int id() {
+return 5439488;}
+public override CodeAddress call( int argCount) {
+// Installer: the closure over CodeVector_83_1 becomes the global vector-like-ref
+// (constant slot 3).
+Instructions.lambda( CodeVector_83_1.instance , 2,0) ;
+Instructions.setreg31() ;
+Instructions.reg31() ;
+Instructions.setglbl(3) ;
+Reg.Result = Factory.Unspecified;
+return Instructions.rtn();
+}
+private CodeVector_83_0() : base(1) {}
+public static readonly CodeVector instance = new CodeVector_83_0();
+}
+internal class CodeVector_83_1 : Scheme.Rep.CodeVector {
+public override int id() {
+return 5439489;}
+public override CodeAddress call( int argCount) {
+// vector-like-ref (x y): slot y of vector-like x. The op checks x and y itself.
+if (!(Reg.Result == SFixnum.two)) {
+return Exn.faultArgCount(2);}
+Instructions.reg1() ;
+Reg.Result = Reg.Result.op_vector_like_ref(Reg.Register2);
+return Instructions.rtn();
+}
+private CodeVector_83_1() : base(1) {}
+public static readonly CodeVector instance = new CodeVector_83_1();
+}
+}

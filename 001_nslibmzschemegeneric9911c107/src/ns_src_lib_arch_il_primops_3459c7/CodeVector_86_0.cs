@@ -1,0 +1,34 @@
+using Scheme.RT;
+using Scheme.Rep;
+namespace ns_src_lib_arch_il_primops_3459c7 {
+internal class CodeVector_86_0 : Scheme.Rep.CodeVector {
+public override int id() {
+return 5636096;}
+public override CodeAddress call( int argCount) {
+// Installer: the closure over CodeVector_86_1 becomes the global bytevector?
+// (constant slot 3).
+Instructions.lambda( CodeVector_86_1.instance , 2,0) ;
+Instructions.setreg31() ;
+Instructions.reg31() ;
+Instructions.setglbl(3) ;
+Reg.Result = Factory.Unspecified;
+return Instructions.rtn();
+}
+private CodeVector_86_0() : base(1) {}
+public static readonly CodeVector instance = new CodeVector_86_0();
+}
+internal class CodeVector_86_1 : Scheme.Rep.CodeVector {
+public override int id() {
+return 5636097;}
+public override CodeAddress call( int argCount) {
+// bytevector? (x): whether x is a bytevector.
+if (!(Reg.Result == SFixnum.one)) {
+return Exn.faultArgCount(1);}
+Instructions.reg1() ;
+Reg.Result = Reg.Result.op_bytevectorp();
+return Instructions.rtn();
+}
+private CodeVector_86_1() : base(1) {}
+public static readonly CodeVector instance = new CodeVector_86_1();
+}
+}
