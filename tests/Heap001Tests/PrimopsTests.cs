@@ -61,14 +61,14 @@ public class PrimopsTests {
   // index not a fixnum, object of the wrong kind, index at the length, index below 0, value not a character.
   [Theory]
   [InlineData("(vector-ref '#(1 2) 'a)", "vector-ref: bad argument #(1 2) a")]
-  [InlineData("(vector-ref \"ab\" 0)", "vector-ref: bad argument ab 0")]
+  [InlineData("(vector-ref \"ab\" 0)", "vector-ref: bad argument \"ab\" 0")]
   [InlineData("(vector-ref '#(1 2) 2)", "vector-ref: bad argument #(1 2) 2")]
   [InlineData("(vector-ref '#(1 2) -1)", "vector-ref: bad argument #(1 2) -1")]
   [InlineData("(vector-set! '#(1 2) 2 'x)", "vector-set!: bad argument #(1 2) 2 x")]
   [InlineData("(vector-length 5)", "vector-length: bad argument 5")]
-  [InlineData("(ustring-ref \"abc\" 3)", "sref: bad argument abc 3")]
-  [InlineData("(ustring-set! \"abc\" 1 7)", "sset: bad argument abc 1 7")]
-  [InlineData("(ustring-length 'abc)", "slen: bad argument abc")]
+  [InlineData("(ustring-ref \"abc\" 3)", "string-ref: bad argument \"abc\" 3")]
+  [InlineData("(ustring-set! \"abc\" 1 7)", "string-set!: bad argument \"abc\" 1 7")]
+  [InlineData("(ustring-length 'abc)", "string-length: bad argument abc")]
   public void CheckedProceduresTrapAtEachGuard(string expr, string message) {
     SchemeError e = error(expr);
     Assert.Equal(message + Primops, e.Message);
@@ -76,7 +76,7 @@ public class PrimopsTests {
 
   // The others leave the checks to their op; a wrong argument count faults on entry, before any op.
   [Theory]
-  [InlineData("(bytevector-ref \"x\" 0)", "bytevector-ref: bad argument x 0")]
+  [InlineData("(bytevector-ref \"x\" 0)", "bytevector-ref: bad argument \"x\" 0")]
   [InlineData("(bytevector-like-set! #vu8(1) 0 256)", "bytevector-like-set!: bad argument #vu8(1) 0 256")]
   [InlineData("(vector-like-length 3)", "vector-like-length: bad argument 3")]
   [InlineData("(make-vector -1)", "make-vector: bad argument -1 #f")]

@@ -59,7 +59,8 @@ namespace Scheme.RT {
     }
 
     static readonly Dictionary<int, string> operations = new Dictionary<int, string> {
-      { 0, "car" }, { 1, "cdr" }, { 160, "vector-ref" }, { 161, "vector-set!" }, { 162, "vector-length" }
+      { 0, "car" }, { 1, "cdr" }, { 60, "string-ref" }, { 61, "string-set!" }, { 62, "string-length" },
+      { 160, "vector-ref" }, { 161, "vector-set!" }, { 162, "vector-length" }
     };
 
     /// <summary>
@@ -82,7 +83,7 @@ namespace Scheme.RT {
     /// <summary>The error of operation op failing on its operands, for the caller to throw.</summary>
     public static SchemeError signal(string op, params SObject[] operands) {
       var msg = new System.Text.StringBuilder(op + ": bad argument");
-      foreach (SObject x in operands) msg.Append(' ').Append(x);
+      foreach (SObject x in operands) msg.Append(' ').Append(Printer.write(x));
       return new SchemeError(msg.ToString());
     }
   }
