@@ -8,12 +8,15 @@ namespace Scheme.RT {
   public static partial class Globals {
     static readonly Dictionary<int, Func<SObject[], SObject>> syscalls = new Dictionary<int, Func<SObject[], SObject>>();
 
+    /// <summary>Runs the service numbered a[0] on the arguments after it: the syscall gateway, and %syscall's instruction.</summary>
+    internal static SObject runSyscall(SObject[] a) {
+      if (!(a[0] is SFixnum n) || !syscalls.TryGetValue(n.value, out var service))
+        throw Exn.signal("syscall", a[0]);
+      return service(a[1..]);
+    }
+
     static void install_Syscall() {
-      define("syscall", 1, -1, a => {
-        if (!(a[0] is SFixnum n) || !syscalls.TryGetValue(n.value, out var service))
-          throw Exn.signal("syscall", a[0]);
-        return service(a[1..]);
-      });
+      define("syscall", 1, -1, runSyscall);
     }
   }
 }

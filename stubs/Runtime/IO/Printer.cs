@@ -21,6 +21,10 @@ namespace Scheme.RT {
         case SUString s: if (write) writeString(s, sb); else sb.Append(s.ToString()); break;
         case SChar c: if (write) writeChar(c.code, sb); else sb.Append(char.ConvertFromUtf32(c.code)); break;
         case SPair p: printList(p, write, sb); break;
+        // Several values, as a top level shows them: one a line (none: nothing).
+        case SValues vs:
+          for (SObject l = vs.list; l is SPair q; l = q.rest) { print(q.first, write, sb); if (q.rest is SPair) sb.Append('\n'); }
+          break;
         case SVL v when v.tag == Tags.VECTOR:
           sb.Append("#(");
           for (int i = 0; i < v.elements.Length; i++) { if (i > 0) sb.Append(' '); print(v.elements[i], write, sb); }

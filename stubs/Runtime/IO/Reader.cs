@@ -38,6 +38,14 @@ namespace Scheme.RT {
       return x;
     }
 
+    /// <summary>The next character's code point, or -1 at the end of the text; io/read-char reads with it.</summary>
+    public int readChar() {
+      int c = next();
+      if (c >= 0 && char.IsHighSurrogate((char) c) && peek() >= 0 && char.IsLowSurrogate((char) peek()))
+        return char.ConvertToUtf32((char) c, (char) next());
+      return c;
+    }
+
     int peek() {
       if (peeked == -2) peeked = input.Read();
       return peeked;

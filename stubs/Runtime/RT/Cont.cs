@@ -19,8 +19,45 @@ namespace Scheme.RT {
     }
   }
 
+  /// <summary>
+  /// The current continuation: the chain of frames from the top one down. call/cc and
+  /// sys$continuation-data-structure take it with capture; a continuation goes back to it with
+  /// reinstate. Frames change as code runs (setstk, returnIndex), so both copy: what capture gives
+  /// stays as it was however often it is reinstated. Each run of Trampoline.call has a bottom frame
+  /// of its own; a continuation reinstated in another run than the one that captured it ends that
+  /// run when it returns to the captured bottom frame (a run that has ended cannot be returned to).
+  /// </summary>
   public static class Cont {
     public static ContinuationFrame cont;
+
+    /// <summary>
+    /// The data structure of the current continuation: a list of vectors, one a frame from the top
+    /// one down, each #(return-index slot0 slot1 ... slotn) (slot 0 holds the procedure that made the
+    /// frame).
+    /// </summary>
+    public static SObject capture() {
+      var frames = new System.Collections.Generic.List<SObject>();
+      for (ContinuationFrame f = cont; f != null; f = f.parent) {
+        var v = new SObject[f.slots.Length + 1];
+        v[0] = SFixnum.make(f.returnIndex);
+        f.slots.CopyTo(v, 1);
+        frames.Add(Factory.makeVector(v));
+      }
+      return Factory.makeList(frames.ToArray());
+    }
+
+    /// <summary>Makes new frames from a data structure that capture gave the current continuation.</summary>
+    public static void reinstate(SObject structure) {
+      var frames = new System.Collections.Generic.List<SObject>();
+      for (SObject l = structure; l is SPair p; l = p.rest) frames.Add(p.first);
+      ContinuationFrame f = null;
+      for (int i = frames.Count - 1; i >= 0; i--) {
+        SObject[] v = ((SVL) frames[i]).elements;
+        f = new ContinuationFrame(v.Length - 2, f) { returnIndex = ((SFixnum) v[0]).value };
+        System.Array.Copy(v, 1, f.slots, 0, v.Length - 1);
+      }
+      cont = f;
+    }
   }
 
   /// <summary>Where the trampoline goes next: a code vector and a resume index in it.</summary>

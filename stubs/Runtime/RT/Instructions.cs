@@ -53,6 +53,27 @@ namespace Scheme.RT {
       return new CodeAddress(p.entrypoint, 0);
     }
 
+    /// <summary>
+    /// Calls the procedure in register f with the elements of the list in register l as its
+    /// arguments, spread over the registers as the calling convention has them; a tail call.
+    /// </summary>
+    public static CodeAddress apply(int f, int l) {
+      SObject[] args = Globals.listToArray("apply", Reg.get(l)).ToArray();
+      if (!(Reg.get(f) is Procedure p)) throw new SchemeError("attempt to apply a non-procedure: " + Reg.get(f));
+      Reg.setArgs(p, args);
+      return new CodeAddress(p.entrypoint, 0);
+    }
+
+    /// <summary>
+    /// The system call of %syscall: Result := the value of the service numbered Register1 (as the
+    /// syscall gateway serves it) on the arguments listed in Register2.
+    /// </summary>
+    public static void syscall() {
+      var a = Globals.listToArray("syscall", Reg.Register2);
+      a.Insert(0, Reg.Register1);
+      Reg.Result = Globals.runSyscall(a.ToArray());
+    }
+
     /// <summary>Returns to the procedure of the top frame, at its return index; the frame stays.</summary>
     public static CodeAddress rtn() {
       ContinuationFrame f = Cont.cont;

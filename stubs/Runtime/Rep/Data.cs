@@ -76,6 +76,15 @@ namespace Scheme.Rep {
   }
 
   /// <summary>
+  /// The values that values returns when there are not exactly one (one value it returns as itself):
+  /// the list of them, which call-with-values takes back out with op_values_list.
+  /// </summary>
+  public sealed class SValues : SObject {
+    public readonly SObject list;
+    public SValues(SObject list) { this.list = list; }
+  }
+
+  /// <summary>
   /// A vector-like object: a vector (tag 0) or another kind told apart by its typetag, such as a
   /// ratnum (numerator, denominator), a rectnum (real, imaginary), a symbol, a port or a structure.
   /// </summary>

@@ -35,6 +35,9 @@ namespace Scheme.Rep {
 
     public static SObject makePairReversed(SObject rest, SObject first) { return new SPair(first, rest); }
 
+    /// <summary>None or several values, from the list of them (see SValues).</summary>
+    public static SObject makeValues(SObject list) { return new SValues(list); }
+
     public static SObject makeVector(params SObject[] elements) { return new SVL(0, elements); }
 
     public static SObject internSymbol(string name) { return SSymbol.intern(name); }

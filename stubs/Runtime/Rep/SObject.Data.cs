@@ -55,6 +55,9 @@ namespace Scheme.Rep {
       return Factory.Unspecified;
     }
 
+    /// <summary>The list of the values that this object stands for: those of an SValues, else this one.</summary>
+    public SObject op_values_list() { return this is SValues v ? v.list : Factory.makePair(this, Factory.Null); }
+
     // Vectors (vector-like with tag 0) and vector-like objects.
 
     public SObject op_vectorp() { return Factory.makeBoolean(isVector()); }
