@@ -44,6 +44,11 @@ namespace Scheme.RT {
         args.AddRange(listToArray("apply", a[a.Length - 1]));
         return Trampoline.tailCall(a[0], args.ToArray());
       });
+      define("list", 0, -1, a => Factory.makeList(a));
+      define("cons", 2, 2, a => Factory.makePair(a[0], a[1]));
+      define("car", 1, 1, a => a[0].op_car());
+      define("length", 1, 1, a => SFixnum.make(listToArray("length", a[0]).Count));
+      define("procedure?", 1, 1, a => a[0].op_procedurep());
       define("reverse", 1, 1, a => {
         SObject r = Factory.Null;
         foreach (SObject x in listToArray("reverse", a[0])) r = Factory.makePair(x, r);
