@@ -13,7 +13,7 @@ namespace ns_src_lib_common_bytevector_12698c13 {
     Instructions.setreg31();
     // (2) REG31	 
     Instructions.reg31();
-    // (3) SETGLBL	 :$unbound-object?
+    // (3) SETGLBL	 :utf8->string
     Instructions.setglbl(3);
     // (4) Const #!unspecified 
     Reg.Result = Scheme.Rep.Factory.Unspecified;

@@ -437,7 +437,7 @@ namespace ns_src_lib_common_bytevector_12698c13 {
   }
   /// <summary>
   /// Writes a signed integer. A negative value is first turned into its unsigned two's-complement
-  /// form: the pool constant at index 32896 times expt(base, size - 1), plus the value. The result
+  /// form: the base times expt(base, size - 1), that is expt(base, size), plus the value. The result
   /// is then passed to bytevector-uint-set!. Non-negative values pass through unchanged.
   /// </summary>
   internal class CodeVector_31_1: Scheme.Rep.CodeVector {
@@ -482,7 +482,7 @@ namespace ns_src_lib_common_bytevector_12698c13 {
      L3: return Instructions.invoke2();
      L4: Instructions.load_0_0();
       Instructions.setreg31();
-      Reg.Result = SFixnum.pool[32896];
+      Reg.Result = SFixnum.pool[33024];
       Reg.implicitContinuation = 6;
       Reg.Result.op_multiply(Reg.Register31);
       Reg.implicitContinuation = -1;

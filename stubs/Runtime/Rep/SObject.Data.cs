@@ -131,6 +131,8 @@ namespace Scheme.Rep {
 
     public SObject op_bytevector_likep() { return Factory.makeBoolean(this is SByteVL); }
 
+    public SObject op_bytevectorp() { return Factory.makeBoolean(this is SByteVL b && b.tag == Tags.BYTEVECTOR); }
+
     public SObject op_bytevector_like_length() {
       if (this is SByteVL b) return SFixnum.make(b.data.Length);
       throw Exn.signal("bytevector-like-length", this);
