@@ -59,7 +59,8 @@ namespace Scheme.RT {
     }
 
     static readonly Dictionary<int, string> operations = new Dictionary<int, string> {
-      { 0, "car" }, { 1, "cdr" }, { 160, "vector-ref" }, { 161, "vector-set!" }, { 162, "vector-length" }
+      { 0, "car" }, { 1, "cdr" }, { 143, "fx=" }, { 144, "fx<" }, { 145, "fx<=" }, { 160, "vector-ref" },
+      { 161, "vector-set!" }, { 162, "vector-length" }
     };
 
     /// <summary>
