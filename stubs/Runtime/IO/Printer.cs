@@ -44,6 +44,7 @@ namespace Scheme.RT {
           sb.Append(')');
           break;
         case SByteVL b: sb.Append("#<bytevector-like ").Append(b.tag).Append('>'); break;
+        case Procedure p when Globals.isInstance(p): sb.Append(Globals.instanceText(p)); break;
         case Procedure p:
           string name = Exn.procedureName(p);
           sb.Append(name == "anonymous procedure" ? "#<procedure>" : "#<procedure " + name + ">");
