@@ -15,7 +15,11 @@ namespace Scheme.RT {
       return r;
     }
 
-    /// <summary>The text of an error: a symbol who first, then the message displayed and the irritants written.</summary>
+    /// <summary>
+    /// The text of an error: a symbol who first, then the message; a message with ~a, ~s, ~e or ~v
+    /// directives takes its irritants from those (~% is a newline, ~~ a tilde), the others follow,
+    /// strings displayed and other objects written, a space between two pieces that have none.
+    /// </summary>
     static string errorText(SObject[] a) {
       var sb = new StringBuilder();
       int i = 0;
@@ -23,9 +27,23 @@ namespace Scheme.RT {
         if (a[0] is SSymbol who) sb.Append(who.name).Append(": ");
         i = 1;
       }
-      for (int first = i; i < a.Length; i++) {
-        if (i > first) sb.Append(' ');
-        sb.Append(i == first && a[i] is SUString s ? s.ToString() : Printer.write(a[i]));
+      if (i < a.Length && a[i] is SUString msg) {
+        string m = msg.ToString();
+        i++;
+        for (int k = 0; k < m.Length; k++) {
+          char d = k + 1 < m.Length && m[k] == '~' ? char.ToLowerInvariant(m[k + 1]) : '\0';
+          if (d == 'a' && i < a.Length) { sb.Append(Printer.display(a[i++])); k++; }
+          else if ((d == 's' || d == 'e' || d == 'v') && i < a.Length) { sb.Append(Printer.write(a[i++])); k++; }
+          else if (d == '%') { sb.Append('\n'); k++; }
+          else if (d == '~') { sb.Append('~'); k++; }
+          else sb.Append(m[k]);
+        }
+      }
+      for (; i < a.Length; i++) {
+        string text = a[i] is SUString str ? str.ToString() : Printer.write(a[i]);
+        if (sb.Length > 0 && text.Length > 0 && !char.IsWhiteSpace(sb[sb.Length - 1]) && !char.IsWhiteSpace(text[0]))
+          sb.Append(' ');
+        sb.Append(text);
       }
       return sb.ToString();
     }
