@@ -41,8 +41,9 @@ public class ClassTests {
   public void BuiltinClassesAreBuiltinAndTheirClassesAreNot() {
     Assert.Equal("#t", eval("(builtin? 5)"));
     Assert.Equal("#f", eval("(builtin? <fixnum>)"));
-    Assert.Equal("#<generic print-object>", eval("structure-printer"));
-    Assert.Equal("#<generic print-object>", eval("code-object-printer"));
+    // gprint installs print-object as the printer of structures and of code objects.
+    Assert.Equal("#<generic print-object>", eval("(structure-printer)"));
+    Assert.Equal("#<generic print-object>", eval("(code-object-printer)"));
   }
 
   [Fact]

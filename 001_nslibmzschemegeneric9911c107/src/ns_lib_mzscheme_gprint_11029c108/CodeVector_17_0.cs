@@ -3,19 +3,23 @@ using Scheme.Rep;
 namespace ns_lib_mzscheme_gprint_11029c108
 {
 	/// <summary>
-	/// Top-level form that defines structure-printer as the value of print-object.
+	/// Top-level form that passes print-object to structure-printer, installing it as the printer of structures.
 	/// </summary>
 	internal class CodeVector_17_0 : CodeVector
 	{
 		public override int id() { return 1114112; }
 		public override CodeAddress call(int i)
 		{
-			Instructions.global(1,"print-object");
-			Instructions.setglbl(2);
-			Reg.Result=Factory.Unspecified;
-			return Instructions.rtn();
+			if (i == 0)
+			{
+				Instructions.global(1,"print-object");
+				Instructions.setreg1();
+				Instructions.global(2,"structure-printer");
+				if ((Reg.timer=Reg.timer-1)==0) return Exn.faultTimer(1);
+			}
+			return Instructions.invoke1();
 		}
-		private CodeVector_17_0():base(1){}
+		private CodeVector_17_0():base(2){}
 		public static readonly CodeVector instance=new CodeVector_17_0();
 	}
 }
