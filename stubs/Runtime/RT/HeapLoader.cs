@@ -60,15 +60,23 @@ namespace Scheme.RT {
         .Select(x => (x.type, ns: x.type.Namespace, n: int.Parse(x.m.Groups[1].Value)))
         .OrderBy(x => namespaceNumber(x.ns)).ThenBy(x => x.ns, StringComparer.Ordinal).ThenBy(x => x.n);
 
-      foreach (var (type, ns, n) in loaders) {
-        try {
-          MethodInfo load = type.GetMethod("load", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes)
-                            ?? throw new MissingMethodException(type.FullName, "load");
-          var proc = (SObject) load.Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
-          Trampoline.call(proc);
-        } catch (Exception e) {
-          failures.Add(failure(ns, n, describe(e, Exn.sourceOfNamespace(ns))));
+      // What the Loaders write on the standard output (a placeholder's warning, say) goes to the
+      // standard error, beside the failures, so that the standard output holds only results.
+      var output = Console.Out;
+      Console.SetOut(Console.Error);
+      try {
+        foreach (var (type, ns, n) in loaders) {
+          try {
+            MethodInfo load = type.GetMethod("load", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes)
+                              ?? throw new MissingMethodException(type.FullName, "load");
+            var proc = (SObject) load.Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+            Trampoline.call(proc);
+          } catch (Exception e) {
+            failures.Add(failure(ns, n, describe(e, Exn.sourceOfNamespace(ns))));
+          }
         }
+      } finally {
+        Console.SetOut(output);
       }
       return failures;
     }

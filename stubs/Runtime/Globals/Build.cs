@@ -1,0 +1,96 @@
+// Stand-in for the rest of the system: the procedures that the build scripts of heap 002 call (file names, strings, lists, vectors, formatting, eval).
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using Scheme.Rep;
+
+namespace Scheme.RT {
+  public static partial class Globals {
+    static readonly SObject quoteSymbol = SSymbol.intern("quote");
+
+    /// <summary>
+    /// The value of a constant expression: numbers, strings, characters and booleans are their own
+    /// value, a symbol its global's, (quote d) d, and (f a ...) the value of f applied to the values of a ....
+    /// </summary>
+    static SObject evaluate(SObject x) {
+      switch (x) {
+        case SSymbol s:
+          SGlobalCell cell = SGlobalCell.find(s.name);
+          if (cell == null || cell.value == Factory.Undefined) throw new SchemeError("eval: undefined global variable: " + s.name);
+          return cell.value;
+        case SPair p when p.first == quoteSymbol:
+          if (p.rest is SPair q && q.rest == Factory.Null) return q.first;
+          throw Exn.signal("eval", x);
+        case SPair p:
+          SObject f = evaluate(p.first);
+          var args = new List<SObject>();
+          foreach (SObject e in listToArray("eval", p.rest)) args.Add(evaluate(e));
+          return Trampoline.call(f, args.ToArray());
+        case SFixnum _: case SBignum _: case SFlonum _: case SCompnum _: case SUString _: case SChar _:
+          return x;
+        default:
+          if (x == Factory.True || x == Factory.False) return x;
+          throw Exn.signal("eval", x);
+      }
+    }
+
+    /// <summary>
+    /// (twobit-format port fmt arg ...): fmt with each ~a replaced by the next arg in display form and
+    /// each ~% by a newline; a string when port is #f, else written on port (#t: the standard output).
+    /// </summary>
+    static SObject format(SObject[] a) {
+      string fmt = str("twobit-format", a[1]).ToString();
+      var sb = new StringBuilder();
+      int next = 2;
+      for (int i = 0; i < fmt.Length; i++) {
+        if (fmt[i] != '~') { sb.Append(fmt[i]); continue; }
+        char d = i + 1 < fmt.Length ? fmt[++i] : ' ';
+        if (d == '%') sb.Append('\n');
+        else if (d == 'a' && next < a.Length) sb.Append(Printer.display(a[next++]));
+        else throw Exn.signal("twobit-format", a[1]);
+      }
+      if (a[0] == Factory.False) return new SUString(sb.ToString());
+      TextWriter w = a[0] == Factory.True ? System.Console.Out : portWriter("twobit-format", a, 0);
+      w.Write(sb.ToString());
+      return Factory.Unspecified;
+    }
+
+    static void install_Build() {
+      // The parts joined into one file name: a separator follows each part but the last, unless
+      // the part is empty or already ends in one.
+      define("make-filename", 1, -1, a => {
+        var sb = new StringBuilder();
+        for (int i = 0; i < a.Length; i++) {
+          string part = str("make-filename", a[i]).ToString();
+          sb.Append(part);
+          if (i < a.Length - 1 && part.Length > 0 && !part.EndsWith("/") && !part.EndsWith("\\")) sb.Append('/');
+        }
+        return new SUString(sb.ToString());
+      });
+      define("string=?", 2, -1, a => {
+        string s = str("string=?", a[0]).ToString();
+        bool same = true;
+        for (int i = 1; i < a.Length; i++) same &= str("string=?", a[i]).ToString() == s;
+        return Factory.makeBoolean(same);
+      });
+      // A proper list: a chain of pairs that ends in (); the slow pointer catches a cycle.
+      define("list?", 1, 1, a => {
+        SObject fast = a[0], slow = a[0];
+        for (;;) {
+          if (fast == Factory.Null) return Factory.True;
+          if (!(fast is SPair p)) return Factory.False;
+          fast = p.rest;
+          if (fast == Factory.Null) return Factory.True;
+          if (!(fast is SPair q)) return Factory.False;
+          fast = q.rest;
+          slow = ((SPair) slow).rest;
+          if (fast == slow) return Factory.False;
+        }
+      });
+      define("vector", 0, -1, a => Factory.makeVector((SObject[]) a.Clone()));
+      define("values", 1, 1, a => a[0]);
+      define("twobit-format", 2, -1, format);
+      define("eval", 1, 1, a => evaluate(a[0]));
+    }
+  }
+}
