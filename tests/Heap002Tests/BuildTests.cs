@@ -1,0 +1,122 @@
+// The build scripts of heap 002 (issue 18): dotnet.sch's settings and param-filename, extname, the
+// compiler's file lists and csharp-config, started as the host starts the heap.
+using System;
+using System.IO;
+using System.Linq;
+using Scheme.Rep;
+using Scheme.RT;
+using Xunit;
+using static Heap;
+
+public class BuildTests : IDisposable {
+  readonly string dir = Directory.CreateTempSubdirectory("build-tests").FullName;
+
+  public void Dispose() { Directory.Delete(dir, true); }
+
+  string file(string name, string text) {
+    string path = Path.Combine(dir, name);
+    File.WriteAllText(path, text);
+    return path;
+  }
+
+  static string str(string s) { return Printer.write(new SUString(s)); }
+
+  /// <summary>Runs test with nbuild-parameter answering from the association list params.</summary>
+  static void withParameters(string parameters, Action test) {
+    _ = Failures;
+    SGlobalCell cell = SGlobalCell.get("nbuild-parameter");
+    SObject placeholder = cell.value;
+    SObject table = new Reader(new StringReader(parameters)).read();
+    cell.value = Primitive.make("nbuild-parameter", 1, 1, a => {
+      for (SObject l = table; l is SPair p; l = p.rest)
+        if (((SPair) p.first).first == a[0]) { Reg.Result = ((SPair) p.first).rest; return Instructions.rtn(); }
+      throw new SchemeError("no parameter " + a[0]);
+    });
+    try { test(); } finally { cell.value = placeholder; }
+  }
+
+  /// <summary>The value of expr and what it wrote on the standard output.</summary>
+  static (string value, string output) evalWriting(string expr) {
+    TextWriter saved = Console.Out;
+    var output = new StringWriter();
+    Console.SetOut(output);
+    try { return (eval(expr), output.ToString()); } finally { Console.SetOut(saved); }
+  }
+
+  [Fact]
+  public void CsharpConfigWritesTheConstantsOfEachFileAsACSharpClass() {
+    Assert.DoesNotContain(Failures, f => new[] { "ns_src_build_dotnet_1859c1", "ns_src_build_config_3062c11",
+                                                 "ns_src_build_csharp_config_2233c12" }.Contains(f.ns));
+    string tags = file("tags.cfg", "(define-files \"t.ch\" \"t.ah\" \"t.sh\")\n(define-const PAIR_TAG 1)\n(define-const VEC_TAG 3)\n");
+    string flags = file("flags.cfg", "(define-files)\n(define-const HIGH 2147483648)\n");
+    string cs = Path.Combine(dir, "Constants.cs");
+    eval($"(csharp-config {str(cs)} '(({str(tags)} int) ({str(flags)} uint)))");
+    Assert.Equal("namespace Scheme.RT {\n  public class Constants {\n\n  /**** " + tags + " ****/\n\n"
+                 + "    public const int PAIR_TAG = 1;\n    public const int VEC_TAG = 3;\n\n  /**** " + flags + " ****/\n\n"
+                 + "    public const uint HIGH = 2147483648;\n  }\n}\n", File.ReadAllText(cs));
+  }
+
+  [Fact]
+  public void CsharpConfigFollowsIncludesSubstitutesNamesAndSkipsOtherCommands() {
+    string more = file("more.cfg", "(define-const B (quote 2))\n(define-const C A)\n");
+    string defs = file("defs.cfg", $"(define-files)\n(define-const A 1)\n(define-table t 1)\n(start-roots)\n(align 8)\n"
+                                   + $"(include {str(more)})\n(define-const A 5)\n(frob 1)\n(define-const D C)\n");
+    string cs = Path.Combine(dir, "C.cs");
+    var (_, output) = evalWriting($"(csharp-config {str(cs)} '(({str(defs)} int)))");
+    Assert.Equal("Redefinition of A ignored.\nUnknown command frob\n", output);
+    Assert.Equal(new[] { "    public const int A = 1;", "    public const int B = 2;", "    public const int C = 1;",
+                         "    public const int D = 1;" },
+                 File.ReadAllLines(cs).Where(l => l.Contains("const")));
+  }
+
+  [Fact]
+  public void CsharpConfigRejectsWhatItCannotWrite() {
+    string cs = $"(csharp-config {str(Path.Combine(dir, "E.cs"))} '(({{0}} {{1}})))";
+    string config(string text) { return string.Format(cs, str(file("e.cfg", text)), "int"); }
+    Assert.Equal("Expected 'define-files' in ~a " + str(Path.Combine(dir, "e.cfg")),
+                 error(config("(define-const A 1)")).Message);
+    Assert.Equal("Invalid entry for DEFINE-CONST:  (define-const 5 1)", error(config("(define-files)\n(define-const 5 1)")).Message);
+    Assert.Equal("Invalid entry for DEFINE-CONST:  (A (quote x))", error(config("(define-files)\n(define-const A 'x)")).Message);
+    Assert.Equal("Invalid expression ~a \"x\"", error(config("(define-files)\n(define-const A \"x\")")).Message);
+    Assert.StartsWith("vector-ref: bad argument", error(string.Format(cs, str(file("f.cfg", "(define-files)")), "long")).Message);
+  }
+
+  [Fact]
+  public void ParamFilenameJoinsTheParametersDirectoryWithTheComponents() {
+    withParameters("((source . \"src\") (compiler . \"src/Compiler/\"))", () => {
+      Assert.Equal("\"src/Lib/list.sch\"", eval("(param-filename 'source \"Lib\" \"list.sch\")"));
+      Assert.Equal("(\"src/Compiler/a.sch\" \"src/Compiler/b.sch\")", eval("(param-filename 'compiler '(\"a.sch\" \"b.sch\"))"));
+      Assert.Equal("()", eval("(param-filename 'compiler '())"));
+    });
+    Assert.Equal("make-filename: bad argument #<unspecified>", error("(param-filename 'source \"x\")").Message);
+    Assert.Equal("car: bad argument ()", error("(param-filename 'source)").Message);
+  }
+
+  [Fact]
+  public void TheFileListsFollowTheHostAndTheTarget() {
+    string common = "\"c/hashtree.sch\" \"c/sets.sch\" \"c/switches.sch\" \"c/pass1.aux.sch\" \"c/pass2.aux.sch\" \"c/prefs.sch\" "
+                    + "\"c/syntaxenv.sch\" \"c/syntaxrules.sch\" \"c/lowlevel.sch\" \"c/expand.sch\" \"c/usual.sch\" "
+                    + "\"c/pass1.sch\" \"c/copy.sch\" \"c/pass3commoning.aux.sch\" \"c/pass3rep.aux.sch\")";
+    withParameters("((host-system . \"Larceny\") (development? . #t) (compiler . \"c\"))",
+                   () => Assert.Equal("(\"c/hash.sch\" \"c/hashtable.sch\" " + common, eval("(*nbuild:twobit-files-1*)")));
+    withParameters("((host-system . \"Larceny\") (development? . #f) (compiler . \"c\"))",
+                   () => Assert.Equal("(" + common, eval("(*nbuild:twobit-files-1*)")));
+    withParameters("((host-system . \"MzScheme\") (compiler . \"c\"))",
+                   () => Assert.Equal("(" + common, eval("(*nbuild:twobit-files-1*)")));
+    // Loaded with dotnet.sch's placeholder nbuild-parameter: no directory for the sparc and petit
+    // lists, and a target that is not dotnet.
+    Assert.Equal(new[] { 2, 3 }, Failures.Where(f => f.ns == "ns_src_build_nbuild_files_2233c13").Select(f => f.n));
+    Assert.All(Failures.Where(f => f.ns == "ns_src_build_nbuild_files_2233c13"),
+               f => Assert.Equal("make-filename: bad argument #<unspecified>", f.message));
+    Assert.Equal("()", eval("*nbuild:dotnet/twobit-files*"));
+  }
+
+  [Fact]
+  public void DotnetSettingsArePlaceholdersUntilTheBuildSetsThem() {
+    Assert.Equal(("#<unspecified>", "!! nbuild-parameter not yet set! (src/Build/dotnet.sch)"),
+                 evalWriting("(nbuild-parameter 'a 'b)"));
+    Assert.Equal(("#<unspecified>", "!! copy-file not set yet\n"), evalWriting("(copy-file)"));
+    Assert.Equal("#(#f #f #f ())", eval("(vector *larceny-root* option:os option:endian option:codegen-options)"));
+    Assert.Equal("\"EXTNAME(cs)\"", eval("(extname \"cs\")"));
+  }
+}
