@@ -6,20 +6,35 @@ using Scheme.Rep;
 namespace Scheme.RT {
   /// <summary>
   /// The .NET side of a port. A port is a vector-like object with typetag Tags.PORT (what op_portp
-  /// tests) whose element 0 is its PortStream. The two ports so far are the process's standard
-  /// input and output: the input one reads through Reader.standardInput, so that read, read-char and
-  /// the host's top level share one buffer; the output one writes to Console.Out as it stands at
-  /// each write.
+  /// tests) whose element 0 is its PortStream. The ports of the process's standard input and output
+  /// have no file: the input one reads through Reader.standardInput, so that read, read-char and the
+  /// host's top level share one buffer; the output one writes to Console.Out as it stands at each
+  /// write. A file port (Files.cs) reads or writes its file's text.
   /// </summary>
   public sealed class PortStream : SObject {
     public readonly bool isInput;
+    readonly Reader fileReader;
+    readonly TextReader input;
+    readonly TextWriter output;
+    public bool closed;
+
     public PortStream(bool isInput) { this.isInput = isInput; }
 
+    public PortStream(TextReader input) { isInput = true; this.input = input; fileReader = new Reader(input); }
+
+    public PortStream(TextWriter output) { this.output = output; }
+
     /// <summary>What an input port reads through.</summary>
-    public Reader reader { get { return Reader.standardInput; } }
+    public Reader reader { get { return fileReader ?? Reader.standardInput; } }
 
     /// <summary>What an output port writes to.</summary>
-    public TextWriter writer { get { return Console.Out; } }
+    public TextWriter writer { get { return output ?? Console.Out; } }
+
+    public void close() {
+      closed = true;
+      input?.Dispose();
+      output?.Dispose();
+    }
   }
 
   public static partial class Globals {
@@ -28,7 +43,8 @@ namespace Scheme.RT {
 
     /// <summary>The stream of port p when it is an input port (isInput) or an output port; anything else is an error of op.</summary>
     static PortStream stream(string op, SObject p, bool isInput) {
-      if (p is SVL v && v.tag == Tags.PORT && v.elements.Length > 0 && v.elements[0] is PortStream s && s.isInput == isInput)
+      if (p is SVL v && v.tag == Tags.PORT && v.elements.Length > 0 && v.elements[0] is PortStream s && s.isInput == isInput
+          && !s.closed)
         return s;
       throw Exn.signal(op, p);
     }
