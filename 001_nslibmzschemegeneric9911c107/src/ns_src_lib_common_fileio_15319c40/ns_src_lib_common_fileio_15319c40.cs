@@ -189,12 +189,10 @@ namespace ns_src_lib_common_fileio_15319c40 {
   public class Loader_10 {
     /// <summary>
     /// Constants for file-io/read-bytes, taking fd and buffer. It calls osdep/read-file and
-    /// compares the result against the symbols error and eof, so both outcomes come back as symbols
-    /// rather than byte counts.
+    /// answers the symbol error for a negative count and eof for 0, so both outcomes come back as
+    /// symbols rather than byte counts.
     /// </summary>
     public static Scheme.Rep.SObject constants() {
-      // The eof and error symbols must stay in step with what osdep/read-file returns. If they
-      // differ, an end of file or a failure would be taken as a count of bytes read.
       return Scheme.Rep.Factory.makeVector(new Scheme.Rep.SObject[] {Scheme.Rep.Factory.False, Scheme.Rep.Factory.False, Scheme.Rep.Factory.makeVector(new Scheme.Rep.SObject[] {Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject)Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject)Scheme.Rep.Factory.Null, (Scheme.Rep.SObject)Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject)Scheme.Rep.Factory.makeVector(new Scheme.Rep.SObject[] {Scheme.Rep.Factory.internSymbol("file-io/read-bytes"), Scheme.Rep.Factory.False, Scheme.Rep.SFixnum.two, Scheme.Rep.Factory.False, Scheme.Rep.Factory.False, Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject)Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject)Scheme.Rep.Factory.Null, (Scheme.Rep.SObject)Scheme.Rep.Factory.internSymbol("buffer")), (Scheme.Rep.SObject)Scheme.Rep.Factory.internSymbol("fd"))}), (Scheme.Rep.SObject)Scheme.Rep.SFixnum.zero)), (Scheme.Rep.SObject)Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject)Scheme.Rep.Factory.makeVector(new Scheme.Rep.SObject[] {Scheme.Rep.Factory.internSymbol("file-io/read-bytes"), Scheme.Rep.Factory.False, Scheme.Rep.SFixnum.two, Scheme.Rep.Factory.False, Scheme.Rep.Factory.False, Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject)Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject)Scheme.Rep.Factory.Null, (Scheme.Rep.SObject)Scheme.Rep.Factory.internSymbol("buffer")), (Scheme.Rep.SObject)Scheme.Rep.Factory.internSymbol("fd"))}), (Scheme.Rep.SObject)Scheme.Rep.SFixnum.zero)), Scheme.RT.Reg.globalCell("osdep/read-file"), Scheme.Rep.Factory.internSymbol("error"), Scheme.Rep.Factory.internSymbol("eof")}), Scheme.RT.Reg.globalCell("file-io/read-bytes")});
     }
 

@@ -12,8 +12,8 @@ namespace ns_src_lib_common_iosys_3127c39 {
     /// name, so renaming a string here rebinds the procedure to a different global.
     /// </summary>
     public static Scheme.Rep.SObject constants() {
-      // The quoted lists such as (fx= mainptr 0), (fx< mainlim 0) and (eq? (vector-like-ref p
-      // port.state) 'auxstart) are the text passed with "assertion failure" to
+      // The quoted lists such as (fx= 0 mainptr), (fx< 0 mainlim) and (eq? 'auxstart
+      // (vector-like-ref p port.state)) are the text passed with "assertion failure" to
       // assertion-violation. Changing one alters only the report, not the check. The nested
       // vectors naming io/consume-byte-from-auxbuf! with arity one and argument p are its
       // descriptive data.

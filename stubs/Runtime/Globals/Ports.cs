@@ -6,7 +6,8 @@ using Scheme.Rep;
 namespace Scheme.RT {
   /// <summary>
   /// The .NET side of a port. A port is a vector-like object with typetag Tags.PORT (what op_portp
-  /// tests) whose element 0 is its PortStream. The two ports so far are the process's standard
+  /// tests) whose element 0 is its PortStream and whose other elements are the fields of its byte
+  /// buffers (PortBuffers.cs). The two ports so far are the process's standard
   /// input and output: the input one reads through Reader.standardInput, so that read, read-char and
   /// the host's top level share one buffer; the output one writes to Console.Out as it stands at
   /// each write.
@@ -23,8 +24,8 @@ namespace Scheme.RT {
   }
 
   public static partial class Globals {
-    static readonly SObject standardInput = new SVL(Tags.PORT, new SObject[] { new PortStream(true) });
-    static readonly SObject standardOutput = new SVL(Tags.PORT, new SObject[] { new PortStream(false) });
+    static readonly SObject standardInput = makePort(new PortStream(true));
+    static readonly SObject standardOutput = makePort(new PortStream(false));
 
     /// <summary>The stream of port p when it is an input port (isInput) or an output port; anything else is an error of op.</summary>
     static PortStream stream(string op, SObject p, bool isInput) {
