@@ -6,13 +6,11 @@ using Scheme.Rep;
 
 namespace Scheme.RT {
   public static partial class Globals {
-    static SObject port(PortStream stream) { return new SVL(Tags.PORT, new SObject[] { stream }); }
-
     /// <summary>A port on the file named by argument 0 of op, for reading or (replacing the file) writing.</summary>
     static SObject openFile(string op, SObject[] a, bool output) {
       string name = str(op, a[0]).ToString();
       try {
-        return port(output ? new PortStream(new StreamWriter(name, false, new UTF8Encoding(false)))
+        return makePort(output ? new PortStream(new StreamWriter(name, false, new UTF8Encoding(false)))
                            : new PortStream(new StreamReader(name, Encoding.UTF8)));
       } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException) {
         throw new SchemeError(op + ": cannot open file " + Printer.write(a[0]));
