@@ -50,7 +50,7 @@ public class FileIOTests {
     Trampoline.call(op("close"), data);
     Assert.Equal("hi\n", File.ReadAllText(path));
     File.Delete(path);
-    Assert.StartsWith("file-io/ioproc: illegal operation:  seek", error("(file-io/ioproc 'seek)").Message);
+    Assert.StartsWith("file-io/ioproc: illegal operation: seek", error("(file-io/ioproc 'seek)").Message);
     Assert.StartsWith("car: bad argument 5", error("(file-io/fd 5)").Message);
     Assert.StartsWith("cdr: bad argument x", error("(file-io/name 'x)").Message);
   }
