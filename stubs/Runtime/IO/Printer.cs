@@ -49,6 +49,7 @@ namespace Scheme.RT {
           sb.Append(name == "anonymous procedure" ? "#<procedure>" : "#<procedure " + name + ">");
           break;
         case SCode c: sb.Append("#<code ").Append(c.code.GetType().Name).Append('>'); break;
+        case SForeign f: sb.Append("#<Foreign ").Append(FFI.text(f.value)).Append('>'); break;
         case SGlobalCell g: sb.Append("#<global ").Append(g.name).Append('>'); break;
         default: sb.Append("#<").Append(x.GetType().Name).Append('>'); break;
       }

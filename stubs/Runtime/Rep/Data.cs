@@ -138,6 +138,12 @@ namespace Scheme.Rep {
     public SCode(CodeVector code) { this.code = code; }
   }
 
+  /// <summary>A foreign object: a .NET object (null for the foreign null) that the FFI hands to Scheme.</summary>
+  public sealed class SForeign : SObject {
+    public readonly object value;
+    public SForeign(object value) { this.value = value; }
+  }
+
   /// <summary>A global variable's cell: the same object for a name everywhere.</summary>
   public sealed class SGlobalCell : SObject {
     public readonly string name;
