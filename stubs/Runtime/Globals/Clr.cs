@@ -1,4 +1,4 @@
-// Stand-in for the rest of the system: the .NET interface (FFI) that the clr/% procedures reach through syscall 34, and the globals of the .NET library that no Loader defines.
+// Stand-in for the rest of the system: the .NET interface (FFI) behind syscall 34, which the clr/% procedures call, and the .NET library's globals that no Loader defines.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,107 +11,125 @@ using Scheme.Rep;
 namespace Scheme.RT {
   /// <summary>
   /// The runtime's interop class (the heap looks it up by this name for clr-type-handle/scheme-rt-ffi):
-  /// the services of syscall 34, on .NET reflection. Operands are foreign objects (SForeign); as the
-  /// target of a member, #f stands for no instance (a static member). In a vector of argument types a
-  /// string names a type; in a vector of arguments a value that is not foreign is boxed as
+  /// the services of syscall 34, on .NET reflection. Operands are foreign objects (SForeign). As the
+  /// target of a member, #f stands for none (a static member). In a vector of argument types a
+  /// string may name the type; in a vector of arguments a value that is not foreign is boxed as
   /// clr/%foreign-box boxes it.
   /// </summary>
   public static class FFI {
-    /// <summary>A service: its procedure's name (for errors), its operand counts and its body.</summary>
+    /// <summary>A service: the name of its procedure (for errors), its operand count and its body.</summary>
     sealed class Service {
       public readonly string name;
-      public readonly int min, max;
-      public readonly Func<SObject[], SObject> body;
-      public Service(string name, int min, int max, Func<SObject[], SObject> body) {
-        this.name = name; this.min = min; this.max = max; this.body = body;
+      public readonly int count;
+      public readonly Func<string, SObject[], SObject> body;
+      public Service(string name, int count, Func<string, SObject[], SObject> body) {
+        this.name = name; this.count = count; this.body = body;
       }
     }
 
-    /// <summary>The operation codes that the clr/% procedures pass after the syscall number.</summary>
+    /// <summary>The services by the operation code that the clr/% procedures pass after 34.</summary>
     static readonly Service[] services = {
-      /* 0 */ new Service("clr/%clr-version", 0, 0, a => new SUString(Environment.Version.ToString())),
-      /* 1 */ new Service("clr/%ffi-version", 0, 0, a => new SUString(typeof(FFI).Assembly.GetName().Version.ToString())),
-      /* 2 */ new Service("%foreign?", 1, 1, a => Factory.makeBoolean(a[0] is SForeign)),
-      /* 3 */ new Service("clr/%to-string", 1, 1, a => new SUString(text(value("clr/%to-string", a[0])))),
-      /* 4 */ new Service("clr/%object-type", 1, 1, a => wrap(instance("clr/%object-type", a[0]).GetType())),
-      /* 5 */ new Service("clr/%isa?", 2, 2, a => {
-        Type t = type("clr/%isa?", a[1]);
-        return Factory.makeBoolean(a[0] is SForeign f && t.IsInstanceOfType(f.value));
-      }),
-      /* 6 */ new Service("clr/%eq?", 2, 2, a => {
-        object x = value("clr/%eq?", a[0]), y = value("clr/%eq?", a[1]);
+      /* 0 */ new Service("clr/%clr-version", 0, (op, a) => new SUString(Environment.Version.ToString())),
+      /* 1 */ new Service("clr/%ffi-version", 0, (op, a) => new SUString(typeof(FFI).Assembly.GetName().Version.ToString())),
+      /* 2 */ new Service("%foreign?", 1, (op, a) => Factory.makeBoolean(a[0] is SForeign)),
+      /* 3 */ new Service("clr/%to-string", 1, (op, a) => new SUString(text(of<object>(op, a[0], true)))),
+      /* 4 */ new Service("clr/%object-type", 1, (op, a) => wrap(of<object>(op, a[0]).GetType())),
+      // A value that is not foreign is no instance of a .NET type.
+      /* 5 */ new Service("clr/%isa?", 2, (op, a) => Factory.makeBoolean(of<Type>(op, a[1]).IsInstanceOfType((a[0] as SForeign)?.value))),
+      // The same object, or equal values of a value type (two boxes of false are eq).
+      /* 6 */ new Service("clr/%eq?", 2, (op, a) => {
+        object x = of<object>(op, a[0], true), y = of<object>(op, a[1], true);
         return Factory.makeBoolean(ReferenceEquals(x, y) || x is ValueType && x.Equals(y));
       }),
-      /* 7 */ new Service("clr/%get-type", 1, 1, a => orFalse(findType(str("clr/%get-type", a[0])))),
-      /* 8 */ new Service("clr/%get-field", 2, 2, a => orFalse(type("clr/%get-field", a[0]).GetField(str("clr/%get-field", a[1])))),
-      /* 9 */ new Service("clr/%get-constructor", 2, 2,
-                          a => orFalse(type("clr/%get-constructor", a[0]).GetConstructor(types("clr/%get-constructor", a[1])))),
-      /* 10 */ new Service("clr/%get-method", 3, 3, a => {
-        Type t = type("clr/%get-method", a[0]);
-        return orFalse(t.GetMethod(str("clr/%get-method", a[1]), types("clr/%get-method", a[2])));
-      }),
-      /* 11 */ new Service("clr/%get-property", 3, 3,
-                           a => orFalse(property(type("clr/%get-property", a[0]), str("clr/%get-property", a[1]),
-                                                 types("clr/%get-property", a[2])))),
-      /* 12 */ new Service("clr/%field-ref", 2, 2,
-                           a => wrap(member<FieldInfo>("clr/%field-ref", a[0]).GetValue(target("clr/%field-ref", a[1])))),
-      /* 13 */ new Service("clr/%field-set!", 3, 3, a => {
-        member<FieldInfo>("clr/%field-set!", a[0]).SetValue(target("clr/%field-set!", a[1]), box(a[2]));
+      /* 7 */ new Service("clr/%get-type", 1, (op, a) => orFalse(findType(str(op, a[0])))),
+      /* 8 */ new Service("clr/%get-field", 2, (op, a) => orFalse(of<Type>(op, a[0]).GetField(str(op, a[1])))),
+      /* 9 */ new Service("clr/%get-constructor", 2, (op, a) => orFalse(of<Type>(op, a[0]).GetConstructor(types(op, a[1])))),
+      /* 10 */ new Service("clr/%get-method", 3, (op, a) => orFalse(of<Type>(op, a[0]).GetMethod(str(op, a[1]), types(op, a[2])))),
+      /* 11 */ new Service("clr/%get-property", 3, (op, a) => orFalse(property(of<Type>(op, a[0]), str(op, a[1]), types(op, a[2])))),
+      /* 12 */ new Service("clr/%field-ref", 2, (op, a) => wrap(of<FieldInfo>(op, a[0]).GetValue(target(op, a[1])))),
+      /* 13 */ new Service("clr/%field-set!", 3, (op, a) => {
+        of<FieldInfo>(op, a[0]).SetValue(target(op, a[1]), box(a[2]));
         return Factory.Unspecified;
       }),
-      /* 14 */ new Service("clr/%invoke-constructor", 2, 2,
-                           a => wrap(member<ConstructorInfo>("clr/%invoke-constructor", a[0])
-                                       .Invoke(arguments("clr/%invoke-constructor", a[1])))),
-      /* 15 */ new Service("clr/%invoke", 3, 3,
-                           a => wrap(member<MethodInfo>("clr/%invoke", a[0])
-                                       .Invoke(target("clr/%invoke", a[1]), arguments("clr/%invoke", a[2])))),
-      /* 16 */ new Service("clr/%property-ref", 3, 3, a => wrap(propertyValue("clr/%property-ref", a))),
-      /* 17 */ new Service("clr/%property-set!", 4, 4, a => {
-        object[] index = arguments("clr/%property-set!", a[3]);
-        member<PropertyInfo>("clr/%property-set!", a[0])
-          .SetValue(target("clr/%property-set!", a[1]), box(a[2]), index.Length == 0 ? null : index);
+      /* 14 */ new Service("clr/%invoke-constructor", 2, (op, a) => wrap(of<ConstructorInfo>(op, a[0]).Invoke(arguments(op, a[1])))),
+      /* 15 */ new Service("clr/%invoke", 3, (op, a) => wrap(of<MethodInfo>(op, a[0]).Invoke(target(op, a[1]), arguments(op, a[2])))),
+      /* 16 */ new Service("clr/%property-ref", 3, (op, a) => wrap(propertyValue(op, a))),
+      /* 17 */ new Service("clr/%property-set!", 4, (op, a) => {
+        object[] index = arguments(op, a[3]);
+        of<PropertyInfo>(op, a[0]).SetValue(target(op, a[1]), box(a[2]), index.Length == 0 ? null : index);
         return Factory.Unspecified;
       }),
-      /* 18 */ new Service("clr/%foreign-aref", 2, 2, a => {
-        var array = value("clr/%foreign-aref", a[0]) as Array ?? throw Exn.signal("clr/%foreign-aref", a[0]);
-        if (!(a[1] is SFixnum i)) throw Exn.signal("clr/%foreign-aref", a[1]);
-        return wrap(array.GetValue(i.value));
-      }),
-      /* 19 */ new Service("clr/%->foreign", 2, 2, a => toForeign(a[0], a[1])),
-      /* 20 */ new Service("clr/%foreign->", 2, 2, a => fromForeign(a[0], a[1])),
-      /* 21 */ new Service("clr/%property-ref-bool", 3, 3, a => {
-        object v = propertyValue("clr/%property-ref-bool", a);
-        return v is bool b ? Factory.makeBoolean(b) : throw Exn.signal("clr/%property-ref-bool", a[0]);
-      }),
-      /* 22 */ new Service("clr/%property-ref-int", 3, 3, a => {
-        object v = propertyValue("clr/%property-ref-int", a);
-        return isIntegral(v) ? Factory.makeInteger(integer(v)) : throw Exn.signal("clr/%property-ref-int", a[0]);
-      }),
-      /* 23 */ new Service("clr/%property-ref-window", 0, -1, a => throw unavailable("clr/%property-ref-window")),
-      /* 24 */ new Service("clr/%property-ref-intptr-int", 3, 3, a => {
-        object v = propertyValue("clr/%property-ref-intptr-int", a);
-        return v is IntPtr p ? Factory.makeInteger(p.ToInt64()) : throw Exn.signal("clr/%property-ref-intptr-int", a[0]);
-      }),
-      /* 25 */ new Service("clr/%add-event-handler", 3, 3, a => addEventHandler(a)),
-      /* 26 */ new Service("clr/%load-assembly", 1, 1, a => wrap(loadAssembly(str("clr/%load-assembly", a[0])))),
+      /* 18 */ new Service("clr/%foreign-aref", 2, (op, a) => wrap(of<Array>(op, a[0]).GetValue(a[1] is SFixnum i ? i.value : throw Exn.signal(op, a[1])))),
+      /* 19 and 20 are the conversions, below */ null, null,
+      /* 21 */ new Service("clr/%property-ref-bool", 3, (op, a) => Factory.makeBoolean(propertyValue(op, a) is bool b ? b : throw Exn.signal(op, a[0]))),
+      /* 22 */ new Service("clr/%property-ref-int", 3, (op, a) => integer(op, a[0], propertyValue(op, a))),
+      /* 23 */ new Service("clr/%property-ref-window", 3, (op, a) => throw unavailable(op)),
+      /* 24 */ new Service("clr/%property-ref-intptr-int", 3,
+                           (op, a) => Factory.makeInteger(propertyValue(op, a) is IntPtr p ? p.ToInt64() : throw Exn.signal(op, a[0]))),
+      /* 25 */ new Service("clr/%add-event-handler", 3, (op, a) => addEventHandler(op, a)),
+      /* 26 */ new Service("clr/%load-assembly", 1, (op, a) => wrap(loadAssembly(str(op, a[0])))),
     };
 
-    /// <summary>(syscall 34 op operand ...): runs service op on the operands.</summary>
+    /// <summary>Service 19: the conversions of a Scheme value to a foreign one, by the code after 19.</summary>
+    static readonly Service[] toForeign = {
+      /* 0 */ new Service("clr/%foreign-box", 1, (op, a) => wrap(box(a[0]))),
+      /* 1 */ new Service("clr/%string->foreign", 1, (op, a) => wrap(str(op, a[0]))),
+      /* 2 */ new Service("clr/%number->foreign-byte", 1, (op, a) => wrap((byte) ranged(op, a[0], byte.MinValue, byte.MaxValue))),
+      /* 3 */ new Service("clr/%number->foreign-uint16", 1, (op, a) => wrap((ushort) ranged(op, a[0], ushort.MinValue, ushort.MaxValue))),
+      /* 4 */ new Service("clr/%number->foreign-uint32", 1, (op, a) => wrap((uint) ranged(op, a[0], uint.MinValue, uint.MaxValue))),
+      /* 5 */ new Service("clr/%number->foreign-sbyte", 1, (op, a) => wrap((sbyte) ranged(op, a[0], sbyte.MinValue, sbyte.MaxValue))),
+      /* 6 */ new Service("clr/%number->foreign-int16", 1, (op, a) => wrap((short) ranged(op, a[0], short.MinValue, short.MaxValue))),
+      /* 7 */ new Service("clr/%number->foreign-int32", 1, (op, a) => wrap((int) ranged(op, a[0], int.MinValue, int.MaxValue))),
+      /* 8 */ new Service("clr/%procedure->message-filter", 1, (op, a) => throw unavailable(op)),
+      /* 9: no procedure passes it */ null,
+      /* 10 */ new Service("clr/%flonum->foreign-single", 1, (op, a) => wrap((float) (a[0] is SFlonum d ? d.value : throw Exn.signal(op, a[0])))),
+      /* 11 */ new Service("clr/%flonum->foreign-double", 1, (op, a) => wrap(a[0] is SFlonum d ? d.value : throw Exn.signal(op, a[0]))),
+      /* 12 */ new Service("clr/%char->foreign", 1, (op, a) => wrap(a[0] is SChar c && c.code <= 0xFFFF ? (char) c.code : throw Exn.signal(op, a[0]))),
+      /* 13 */ new Service("clr/%bytes->foreign", 1,
+                           (op, a) => wrap(a[0] is SByteVL v && v.tag == Tags.BYTEVECTOR ? v.data.Clone() : throw Exn.signal(op, a[0]))),
+    };
+
+    /// <summary>Service 20: the conversions of a foreign value to a Scheme one, by the code after 20.</summary>
+    static readonly Service[] fromForeign = {
+      /* 0 */ new Service("clr/%foreign->object", 1, (op, a) => unbox(of<object>(op, a[0], true))),
+      /* 1 */ new Service("clr/%foreign->schemeobject", 1, (op, a) => of<SObject>(op, a[0])),
+      /* 2 */ new Service("clr/%foreign->string", 1, (op, a) => new SUString(of<string>(op, a[0]))),
+      /* 3: no procedure passes it */ null,
+      /* 4 */ new Service("clr/%foreign->bytes", 1, (op, a) => new SByteVL(Tags.BYTEVECTOR, (byte[]) of<byte[]>(op, a[0]).Clone())),
+      // A character gives its code.
+      /* 5 */ new Service("clr/%foreign->int", 1, (op, a) => {
+        object v = of<object>(op, a[0]);
+        return v is char c ? SFixnum.make(c) : integer(op, a[0], v);
+      }),
+      /* 6 */ new Service("clr/%foreign-single->flonum", 1, (op, a) => new SFlonum(of<float>(op, a[0]))),
+      /* 7 */ new Service("clr/%foreign-double->flonum", 1, (op, a) => new SFlonum(of<double>(op, a[0]))),
+      /* 8 */ new Service("clr/%foreign->void", 1, (op, a) => { of<object>(op, a[0], true); return Factory.Unspecified; }),
+    };
+
+    /// <summary>(syscall 34 op operand ...), (syscall 34 19 code value) and (syscall 34 20 code value).</summary>
     internal static SObject call(SObject[] a) {
-      if (a.Length == 0 || !(a[0] is SFixnum op) || op.value < 0 || op.value >= services.Length)
-        throw Exn.signal("syscall", a.Length == 0 ? Factory.Null : a[0]);
-      Service s = services[op.value];
-      SObject[] operands = a[1..];
-      if (operands.Length < s.min || (s.max >= 0 && operands.Length > s.max))
-        throw new SchemeError(s.name + ": wrong number of arguments: expected "
-                              + (s.min == s.max ? "" + s.min : "at least " + s.min) + ", got " + operands.Length);
+      int first = 1;
+      Service s = service(services, a, 0);
+      if (a.Length > 0 && (a[0] == SFixnum.make(19) || a[0] == SFixnum.make(20))) {
+        s = service(a[0] == SFixnum.make(19) ? toForeign : fromForeign, a, 1);
+        first = 2;
+      }
+      if (s == null) throw Exn.signal("syscall", a.Take(first).ToArray());
+      SObject[] operands = a[first..];
+      if (operands.Length != s.count)
+        throw new SchemeError(s.name + ": wrong number of arguments: expected " + s.count + ", got " + operands.Length);
       try {
-        return s.body(operands);
+        return s.body(s.name, operands);
       } catch (TargetInvocationException e) when (e.InnerException != null) {
         throw new SchemeError(s.name + ": " + e.InnerException.GetType().FullName + ": " + e.InnerException.Message);
       } catch (Exception e) when (!(e is SchemeError)) {
         throw new SchemeError(s.name + ": " + e.GetType().FullName + ": " + e.Message);
       }
+    }
+
+    /// <summary>The service of table whose code is a[i], or null.</summary>
+    static Service service(Service[] table, SObject[] a, int i) {
+      return a.Length > i && a[i] is SFixnum n && n.value >= 0 && n.value < table.Length ? table[n.value] : null;
     }
 
     /// <summary>The text of a .NET object: its ToString, or null.</summary>
@@ -123,17 +141,14 @@ namespace Scheme.RT {
 
     static SchemeError unavailable(string op) { return new SchemeError(op + ": not available on this runtime"); }
 
-    static object value(string op, SObject x) { return x is SForeign f ? f.value : throw Exn.signal(op, x); }
+    /// <summary>The T that the foreign object x holds (or the foreign null, when nullOk); else an error of op.</summary>
+    internal static T of<T>(string op, SObject x, bool nullOk = false) {
+      if (x is SForeign f && (f.value is T || nullOk && f.value == null)) return (T) f.value;
+      throw Exn.signal(op, x);
+    }
 
-    /// <summary>A foreign object that is not the foreign null.</summary>
-    static object instance(string op, SObject x) { return value(op, x) ?? throw Exn.signal(op, x); }
-
-    /// <summary>The target of a member: #f for none (a static member), else a foreign object.</summary>
-    static object target(string op, SObject x) { return x == Factory.False ? null : value(op, x); }
-
-    static T member<T>(string op, SObject x) where T : class { return value(op, x) as T ?? throw Exn.signal(op, x); }
-
-    static Type type(string op, SObject x) { return member<Type>(op, x); }
+    /// <summary>The target of a member: #f for none, else a foreign object.</summary>
+    static object target(string op, SObject x) { return x == Factory.False ? null : of<object>(op, x, true); }
 
     static string str(string op, SObject x) { return x is SUString s ? s.ToString() : throw Exn.signal(op, x); }
 
@@ -143,17 +158,18 @@ namespace Scheme.RT {
 
     /// <summary>A vector of argument types: foreign types, or strings that name them.</summary>
     static Type[] types(string op, SObject x) {
-      return vector(op, x).Select(t => t is SUString s ? findType(s.ToString()) ?? throw Exn.signal(op, t) : type(op, t))
+      return vector(op, x).Select(t => t is SUString s ? findType(s.ToString()) ?? throw Exn.signal(op, t) : of<Type>(op, t))
                           .ToArray();
     }
 
     /// <summary>A vector of arguments, each foreign or boxed.</summary>
     static object[] arguments(string op, SObject x) { return vector(op, x).Select(box).ToArray(); }
 
-    /// <summary>The type of that name, in the loaded assemblies, or null.</summary>
+    /// <summary>The type of that name (a constructed generic type too) in the loaded assemblies, or null.</summary>
     internal static Type findType(string name) {
       Type t = Type.GetType(name, false);
-      foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies()) t ??= asm.GetType(name, false);
+      foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+        t ??= asm.GetType(name, false) ?? Type.GetType(name + ", " + asm.FullName, false);
       return t;
     }
 
@@ -173,7 +189,7 @@ namespace Scheme.RT {
     /// <summary>(property target index-arguments): the value of the property.</summary>
     static object propertyValue(string op, SObject[] a) {
       object[] index = arguments(op, a[2]);
-      return member<PropertyInfo>(op, a[0]).GetValue(target(op, a[1]), index.Length == 0 ? null : index);
+      return of<PropertyInfo>(op, a[0]).GetValue(target(op, a[1]), index.Length == 0 ? null : index);
     }
 
     /// <summary>
@@ -189,10 +205,9 @@ namespace Scheme.RT {
         case SFlonum d: return d.value;
         case SUString s: return s.ToString();
         case SChar c when c.code <= 0xFFFF: return (char) c.code;
-        case SByteVL v when v.tag == Tags.BYTEVECTOR: return (byte[]) v.data.Clone();
+        case SByteVL v when v.tag == Tags.BYTEVECTOR: return v.data.Clone();
       }
-      if (x == Factory.True || x == Factory.False) return x == Factory.True;
-      return x;
+      return x == Factory.True || x == Factory.False ? x == Factory.True : x;
     }
 
     /// <summary>
@@ -208,18 +223,20 @@ namespace Scheme.RT {
         case string s: return new SUString(s);
         case byte[] bytes: return new SByteVL(Tags.BYTEVECTOR, (byte[]) bytes.Clone());
         case SObject o: return o;
+        case Enum _: return wrap(x);
       }
-      return isIntegral(x) && !(x is Enum) ? Factory.makeInteger(integer(x)) : wrap(x);
+      return isIntegral(x) ? integer(null, null, x) : wrap(x);
     }
 
     static bool isIntegral(object x) {
-      return x is sbyte || x is byte || x is short || x is ushort || x is int || x is uint || x is long
-             || x is ulong || x is Enum;
+      return x is sbyte || x is byte || x is short || x is ushort || x is int || x is uint || x is long || x is ulong || x is Enum;
     }
 
-    static BigInteger integer(object x) {
-      if (x is Enum e) x = Convert.ChangeType(e, Enum.GetUnderlyingType(e.GetType()));
-      return x is ulong u ? new BigInteger(u) : new BigInteger(Convert.ToInt64(x));
+    /// <summary>The exact integer of an integral .NET value, an enumeration's too; else an error of op on x.</summary>
+    static SObject integer(string op, SObject x, object v) {
+      if (!isIntegral(v)) throw Exn.signal(op, x);
+      if (v is Enum e) v = Convert.ChangeType(e, Enum.GetUnderlyingType(e.GetType()));
+      return Factory.makeInteger(v is ulong u ? new BigInteger(u) : new BigInteger(Convert.ToInt64(v)));
     }
 
     /// <summary>An exact integer within lo..hi, for the number conversions.</summary>
@@ -228,59 +245,13 @@ namespace Scheme.RT {
       return v >= lo && v <= hi ? v : throw Exn.signal(op, x);
     }
 
-    static double flonum(string op, SObject x) { return x is SFlonum d ? d.value : throw Exn.signal(op, x); }
-
-    /// <summary>Service 19: the Scheme value x as a foreign object of the kind that code selects.</summary>
-    static SObject toForeign(SObject code, SObject x) {
-      switch (code is SFixnum c ? c.value : -1) {
-        case 0: return wrap(box(x));
-        case 1: return wrap(str("clr/%string->foreign", x));
-        case 2: return wrap((byte) ranged("clr/%number->foreign-byte", x, byte.MinValue, byte.MaxValue));
-        case 3: return wrap((ushort) ranged("clr/%number->foreign-uint16", x, ushort.MinValue, ushort.MaxValue));
-        case 4: return wrap((uint) ranged("clr/%number->foreign-uint32", x, uint.MinValue, uint.MaxValue));
-        case 5: return wrap((sbyte) ranged("clr/%number->foreign-sbyte", x, sbyte.MinValue, sbyte.MaxValue));
-        case 6: return wrap((short) ranged("clr/%number->foreign-int16", x, short.MinValue, short.MaxValue));
-        case 7: return wrap((int) ranged("clr/%number->foreign-int32", x, int.MinValue, int.MaxValue));
-        case 8: throw unavailable("clr/%procedure->message-filter");
-        case 10: return wrap((float) flonum("clr/%flonum->foreign-single", x));
-        case 11: return wrap(flonum("clr/%flonum->foreign-double", x));
-        case 12: return x is SChar ch && ch.code <= 0xFFFF ? wrap((char) ch.code) : throw Exn.signal("clr/%char->foreign", x);
-        case 13:
-          return x is SByteVL v && v.tag == Tags.BYTEVECTOR ? wrap((byte[]) v.data.Clone())
-                                                           : throw Exn.signal("clr/%bytes->foreign", x);
-      }
-      throw Exn.signal("syscall", code);
-    }
-
-    /// <summary>Service 20: the foreign object x as the Scheme value that code selects.</summary>
-    static SObject fromForeign(SObject code, SObject x) {
-      switch (code is SFixnum c ? c.value : -1) {
-        case 0: return unbox(value("clr/%foreign->object", x));
-        case 1: return value("clr/%foreign->schemeobject", x) as SObject ?? throw Exn.signal("clr/%foreign->schemeobject", x);
-        case 2: return value("clr/%foreign->string", x) is string s ? new SUString(s) : throw Exn.signal("clr/%foreign->string", x);
-        case 4:
-          return value("clr/%foreign->bytes", x) is byte[] b ? new SByteVL(Tags.BYTEVECTOR, (byte[]) b.Clone())
-                                                            : throw Exn.signal("clr/%foreign->bytes", x);
-        case 5: {
-          object v = value("clr/%foreign->int", x);
-          if (v is char ch) return SFixnum.make(ch);
-          return isIntegral(v) ? Factory.makeInteger(integer(v)) : throw Exn.signal("clr/%foreign->int", x);
-        }
-        case 6: return value("clr/%foreign-single->flonum", x) is float f ? new SFlonum(f) : throw Exn.signal("clr/%foreign-single->flonum", x);
-        case 7: return value("clr/%foreign-double->flonum", x) is double d ? new SFlonum(d) : throw Exn.signal("clr/%foreign-double->flonum", x);
-        case 8: value("clr/%foreign->void", x); return Factory.Unspecified;
-      }
-      throw Exn.signal("syscall", code);
-    }
-
     /// <summary>(target event-name procedure): procedure is called with the event's arguments, foreign, when it is raised.</summary>
-    static SObject addEventHandler(SObject[] a) {
-      object target = instance("clr/%add-event-handler", a[0]);
-      EventInfo ev = target.GetType().GetEvent(str("clr/%add-event-handler", a[1]))
-                     ?? throw Exn.signal("clr/%add-event-handler", a[1]);
-      if (!(a[2] is Procedure)) throw Exn.signal("clr/%add-event-handler", a[2]);
+    static SObject addEventHandler(string op, SObject[] a) {
+      object target = of<object>(op, a[0]);
+      EventInfo ev = target.GetType().GetEvent(str(op, a[1])) ?? throw Exn.signal(op, a[1]);
+      if (!(a[2] is Procedure)) throw Exn.signal(op, a[2]);
       MethodInfo invoke = ev.EventHandlerType.GetMethod("Invoke");
-      if (invoke.ReturnType != typeof(void)) throw Exn.signal("clr/%add-event-handler", a[1]);
+      if (invoke.ReturnType != typeof(void)) throw Exn.signal(op, a[1]);
       ParameterExpression[] ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
       Expression body = Expression.Call(typeof(FFI).GetMethod(nameof(raise), BindingFlags.Static | BindingFlags.NonPublic),
                                         Expression.Constant(a[2], typeof(SObject)),
@@ -300,7 +271,7 @@ namespace Scheme.RT {
   public static partial class Globals {
     static void install_Clr() {
       syscalls[34] = FFI.call;
-      // The handles of the .NET types that the heap's type tests and reflection helpers use.
+      // The handles of the .NET types that the heap's type tests and reflection readers use.
       foreach (var (global, name) in new[] {
                  ("array", "System.Array"), ("byte-array", "System.Byte[]"), ("char", "System.Char"),
                  ("double", "System.Double"), ("enum", "System.Enum"), ("int32", "System.Int32"),
@@ -327,21 +298,114 @@ namespace Scheme.RT {
           return Instructions.rtn();
         });
       });
-      define("flush-output-port", 0, 1, a => {
-        noPort("flush-output-port", a, 0);
+      // The output goes to the process's standard output.
+      define("flush-output-port", 0, 0, a => {
         Console.Out.Flush();
         return Factory.Unspecified;
       });
-      // (weird-printer) answers the procedure (object port slashify) that prints the objects the
-      // printer has no rule for, (weird-printer p) installs p; the first one writes (slashify true)
-      // or displays the object on the port.
-      SObject weird = Primitive.make("print-weird-object", 3, 3,
-                                     a => Trampoline.tailCall(SGlobalCell.get(a[2] != Factory.False ? "write" : "display").value, a[0], a[1]));
+      // (weird-printer) answers the procedure (object port slashify) that prints what the printer
+      // has no rule for, (weird-printer p) installs p; the first one writes (slashify true) or
+      // displays the object on the port.
+      SObject weird = Primitive.make("print-weird-object", 3, 3, a =>
+        Trampoline.tailCall(SGlobalCell.get(a[2] != Factory.False ? "write" : "display").value, a[0], a[1]));
       define("weird-printer", 0, 1, a => {
         if (a.Length == 0) return weird;
         weird = a[0] as Procedure ?? throw Exn.signal("weird-printer", a[0]);
         return Factory.Unspecified;
       });
+
+      // Readers of the reflection objects, as the heap's clr-* readers read them.
+      reader<FieldInfo>("clr-fieldinfo/%field-type", f => f.FieldType);
+      reader<MemberInfo>("clr-memberinfo/%declaring-type", m => m.DeclaringType);
+      reader<MethodBase>("clr-methodbase/%get-parameters", m => m.GetParameters());
+      reader<MethodInfo>("clr-methodinfo/%return-type", m => m.ReturnType);
+      reader<PropertyInfo>("clr-propertyinfo/%get-index-parameters", p => p.GetIndexParameters());
+      reader<ParameterInfo>("clr-parameterinfo/%default-value", p => p.DefaultValue);
+      define("clr-memberinfo/name", 1, 1, a => new SUString(FFI.of<MemberInfo>("clr-memberinfo/name", a[0]).Name));
+      define("clr-array/length", 1, 1, a => SFixnum.make(FFI.of<Array>("clr-array/length", a[0]).Length));
+
+      // No class stands for a .NET type yet: here the class of a .NET type is a foreign object of
+      // the type, one per type; it is its own specializer, and its marshalers convert between
+      // Scheme values and .NET values of the type.
+      var classes = new Dictionary<Type, SObject>();
+      define("clr-object->class", 1, 1, a => {
+        Type t = FFI.of<Type>("clr-object->class", a[0]);
+        return classes.TryGetValue(t, out SObject c) ? c : classes[t] = a[0];
+      });
+      define("argument-specializer", 1, 1, a => { FFI.of<Type>("argument-specializer", a[0]); return a[0]; });
+      define("argument-marshaler", 1, 1, a => {
+        Type t = FFI.of<Type>("argument-marshaler", a[0]);
+        return Primitive.make("argument-marshaler", 1, 1, b => {
+          Reg.Result = FFI.wrap(marshal(t, b[0]));
+          return Instructions.rtn();
+        });
+      });
+      define("return-marshaler", 1, 1, a => {
+        Type t = FFI.of<Type>("return-marshaler", a[0]);
+        return Primitive.make("return-marshaler", 1, 1, b => {
+          object v = FFI.of<object>("return-marshaler", b[0], true);
+          Reg.Result = t == typeof(void) ? Factory.Unspecified : FFI.unbox(v);
+          return Instructions.rtn();
+        });
+      });
+      define("wrap-clr-object", 1, 1, a => FFI.unbox(FFI.of<object>("wrap-clr-object", a[0], true)));
+
+      define("reverse!", 1, 1, a => {
+        listToArray("reverse!", a[0]);
+        SObject r = Factory.Null;
+        for (SObject l = a[0]; l is SPair p; ) { SObject next = p.rest; p.rest = r; r = p; l = next; }
+        return r;
+      });
+
+      // Arities: a count n, or (make-arity-at-least n) for n or more.
+      define("make-arity-at-least", 1, 1, a => atLeast(a[0] is SFixnum n && n.value >= 0 ? n.value : throw Exn.signal("make-arity-at-least", a[0])));
+      define("arity-plus", 2, 2, a => {
+        int k = a[1] is SFixnum n ? n.value : throw Exn.signal("arity-plus", a[1]);
+        return a[0] is SFixnum m ? SFixnum.make(m.value + k) : atLeast(atLeast("arity-plus", a[0]) + k);
+      });
+      // (nary->fixed-arity procedure arity): procedure, taking exactly the arguments that arity allows.
+      define("nary->fixed-arity", 2, 2, a => {
+        Procedure p = a[0] as Procedure ?? throw Exn.signal("nary->fixed-arity", a[0]);
+        int min = a[1] is SFixnum n && n.value >= 0 ? n.value : atLeast("nary->fixed-arity", a[1]);
+        return Primitive.make(Exn.procedureName(p), min, a[1] is SFixnum ? min : -1, b => Trampoline.tailCall(p, b));
+      });
+    }
+
+    static void reader<T>(string name, Func<T, object> get) {
+      define(name, 1, 1, a => FFI.wrap(get(FFI.of<T>(name, a[0]))));
+    }
+
+    static readonly SSymbol arityAtLeast = SSymbol.intern("arity-at-least");
+
+    /// <summary>(make-arity-at-least n), a structure of the symbol arity-at-least and n.</summary>
+    static SObject atLeast(int n) { return new SVL(Tags.STRUCTURE, new SObject[] { arityAtLeast, SFixnum.make(n) }); }
+
+    /// <summary>The n of (make-arity-at-least n); anything else is an error of op.</summary>
+    static int atLeast(string op, SObject x) {
+      if (x is SVL v && v.tag == Tags.STRUCTURE && v.elements.Length == 2 && v.elements[0] == arityAtLeast)
+        return ((SFixnum) v.elements[1]).value;
+      throw Exn.signal(op, x);
+    }
+
+    /// <summary>
+    /// The .NET value of type t for the Scheme value x: boxed as clr/%foreign-box boxes, a number
+    /// converted to t's numeric type when it fits; Missing stands for an optional argument left out.
+    /// </summary>
+    static object marshal(Type t, SObject x) {
+      object v = FFI.box(x);
+      if (v == null ? !t.IsValueType : t.IsInstanceOfType(v) || v is Missing) return v;
+      if (numeric(v.GetType()) && numeric(t)) {
+        try {
+          return Convert.ChangeType(v, t);
+        } catch (OverflowException) {
+        }
+      }
+      throw Exn.signal("argument-marshaler", x);
+    }
+
+    static bool numeric(Type t) {
+      return t == typeof(sbyte) || t == typeof(byte) || t == typeof(short) || t == typeof(ushort) || t == typeof(int)
+             || t == typeof(uint) || t == typeof(long) || t == typeof(ulong) || t == typeof(float) || t == typeof(double);
     }
   }
 }

@@ -50,10 +50,16 @@ namespace Scheme.RT {
       throw new SchemeError(procedureName(Reg.Register0) + ": " + msg);
     }
 
-    /// <summary>The name in a procedure's documentation (slot 0 of its constants), if any.</summary>
+    /// <summary>
+    /// The name in a procedure's documentation (slot 0 of its constants), if any. A list of
+    /// (pc . doc) entries ends with the procedure's own.
+    /// </summary>
     public static string procedureName(Procedure p) {
       SObject doc = p != null && p.constants.Length > 0 ? p.constants[0] : Factory.False;
-      if (doc is SPair pcs && pcs.first is SPair entry) doc = entry.rest;
+      if (doc is SPair pcs) {
+        while (pcs.rest is SPair next) pcs = next;
+        doc = pcs.first is SPair entry ? entry.rest : Factory.False;
+      }
       if (doc is SVL v && v.elements.Length > 0 && v.elements[0] is SSymbol s) return s.name;
       return "anonymous procedure";
     }
