@@ -1,4 +1,4 @@
-// Stand-in for the rest of the system: the .NET interface (FFI) behind syscall 34, which the clr/% procedures call, and the .NET library's globals that no Loader defines.
+// Stand-in for the rest of the system: the .NET interface (FFI) behind syscall 34, and the .NET library's globals that no Loader defines.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -30,12 +30,14 @@ namespace Scheme.RT {
     /// <summary>The services by the operation code that the clr/% procedures pass after 34.</summary>
     static readonly Service[] services = {
       /* 0 */ new Service("clr/%clr-version", 0, (op, a) => new SUString(Environment.Version.ToString())),
-      /* 1 */ new Service("clr/%ffi-version", 0, (op, a) => new SUString(typeof(FFI).Assembly.GetName().Version.ToString())),
+      /* 1 */ new Service("clr/%ffi-version", 0,
+                  (op, a) => new SUString(typeof(FFI).Assembly.GetName().Version.ToString())),
       /* 2 */ new Service("%foreign?", 1, (op, a) => Factory.makeBoolean(a[0] is SForeign)),
       /* 3 */ new Service("clr/%to-string", 1, (op, a) => new SUString(text(of<object>(op, a[0], true)))),
       /* 4 */ new Service("clr/%object-type", 1, (op, a) => wrap(of<object>(op, a[0]).GetType())),
       // A value that is not foreign is no instance of a .NET type.
-      /* 5 */ new Service("clr/%isa?", 2, (op, a) => Factory.makeBoolean(of<Type>(op, a[1]).IsInstanceOfType((a[0] as SForeign)?.value))),
+      /* 5 */ new Service("clr/%isa?", 2,
+                  (op, a) => Factory.makeBoolean(of<Type>(op, a[1]).IsInstanceOfType((a[0] as SForeign)?.value))),
       // The same object, or equal values of a value type (two boxes of false are eq).
       /* 6 */ new Service("clr/%eq?", 2, (op, a) => {
         object x = of<object>(op, a[0], true), y = of<object>(op, a[1], true);
@@ -43,29 +45,36 @@ namespace Scheme.RT {
       }),
       /* 7 */ new Service("clr/%get-type", 1, (op, a) => orFalse(findType(str(op, a[0])))),
       /* 8 */ new Service("clr/%get-field", 2, (op, a) => orFalse(of<Type>(op, a[0]).GetField(str(op, a[1])))),
-      /* 9 */ new Service("clr/%get-constructor", 2, (op, a) => orFalse(of<Type>(op, a[0]).GetConstructor(types(op, a[1])))),
-      /* 10 */ new Service("clr/%get-method", 3, (op, a) => orFalse(of<Type>(op, a[0]).GetMethod(str(op, a[1]), types(op, a[2])))),
-      /* 11 */ new Service("clr/%get-property", 3, (op, a) => orFalse(property(of<Type>(op, a[0]), str(op, a[1]), types(op, a[2])))),
+      /* 9 */ new Service("clr/%get-constructor", 2,
+                  (op, a) => orFalse(of<Type>(op, a[0]).GetConstructor(types(op, a[1])))),
+      /* 10 */ new Service("clr/%get-method", 3,
+                  (op, a) => orFalse(of<Type>(op, a[0]).GetMethod(str(op, a[1]), types(op, a[2])))),
+      /* 11 */ new Service("clr/%get-property", 3,
+                  (op, a) => orFalse(property(of<Type>(op, a[0]), str(op, a[1]), types(op, a[2])))),
       /* 12 */ new Service("clr/%field-ref", 2, (op, a) => wrap(of<FieldInfo>(op, a[0]).GetValue(target(op, a[1])))),
       /* 13 */ new Service("clr/%field-set!", 3, (op, a) => {
         of<FieldInfo>(op, a[0]).SetValue(target(op, a[1]), box(a[2]));
         return Factory.Unspecified;
       }),
-      /* 14 */ new Service("clr/%invoke-constructor", 2, (op, a) => wrap(of<ConstructorInfo>(op, a[0]).Invoke(arguments(op, a[1])))),
-      /* 15 */ new Service("clr/%invoke", 3, (op, a) => wrap(of<MethodInfo>(op, a[0]).Invoke(target(op, a[1]), arguments(op, a[2])))),
+      /* 14 */ new Service("clr/%invoke-constructor", 2,
+                  (op, a) => wrap(of<ConstructorInfo>(op, a[0]).Invoke(arguments(op, a[1])))),
+      /* 15 */ new Service("clr/%invoke", 3,
+                  (op, a) => wrap(of<MethodInfo>(op, a[0]).Invoke(target(op, a[1]), arguments(op, a[2])))),
       /* 16 */ new Service("clr/%property-ref", 3, (op, a) => wrap(propertyValue(op, a))),
       /* 17 */ new Service("clr/%property-set!", 4, (op, a) => {
         object[] index = arguments(op, a[3]);
         of<PropertyInfo>(op, a[0]).SetValue(target(op, a[1]), box(a[2]), index.Length == 0 ? null : index);
         return Factory.Unspecified;
       }),
-      /* 18 */ new Service("clr/%foreign-aref", 2, (op, a) => wrap(of<Array>(op, a[0]).GetValue(a[1] is SFixnum i ? i.value : throw Exn.signal(op, a[1])))),
+      /* 18 */ new Service("clr/%foreign-aref", 2,
+                  (op, a) => wrap(of<Array>(op, a[0]).GetValue(a[1] is SFixnum i ? i.value : throw Exn.signal(op, a[1])))),
       /* 19 and 20 are the conversions, below */ null, null,
-      /* 21 */ new Service("clr/%property-ref-bool", 3, (op, a) => Factory.makeBoolean(propertyValue(op, a) is bool b ? b : throw Exn.signal(op, a[0]))),
+      /* 21 */ new Service("clr/%property-ref-bool", 3,
+                  (op, a) => Factory.makeBoolean(propertyValue(op, a) is bool b ? b : throw Exn.signal(op, a[0]))),
       /* 22 */ new Service("clr/%property-ref-int", 3, (op, a) => integer(op, a[0], propertyValue(op, a))),
       /* 23 */ new Service("clr/%property-ref-window", 3, (op, a) => throw unavailable(op)),
       /* 24 */ new Service("clr/%property-ref-intptr-int", 3,
-                           (op, a) => Factory.makeInteger(propertyValue(op, a) is IntPtr p ? p.ToInt64() : throw Exn.signal(op, a[0]))),
+                  (op, a) => Factory.makeInteger(propertyValue(op, a) is IntPtr p ? p.ToInt64() : throw Exn.signal(op, a[0]))),
       /* 25 */ new Service("clr/%add-event-handler", 3, (op, a) => addEventHandler(op, a)),
       /* 26 */ new Service("clr/%load-assembly", 1, (op, a) => wrap(loadAssembly(str(op, a[0])))),
     };
@@ -74,19 +83,28 @@ namespace Scheme.RT {
     static readonly Service[] toForeign = {
       /* 0 */ new Service("clr/%foreign-box", 1, (op, a) => wrap(box(a[0]))),
       /* 1 */ new Service("clr/%string->foreign", 1, (op, a) => wrap(str(op, a[0]))),
-      /* 2 */ new Service("clr/%number->foreign-byte", 1, (op, a) => wrap((byte) ranged(op, a[0], byte.MinValue, byte.MaxValue))),
-      /* 3 */ new Service("clr/%number->foreign-uint16", 1, (op, a) => wrap((ushort) ranged(op, a[0], ushort.MinValue, ushort.MaxValue))),
-      /* 4 */ new Service("clr/%number->foreign-uint32", 1, (op, a) => wrap((uint) ranged(op, a[0], uint.MinValue, uint.MaxValue))),
-      /* 5 */ new Service("clr/%number->foreign-sbyte", 1, (op, a) => wrap((sbyte) ranged(op, a[0], sbyte.MinValue, sbyte.MaxValue))),
-      /* 6 */ new Service("clr/%number->foreign-int16", 1, (op, a) => wrap((short) ranged(op, a[0], short.MinValue, short.MaxValue))),
-      /* 7 */ new Service("clr/%number->foreign-int32", 1, (op, a) => wrap((int) ranged(op, a[0], int.MinValue, int.MaxValue))),
+      /* 2 */ new Service("clr/%number->foreign-byte", 1,
+                  (op, a) => wrap((byte) ranged(op, a[0], byte.MinValue, byte.MaxValue))),
+      /* 3 */ new Service("clr/%number->foreign-uint16", 1,
+                  (op, a) => wrap((ushort) ranged(op, a[0], ushort.MinValue, ushort.MaxValue))),
+      /* 4 */ new Service("clr/%number->foreign-uint32", 1,
+                  (op, a) => wrap((uint) ranged(op, a[0], uint.MinValue, uint.MaxValue))),
+      /* 5 */ new Service("clr/%number->foreign-sbyte", 1,
+                  (op, a) => wrap((sbyte) ranged(op, a[0], sbyte.MinValue, sbyte.MaxValue))),
+      /* 6 */ new Service("clr/%number->foreign-int16", 1,
+                  (op, a) => wrap((short) ranged(op, a[0], short.MinValue, short.MaxValue))),
+      /* 7 */ new Service("clr/%number->foreign-int32", 1,
+                  (op, a) => wrap((int) ranged(op, a[0], int.MinValue, int.MaxValue))),
       /* 8 */ new Service("clr/%procedure->message-filter", 1, (op, a) => throw unavailable(op)),
       /* 9: no procedure passes it */ null,
-      /* 10 */ new Service("clr/%flonum->foreign-single", 1, (op, a) => wrap((float) (a[0] is SFlonum d ? d.value : throw Exn.signal(op, a[0])))),
-      /* 11 */ new Service("clr/%flonum->foreign-double", 1, (op, a) => wrap(a[0] is SFlonum d ? d.value : throw Exn.signal(op, a[0]))),
-      /* 12 */ new Service("clr/%char->foreign", 1, (op, a) => wrap(a[0] is SChar c && c.code <= 0xFFFF ? (char) c.code : throw Exn.signal(op, a[0]))),
+      /* 10 */ new Service("clr/%flonum->foreign-single", 1,
+                  (op, a) => wrap((float) (a[0] is SFlonum d ? d.value : throw Exn.signal(op, a[0])))),
+      /* 11 */ new Service("clr/%flonum->foreign-double", 1,
+                  (op, a) => wrap(a[0] is SFlonum d ? d.value : throw Exn.signal(op, a[0]))),
+      /* 12 */ new Service("clr/%char->foreign", 1,
+                  (op, a) => wrap(a[0] is SChar c && c.code <= 0xFFFF ? (char) c.code : throw Exn.signal(op, a[0]))),
       /* 13 */ new Service("clr/%bytes->foreign", 1,
-                           (op, a) => wrap(a[0] is SByteVL v && v.tag == Tags.BYTEVECTOR ? v.data.Clone() : throw Exn.signal(op, a[0]))),
+                  (op, a) => wrap(a[0] is SByteVL v && v.tag == Tags.BYTEVECTOR ? v.data.Clone() : throw Exn.signal(op, a[0]))),
     };
 
     /// <summary>Service 20: the conversions of a foreign value to a Scheme one, by the code after 20.</summary>
@@ -95,7 +113,8 @@ namespace Scheme.RT {
       /* 1 */ new Service("clr/%foreign->schemeobject", 1, (op, a) => of<SObject>(op, a[0])),
       /* 2 */ new Service("clr/%foreign->string", 1, (op, a) => new SUString(of<string>(op, a[0]))),
       /* 3: no procedure passes it */ null,
-      /* 4 */ new Service("clr/%foreign->bytes", 1, (op, a) => new SByteVL(Tags.BYTEVECTOR, (byte[]) of<byte[]>(op, a[0]).Clone())),
+      /* 4 */ new Service("clr/%foreign->bytes", 1,
+                  (op, a) => new SByteVL(Tags.BYTEVECTOR, (byte[]) of<byte[]>(op, a[0]).Clone())),
       // A character gives its code.
       /* 5 */ new Service("clr/%foreign->int", 1, (op, a) => {
         object v = of<object>(op, a[0]);
@@ -103,7 +122,8 @@ namespace Scheme.RT {
       }),
       /* 6 */ new Service("clr/%foreign-single->flonum", 1, (op, a) => new SFlonum(of<float>(op, a[0]))),
       /* 7 */ new Service("clr/%foreign-double->flonum", 1, (op, a) => new SFlonum(of<double>(op, a[0]))),
-      /* 8 */ new Service("clr/%foreign->void", 1, (op, a) => { of<object>(op, a[0], true); return Factory.Unspecified; }),
+      /* 8 */ new Service("clr/%foreign->void", 1,
+                  (op, a) => { of<object>(op, a[0], true); return Factory.Unspecified; }),
     };
 
     /// <summary>(syscall 34 op operand ...), (syscall 34 19 code value) and (syscall 34 20 code value).</summary>
@@ -229,7 +249,8 @@ namespace Scheme.RT {
     }
 
     static bool isIntegral(object x) {
-      return x is sbyte || x is byte || x is short || x is ushort || x is int || x is uint || x is long || x is ulong || x is Enum;
+      return x is sbyte || x is byte || x is short || x is ushort || x is int || x is uint || x is long || x is ulong
+             || x is Enum;
     }
 
     /// <summary>The exact integer of an integral .NET value, an enumeration's too; else an error of op on x.</summary>
@@ -245,7 +266,10 @@ namespace Scheme.RT {
       return v >= lo && v <= hi ? v : throw Exn.signal(op, x);
     }
 
-    /// <summary>(target event-name procedure): procedure is called with the event's arguments, foreign, when it is raised.</summary>
+    /// <summary>
+    /// (target event-name procedure): procedure is called with the event's arguments, foreign, each
+    /// time it is raised.
+    /// </summary>
     static SObject addEventHandler(string op, SObject[] a) {
       object target = of<object>(op, a[0]);
       EventInfo ev = target.GetType().GetEvent(str(op, a[1])) ?? throw Exn.signal(op, a[1]);
@@ -255,7 +279,8 @@ namespace Scheme.RT {
       ParameterExpression[] ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
       Expression body = Expression.Call(typeof(FFI).GetMethod(nameof(raise), BindingFlags.Static | BindingFlags.NonPublic),
                                         Expression.Constant(a[2], typeof(SObject)),
-                                        Expression.NewArrayInit(typeof(object), ps.Select(p => Expression.Convert(p, typeof(object)))));
+                                        Expression.NewArrayInit(typeof(object),
+                                                                ps.Select(p => Expression.Convert(p, typeof(object)))));
       ev.AddEventHandler(target, Expression.Lambda(ev.EventHandlerType, body, ps).Compile());
       return Factory.Unspecified;
     }
@@ -286,7 +311,8 @@ namespace Scheme.RT {
       define("make-parameter", 2, 3, a => {
         string name = str("make-parameter", a[0]).ToString();
         SObject ok = a.Length > 2 ? a[2] : null;
-        Func<SObject, SObject> check = v => ok == null || Trampoline.call(ok, v) != Factory.False ? v : throw Exn.signal(name, v);
+        Func<SObject, SObject> check =
+          v => ok == null || Trampoline.call(ok, v) != Factory.False ? v : throw Exn.signal(name, v);
         SObject current = check(a[1]);
         return Primitive.make(name, 0, 1, b => {
           if (b.Length == 0) {
@@ -358,7 +384,8 @@ namespace Scheme.RT {
       });
 
       // Arities: a count n, or (make-arity-at-least n) for n or more.
-      define("make-arity-at-least", 1, 1, a => atLeast(a[0] is SFixnum n && n.value >= 0 ? n.value : throw Exn.signal("make-arity-at-least", a[0])));
+      define("make-arity-at-least", 1, 1,
+             a => atLeast(a[0] is SFixnum n && n.value >= 0 ? n.value : throw Exn.signal("make-arity-at-least", a[0])));
       define("arity-plus", 2, 2, a => {
         int k = a[1] is SFixnum n ? n.value : throw Exn.signal("arity-plus", a[1]);
         return a[0] is SFixnum m ? SFixnum.make(m.value + k) : atLeast(atLeast("arity-plus", a[0]) + k);
