@@ -11,8 +11,9 @@ using Scheme.Rep;
 namespace Scheme.RT {
   /// <summary>
   /// Reads data in the printer's syntax from a text: numbers (fixnums, bignums, ratios, decimals,
-  /// ±inf.0, +nan.0), strings, characters, booleans, symbols, lists, vectors, bytevectors and 'd,
-  /// skipping blanks and ; comments. At the end of the text it gives the eof object.
+  /// ±inf.0, +nan.0, exact rectangulars such as 1/2-3i), strings, characters, booleans, symbols,
+  /// lists, vectors, bytevectors and 'd, skipping blanks and ; comments. At the end of the text it
+  /// gives the eof object.
   /// </summary>
   public sealed class Reader {
     readonly TextReader input;
@@ -192,6 +193,7 @@ namespace Scheme.RT {
 
     static readonly Regex integer = new Regex(@"^[+-]?[0-9]+$");
     static readonly Regex ratio = new Regex(@"^([+-]?[0-9]+)/([0-9]+)$");
+    static readonly Regex rectangular = new Regex(@"^([+-]?[0-9]+(?:/[0-9]+)?)([+-][0-9]+(?:/[0-9]+)?)i$");
     static readonly Regex decimalNumber = new Regex(@"^[+-]?([0-9]+\.[0-9]*|\.[0-9]+|[0-9]+)([eE][+-]?[0-9]+)?$");
 
     /// <summary>The number that a token spells, or null when it is not one.</summary>
@@ -209,6 +211,8 @@ namespace Scheme.RT {
         if (d.IsZero) throw error("division by zero in " + t);
         return Numbers.makeRational(n, d);
       }
+      m = rectangular.Match(t);
+      if (m.Success) return Numbers.makeRect(number(m.Groups[1].Value), number(m.Groups[2].Value));
       if (decimalNumber.IsMatch(t)) return Factory.makeFlonum(double.Parse(t, NumberStyles.Float, CultureInfo.InvariantCulture));
       return null;
     }

@@ -35,6 +35,8 @@ namespace Scheme.RT {
           if (!(pc.code is Primitive)) compiled = pc.code;
           try {
             next = pc.code.call(pc.index);
+          } catch (HeapRoutineCall c) {
+            next = c.enter();
           } catch (SchemeError e) {
             e.source ??= sourceFor(compiled);
             throw;

@@ -52,7 +52,7 @@ namespace Scheme.Rep {
     }
 
     /// <summary>The exact complex number re + im i: its real part when im is exact zero.</summary>
-    static SObject makeRect(SObject re, SObject im) {
+    internal static SObject makeRect(SObject re, SObject im) {
       return im == SFixnum.zero ? re : new SVL(Tags.RECTNUM, new SObject[] { re, im });
     }
 

@@ -3,33 +3,36 @@ using Scheme.RT;
 
 namespace Scheme.Rep {
   public abstract partial class SObject {
-    // The generic operations on the whole numeric tower store their value in Reg.Result.
+    // The generic operations on the whole numeric tower store their value in Reg.Result; those the
+    // heap does in Scheme for some operands hand them over first (HeapRoutineCall).
 
-    public void op_plus(SObject a) { Reg.Result = Numbers.arith("+", this, a); }
+    public void op_plus(SObject a) { HeapRoutineCall.handOff("+", this, a); Reg.Result = Numbers.arith("+", this, a); }
     public void op_plus_int32(int a) { Reg.Result = Numbers.arith("+", this, SFixnum.make(a)); }
-    public void op_minus(SObject a) { Reg.Result = Numbers.arith("-", this, a); }
+    public void op_minus(SObject a) { HeapRoutineCall.handOff("-", this, a); Reg.Result = Numbers.arith("-", this, a); }
     public void op_minus_int32(int a) { Reg.Result = Numbers.arith("-", this, SFixnum.make(a)); }
-    public void op_multiply(SObject a) { Reg.Result = Numbers.arith("*", this, a); }
-    public void op_divide(SObject a) { Reg.Result = Numbers.arith("/", this, a); }
+    public void op_multiply(SObject a) { HeapRoutineCall.handOff("*", this, a); Reg.Result = Numbers.arith("*", this, a); }
+    public void op_divide(SObject a) { HeapRoutineCall.handOff("/", this, a); Reg.Result = Numbers.arith("/", this, a); }
     public void op_quotient(SObject a) { Reg.Result = Numbers.divide(true, this, a, "quotient"); }
     public void op_remainder(SObject a) { Reg.Result = Numbers.divide(false, this, a, "remainder"); }
 
-    public void op_numeric_equals(SObject a) { Reg.Result = Factory.makeBoolean(Numbers.equal(this, a, "=")); }
+    public void op_numeric_equals(SObject a) { HeapRoutineCall.handOff("=", this, a); Reg.Result = Factory.makeBoolean(Numbers.equal(this, a, "=")); }
 
     public void op_numeric_equals_int32(int a) {
       Reg.Result = Factory.makeBoolean(Numbers.equal(this, SFixnum.make(a), "="));
     }
 
-    public void op_less_than(SObject a) { Reg.Result = Factory.makeBoolean(Numbers.compare(this, a, "<") == -1); }
+    public void op_less_than(SObject a) { HeapRoutineCall.handOff("<", this, a); Reg.Result = Factory.makeBoolean(Numbers.compare(this, a, "<") == -1); }
 
     public void op_less_or_equal(SObject a) {
+      HeapRoutineCall.handOff("<=", this, a);
       int c = Numbers.compare(this, a, "<=");
       Reg.Result = Factory.makeBoolean(c == -1 || c == 0);
     }
 
-    public void op_greater_than(SObject a) { Reg.Result = Factory.makeBoolean(Numbers.compare(this, a, ">") == 1); }
+    public void op_greater_than(SObject a) { HeapRoutineCall.handOff(">", this, a); Reg.Result = Factory.makeBoolean(Numbers.compare(this, a, ">") == 1); }
 
     public void op_greater_or_equal(SObject a) {
+      HeapRoutineCall.handOff(">=", this, a);
       int c = Numbers.compare(this, a, ">=");
       Reg.Result = Factory.makeBoolean(c == 1 || c == 0);
     }
