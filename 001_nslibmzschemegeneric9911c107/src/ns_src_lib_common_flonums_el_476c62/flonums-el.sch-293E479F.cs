@@ -42,8 +42,8 @@ public class Loader_2 // gen-loader
   {
     // The two bignums are built from 16-bit digits, least significant first, with the sign flag
     // set. Digits {0,0,0,16} give 16·2^48 = 2^52, and digits {0,0,0,32768} give 32768·2^48 = 2^63.
-    // Both are negative because the flag is true. The code vector reads them by position next to
-    // the make-flonum-datum cell, so their order must stay as shown.
+    // Both are positive, as a true flag is the positive sign. The code vector reads them by position
+    // next to the make-flonum-datum cell, so their order must stay as shown.
     return Scheme.Rep.Factory.makeVector((Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.makeVector((Scheme.Rep.SObject) Scheme.Rep.Factory.makeVector((Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.SFixnum.three, (Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject) Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject) Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject) Scheme.Rep.Factory.Null, (Scheme.Rep.SObject) Scheme.Rep.Factory.internSymbol("e")), (Scheme.Rep.SObject) Scheme.Rep.Factory.internSymbol("m")), (Scheme.Rep.SObject) Scheme.Rep.Factory.internSymbol("s"))), (Scheme.Rep.SObject) Scheme.RT.Reg.globalCell("make-flonum-datum"), (Scheme.Rep.SObject) Scheme.Rep.Factory.makeBignum(new short[] {(short) 0, (short) 0, (short) 0, unchecked ((short) 32768)}, true), (Scheme.Rep.SObject) Scheme.Rep.Factory.makeBignum(new short[] {(short) 0, (short) 0, (short) 0, (short) 16}, true)), (Scheme.Rep.SObject) Scheme.RT.Reg.globalCell("make-flonum"));
   }
 
@@ -72,7 +72,7 @@ public class Loader_3 // gen-loader
 {
   public static Scheme.Rep.SObject constants()
   {
-    // The bignum is the same 2^52 magnitude with the sign flag set, rebuilt here rather than
+    // The bignum is the same positive 2^52 (a true sign flag), rebuilt here rather than
     // shared with Loader_2. The code vector reads the bignum type-tag cell, the bignum and the
     // global cell by fixed index.
     return Scheme.Rep.Factory.makeVector((Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.makeVector((Scheme.Rep.SObject) Scheme.Rep.Factory.makeVector((Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.SFixnum.one, (Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.False, (Scheme.Rep.SObject) Scheme.Rep.Factory.makePairReversed((Scheme.Rep.SObject) Scheme.Rep.Factory.Null, (Scheme.Rep.SObject) Scheme.Rep.Factory.internSymbol("f"))), (Scheme.Rep.SObject) Scheme.RT.Reg.globalCell("sys$tag.bignum-typetag"), (Scheme.Rep.SObject) Scheme.Rep.Factory.makeBignum(new short[] {(short) 0, (short) 0, (short) 0, (short) 16}, true)), (Scheme.Rep.SObject) Scheme.RT.Reg.globalCell("float-significand"));

@@ -58,8 +58,9 @@ namespace Scheme.Rep {
     public SPair(SObject first, SObject rest) { this.first = first; this.rest = rest; }
   }
 
+  /// <summary>A flonum; seen as a bytevector-like of 8 bytes, a fresh flonum datum can be written byte by byte.</summary>
   public sealed class SFlonum : SObject {
-    public readonly double value;
+    public double value;
     public SFlonum(double value) { this.value = value; }
   }
 

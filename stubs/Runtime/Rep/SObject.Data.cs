@@ -1,5 +1,7 @@
 // Stand-in for the runtime: the operations on pairs, vectors, strings, bytevectors, characters, symbols and procedures.
 using System;
+using System.Buffers.Binary;
+using System.Numerics;
 using Scheme.RT;
 
 namespace Scheme.Rep {
@@ -136,6 +138,25 @@ namespace Scheme.Rep {
       throw Exn.signal("bytevector-like-length", this);
     }
 
+    /// <summary>Byte i of a bytevector-like; a flonum shows its IEEE double, least significant byte first.</summary>
+    public SObject op_bytevector_like_ref(SObject a) {
+      if (this is SByteVL b && isIndex(a, b.data.Length, out int i)) return SFixnum.make(b.data[i]);
+      if (this is SFlonum f && isIndex(a, 8, out int j)) return SFixnum.make((int) ((BitConverter.DoubleToInt64Bits(f.value) >> 8 * j) & 0xFF));
+      throw Exn.signal("bytevector-like-ref", this, a);
+    }
+
+    public SObject op_bytevector_like_set(SObject a, SObject x) {
+      if (this is SByteVL b && isIndex(a, b.data.Length, out int i) && isByte(x)) {
+        b.data[i] = (byte) ((SFixnum) x).value;
+      } else if (this is SFlonum f && isIndex(a, 8, out int j) && isByte(x)) {
+        long bits = BitConverter.DoubleToInt64Bits(f.value) & ~(0xFFL << 8 * j);
+        f.value = BitConverter.Int64BitsToDouble(bits | (long) ((SFixnum) x).value << 8 * j);
+      } else {
+        throw Exn.signal("bytevector-like-set!", this, a, x);
+      }
+      return Factory.Unspecified;
+    }
+
     public SObject op_make_bytevector() {
       if (!isLength(this, out int n)) throw Exn.signal("make-bytevector", this);
       return new SByteVL(Tags.BYTEVECTOR, new byte[n]);
@@ -222,11 +243,24 @@ namespace Scheme.Rep {
       }
     }
 
+    /// <summary>
+    /// Sets the typetag. This runtime's flonums, compnums and bignums are not bytevector-like objects,
+    /// so giving a bytevector-like the typetag of one of them yields, as the value, the number its
+    /// bytes spell: a flonum of 8 bytes and a compnum of 16 (real, then imaginary part) as IEEE
+    /// doubles, a bignum tag the nonnegative integer of the bytes, least significant first.
+    /// </summary>
     public SObject op_typetag_set(SObject a) {
       if (!(a is SFixnum t)) throw Exn.signal("typetag-set!", this, a);
       switch (this) {
         case SVL v: v.tag = t.value; break;
-        case SByteVL b: b.tag = t.value; break;
+        case SByteVL b:
+          b.tag = t.value;
+          if (t.value == Tags.FLONUM && b.data.Length == 8) return new SFlonum(BinaryPrimitives.ReadDoubleLittleEndian(b.data));
+          if (t.value == Tags.COMPNUM && b.data.Length == 16)
+            return new SCompnum(BinaryPrimitives.ReadDoubleLittleEndian(b.data),
+                                BinaryPrimitives.ReadDoubleLittleEndian(b.data.AsSpan(8)));
+          if (t.value == Tags.BIGNUM) return Factory.makeInteger(new BigInteger(b.data, isUnsigned: true));
+          break;
         case Procedure p: p.tag = t.value; break;
         default: throw Exn.signal("typetag-set!", this, a);
       }
