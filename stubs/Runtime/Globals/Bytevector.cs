@@ -134,11 +134,6 @@ namespace Scheme.RT {
         return Factory.Unspecified;
       });
 
-      // (expt base e) for an exact integer base and a fixnum e of at least 0.
-      define("expt", 2, 2, a => {
-        if (!(Numbers.isExactInteger(a[0]) && a[1] is SFixnum e && e.value >= 0)) throw Exn.signal("expt", a);
-        return Factory.makeInteger(BigInteger.Pow(Numbers.integer(a[0]), e.value));
-      });
       define("odd?", 1, 1, a => {
         if (Numbers.isExactInteger(a[0])) return Factory.makeBoolean(!Numbers.integer(a[0]).IsEven);
         if (a[0].op_integerp() == Factory.True && a[0] is SFlonum f) return Factory.makeBoolean(Math.IEEERemainder(f.value, 2) != 0);
