@@ -1,0 +1,22 @@
+namespace ns_src_asm_il_config_2129c65 {
+/// <summary>
+/// Top-level default (set-codegen-option! 'special-stack-instructions): a tail call with the symbol
+/// in constant 1, so the option is recorded with the value #t.
+/// </summary>
+class CodeVector_15_0 : Scheme.Rep.CodeVector {
+  public override int id() { return 983040; }
+  public override Scheme.RT.CodeAddress call(int label) {
+    while (true) {
+    switch (label) {
+    case 0: Scheme.RT.Reg.Register1 = ((Scheme.Rep.Procedure)Scheme.RT.Reg.Register0).constants[1];
+    Scheme.RT.Instructions.@global(2,"set-codegen-option!");
+    if ((Scheme.RT.Reg.timer = Scheme.RT.Reg.timer - 1) == 0) return Scheme.RT.Exn.faultTimer(1);
+    label = 1; continue;
+    default: return Scheme.RT.Instructions.invoke1();
+    }
+    }
+  }
+  private CodeVector_15_0 () : base(2) {}
+  public static readonly Scheme.Rep.CodeVector instance = new CodeVector_15_0();
+}
+}
