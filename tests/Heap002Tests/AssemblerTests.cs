@@ -80,7 +80,7 @@ public class AssemblerTests {
       Assert.Equal("(#t #f #f #f #f #t)", flags());
       eval("(set-assembler-flags! 'fast-safe)");
       Assert.Equal("(#t #f #f #t #t #t)", flags());
-      Assert.Equal("set-assembler-flags!: unknown mode:  nonsense", error("(set-assembler-flags! 'nonsense)").Message);
+      Assert.Equal("set-assembler-flags!: unknown mode: nonsense", error("(set-assembler-flags! 'nonsense)").Message);
     } finally {
       Trampoline.call(restore);
     }

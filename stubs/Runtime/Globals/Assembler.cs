@@ -93,10 +93,6 @@ namespace Scheme.RT {
       define("cadr", 1, 1, a => cxr("cadr", a[0], 1));
       define("caddr", 1, 1, a => cxr("caddr", a[0], 2));
       define("cadddr", 1, 1, a => cxr("cadddr", a[0], 3));
-      define("number->string", 1, 1, a => {
-        if (!Numbers.isNumber(a[0])) throw Exn.signal("number->string", a[0]);
-        return new SUString(Printer.write(a[0]));
-      });
     }
   }
 }
