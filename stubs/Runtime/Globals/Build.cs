@@ -9,28 +9,35 @@ namespace Scheme.RT {
     static readonly SObject quoteSymbol = SSymbol.intern("quote");
 
     /// <summary>
-    /// The value of a constant expression: numbers, strings, characters and booleans are their own
-    /// value, a symbol its global's, (quote d) d, and (f a ...) the value of f applied to the values of a ....
+    /// The value of an expression, as eval and the host's top level take it: numbers, strings,
+    /// characters, booleans, vectors and bytevectors are their own value, a symbol its global's,
+    /// (quote d) d, and (f a ...) the value of f applied to the values of a ....
     /// </summary>
-    static SObject evaluate(SObject x) {
+    public static SObject evaluate(SObject x) {
       switch (x) {
         case SSymbol s:
           SGlobalCell cell = SGlobalCell.find(s.name);
-          if (cell == null || cell.value == Factory.Undefined) throw new SchemeError("eval: undefined global variable: " + s.name);
+          if (cell == null || cell.value == Factory.Undefined) throw new SchemeError("undefined global variable: " + s.name);
           return cell.value;
         case SPair p when p.first == quoteSymbol:
           if (p.rest is SPair q && q.rest == Factory.Null) return q.first;
-          throw Exn.signal("eval", x);
+          throw new SchemeError("bad syntax: " + x);
         case SPair p:
           SObject f = evaluate(p.first);
           var args = new List<SObject>();
-          foreach (SObject e in listToArray("eval", p.rest)) args.Add(evaluate(e));
+          SObject l = p.rest;
+          for (; l is SPair a; l = a.rest) args.Add(evaluate(a.first));
+          if (l != Factory.Null) throw new SchemeError("bad syntax: " + x);
           return Trampoline.call(f, args.ToArray());
         case SFixnum _: case SBignum _: case SFlonum _: case SCompnum _: case SUString _: case SChar _:
           return x;
+        case SVL v when v.tag == Tags.VECTOR || v.tag == Tags.RATNUM || v.tag == Tags.RECTNUM:
+          return x;
+        case SByteVL b when b.tag == Tags.BYTEVECTOR:
+          return x;
         default:
           if (x == Factory.True || x == Factory.False) return x;
-          throw Exn.signal("eval", x);
+          throw new SchemeError("bad syntax: " + x);
       }
     }
 
