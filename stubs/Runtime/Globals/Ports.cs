@@ -6,20 +6,26 @@ using Scheme.Rep;
 namespace Scheme.RT {
   /// <summary>
   /// The .NET side of a port. A port is a vector-like object with typetag Tags.PORT (what op_portp
-  /// tests) whose element 0 is its PortStream. The two ports so far are the process's standard
+  /// tests) whose element 0 is its PortStream. The standard ports are the process's standard
   /// input and output: the input one reads through Reader.standardInput, so that read, read-char and
   /// the host's top level share one buffer; the output one writes to Console.Out as it stands at
-  /// each write.
+  /// each write. A file port (FilePorts.cs) reads or writes its file.
   /// </summary>
   public sealed class PortStream : SObject {
     public readonly bool isInput;
+    // Those of a file port (FilePorts.cs); null on the standard ports.
+    readonly Reader fileReader;
+    readonly TextWriter fileWriter;
     public PortStream(bool isInput) { this.isInput = isInput; }
 
+    /// <summary>A file port: an input port reading through reader, else an output port writing to writer.</summary>
+    public PortStream(Reader reader, TextWriter writer) { isInput = reader != null; fileReader = reader; fileWriter = writer; }
+
     /// <summary>What an input port reads through.</summary>
-    public Reader reader { get { return Reader.standardInput; } }
+    public Reader reader { get { return fileReader ?? Reader.standardInput; } }
 
     /// <summary>What an output port writes to.</summary>
-    public TextWriter writer { get { return Console.Out; } }
+    public TextWriter writer { get { return fileWriter ?? Console.Out; } }
   }
 
   public static partial class Globals {

@@ -1,0 +1,61 @@
+// Stand-in for the rest of the system: what heap 002's assembler calls (its switches, the assembly structure's source and table, as-reset!, call-with-current-continuation).
+using Scheme.Rep;
+
+namespace Scheme.RT {
+  public static partial class Globals {
+    /// <summary>
+    /// The assembly structure, as heap 002's setters (as-labels! ... as-user-local!) store into it:
+    /// a vector #(table source lc labels fixups nested values parent retry user user-local).
+    /// Anything else is an error of op.
+    /// </summary>
+    static SObject[] assembly(string op, SObject x) {
+      if (x is SVL v && v.tag == Tags.VECTOR && v.elements.Length >= 11) return v.elements;
+      throw Exn.signal(op, x);
+    }
+
+    static void install_Assembler() {
+      // The assembler's switches, as set-assembler-flags! sets them for standard code; display-assembler-flags shows them.
+      defineSwitch("peephole-optimization", Factory.True);
+      defineSwitch("inline-allocation", Factory.False);
+      defineSwitch("inline-assignment", Factory.False);
+      defineSwitch("runtime-safety-checking", Factory.True);
+      defineSwitch("catch-undefined-globals", Factory.True);
+      defineSwitch("single-stepping", Factory.False);
+      // Off while assemble1 assembles again after a retry.
+      defineSwitch("short-effective-addresses", Factory.True);
+      // The groups display-assembler-flags shows under optimization and under safety.
+      define("assembler-global-optimization-flags", 0, 0,
+             a => restorer("peephole-optimization", "inline-allocation", "inline-assignment"));
+      define("assembler-runtime-safety-flags", 0, 0, a => restorer("runtime-safety-checking", "catch-undefined-globals"));
+
+      define("as-table", 1, 1, a => assembly("as-table", a[0])[0]);
+      // The instructions still to assemble.
+      define("as-source", 1, 1, a => assembly("as-source", a[0])[1]);
+      define("as-source!", 2, 2, a => {
+        assembly("as-source!", a[0])[1] = a[1];
+        return Factory.Unspecified;
+      });
+      // (as-reset! as source): back to the start of an assembly of source: location counter 0, no
+      // labels, fixups, nested segments or values.
+      define("as-reset!", 2, 2, a => {
+        SObject[] s = assembly("as-reset!", a[0]);
+        s[1] = a[1];
+        s[2] = SFixnum.zero;
+        for (int i = 3; i <= 6; i++) s[i] = Factory.Null;
+        return Factory.Unspecified;
+      });
+
+      // (call-with-current-continuation p): calls p, in tail position, with the continuation of this
+      // call, a procedure that puts back the frames it captured and returns its arguments to them.
+      defineTail("call-with-current-continuation", 1, 1, a => {
+        SObject frames = Cont.capture();
+        Procedure k = Primitive.make("continuation", 0, -1, v => {
+          Cont.reinstate(frames);
+          Reg.Result = v.Length == 1 ? v[0] : Factory.makeValues(Factory.makeList(v));
+          return Instructions.rtn();
+        });
+        return Trampoline.tailCall(a[0], k);
+      });
+    }
+  }
+}
