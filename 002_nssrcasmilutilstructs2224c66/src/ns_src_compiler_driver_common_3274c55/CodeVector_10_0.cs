@@ -246,8 +246,9 @@ namespace ns_src_compiler_driver_common_3274c55 {
     L23:;
       Instructions.load_0_0();
       Instructions.stack4();
-      if (!Reg.Result.isPair()) goto L_car_trap;
-      Reg.Register31 = ((SPair) Reg.Result).first;
+      Instructions.setreg31();
+      if (!Reg.Register31.isPair()) goto L_car_trap;
+      Reg.Register31 = ((SPair) Reg.Register31).first;
       Reg.Register30 = ((Procedure) Reg.Register0).constants[6];
       if (Reg.Register31 == Reg.Register30) goto L_code;
       Reg.Register30 = ((Procedure) Reg.Register0).constants[10];

@@ -1,0 +1,180 @@
+// The compiler driver, the commoning pass's top-level form, the assembly structure's setters and
+// assemble1 of heap 002 (issue 22). What a test needs beyond the top level (procedures, the assembler's
+// instruction set, emit-datum and peep, which are outside the first commit) is made in C#.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Scheme.Rep;
+using Scheme.Host;
+using Scheme.RT;
+using Xunit;
+using static Heap;
+
+public class CompilerDriverTests {
+  static SObject g(string name) { _ = Failures; return SGlobalCell.get(name).value; }
+  static SObject sym(string name) { return Factory.internSymbol(name); }
+  static SObject read(string text) { return new Reader(new StringReader(text)).read(); }
+  static string run(SObject f, params SObject[] args) { return Printer.write(Trampoline.call(f, args)); }
+  static Procedure proc(int min, int max, Func<SObject[], CodeAddress> body) { return Primitive.make("probe", min, max, body); }
+  static Procedure value(Func<SObject[], SObject> body) { return proc(0, -1, a => { Reg.Result = body(a); return Instructions.rtn(); }); }
+
+  /// <summary>A file in the temporary folder holding text, named as a Scheme string.</summary>
+  static string file(string name, string text = null) {
+    string path = Path.Combine(Path.GetTempPath(), "issue22-" + name);
+    if (text != null) File.WriteAllText(path, text);
+    else File.Delete(path);
+    return "\"" + path.Replace("\\", "\\\\") + "\"";
+  }
+
+  static string contents(string name) { return File.ReadAllText(Path.Combine(Path.GetTempPath(), "issue22-" + name)); }
+
+  /// <summary>What evaluating expr writes on the current output port; with reset, expr must end in a reset.</summary>
+  static string output(string expr, bool reset = false) {
+    TextWriter stdout = Console.Out;
+    var w = new StringWriter();
+    Console.SetOut(w);
+    try {
+      if (reset) Assert.Equal("reset", error(expr).Message);
+      else eval(expr);
+    } finally {
+      Console.SetOut(stdout);
+    }
+    return w.ToString();
+  }
+
+  [Fact]
+  public void ProcessFileWritesWhatTheProcesserGivesForEachDatum() {
+    Assert.DoesNotContain(Failures, f => f.ns == "ns_src_compiler_driver_common_3274c55" || f.ns == "ns_src_asm_shared_pass5p1_3002c58");
+    string input = file("in.scm", "1 (a b)\n\"s\" #(x)\n");
+    eval("(process-file " + input + " " + file("out.scm") + " '((decl)) write list)");
+    Assert.Equal("(decl)\n(1)\n((a b))\n(\"s\")\n(#(x))\n", contents("out.scm"));
+    Assert.StartsWith("process-files: cannot open file", error("(process-file " + file("none.scm") + " " + file("out.scm") + " '() write list)").Message);
+  }
+
+  [Fact]
+  public void DisassembleShowsSegmentsAndTheirConstants() {
+    string segments = file("segments.lap", "((nop (jump 1)) . #((data \"d\") (global car) (codevector ((ret))) (constantvector #((data 1))) (other 2)))\n(() . #())\n");
+    eval("(disassemble-file " + segments + " " + file("listing.txt", "old text") + ")");
+    string rule = "------------------------------------------\n", end = "========================================\n";
+    Assert.Equal("; From " + segments.Trim('"') + "\nSegment # 0\n  nop\n  (jump 1)\n"
+                 + rule + "Constant vector element # 0\nData: d\n" + rule + "Constant vector element # 1\nGlobal: car\n"
+                 + rule + "Constant vector element # 2\nCode vector\n  (ret)\n"
+                 + rule + "Constant vector element # 3\nConstant vector\n#((data 1))\n" + rule + "Constant vector element # 4\n"
+                 + end + "Segment # 1\n" + end, contents("listing.txt"));
+    // Without a segment number or a port: no Segment # line, the current output port.
+    Assert.Equal("  (ret)\n" + end, output("(disassemble '(((ret)) . #()))"));
+    Assert.Equal("disassemble-item:  (a . b) \" is not disassemblable.\"", error("(disassemble '(a . b))").Message);
+    Assert.Equal("car: bad argument 5", error("(disassemble '(() . #(5)))").Message);
+  }
+
+  [Fact]
+  public void TheFlagsProceduresGiveRestorersAndCheckTheirArguments() {
+    // The restorer of global-optimization-flags puts back the assembler's and the compiler's switches.
+    eval("(peephole-optimization #t)");
+    eval("(common-subexpression-elimination #t)");
+    SObject restore = TopLevel.eval(read("(global-optimization-flags)"));
+    eval("(peephole-optimization #f)");
+    eval("(common-subexpression-elimination #f)");
+    // compiler-switches 'set! calls a restorer.
+    eval("(runtime-safety-checking #f)");
+    Trampoline.call(g("compiler-switches"), sym("set!"), restore);
+    Assert.Equal("#t", eval("(peephole-optimization)"));
+    Assert.Equal("#t", eval("(common-subexpression-elimination)"));
+    Assert.Equal("#f", eval("(runtime-safety-checking)"));
+    restore = TopLevel.eval(read("(runtime-safety-flags)"));
+    eval("(runtime-safety-checking #t)");
+    Trampoline.call(restore);
+    Assert.Equal("#f", eval("(runtime-safety-checking)"));
+    Assert.Equal("#<unspecified>", eval("(compiler-flags 'ignore)"));
+    Assert.Equal("#<unspecified>", eval("(global-optimization-flags 'ignore)"));
+    Assert.Equal("Error: incorrect arguments to runtime-safety-flags\n", output("(runtime-safety-flags 'ignore 'ignore)", true));
+    Assert.Equal("Error: incorrect arguments to compiler-flags\n", output("(compiler-flags 'fast)", true));
+    Assert.Equal("Unrecognized flag  fast \" to compiler-switches.\"", error("(compiler-switches 'fast)").Message);
+    Assert.Equal("Unrecognized flag  set! \" to compiler-switches.\"", error("(compiler-switches 'set!)").Message);
+    Assert.Equal("Too many arguments to compiler-switches.", error("(compiler-switches 'slow 'slow)").Message);
+  }
+
+  [Fact]
+  public void EachSetterStoresIntoItsSlotOfTheAssemblyStructure() {
+    string[] setters = { "as-labels!", "as-fixups!", "as-nested!", "as-values!", "as-parent!", "as-retry!", "as-user!", "as-user-local!" };
+    for (int i = 0; i < setters.Length; i++) {
+      var slots = new SObject[11];
+      Array.Fill(slots, Factory.False);
+      SObject a = Factory.makeVector(slots);
+      Trampoline.call(g(setters[i]), a, sym("x"));
+      Assert.Equal(3 + i, Array.IndexOf(slots, sym("x")));
+    }
+    Assert.Equal("vector-set!: bad argument #(0 1 2) 3 x", error("(as-labels! '#(0 1 2) 'x)").Message);
+    Assert.Equal("vector-set!: bad argument (a) 10 x", error("(as-user-local! '(a) 'x)").Message);
+  }
+
+  /// <summary>
+  /// Runs assemble1 on source with a made-up instruction set: $.end is opcode 0, $.singlestep 1;
+  /// opcode 2 is logged, opcode 3 asks for a retry the first time, 9 is what peep removes. Gives the
+  /// log (emit-datum's data, the instructions handled, with the short-effective-addresses switch for
+  /// opcode 3) and the assembly structure.
+  /// </summary>
+  static string assemble(string source, bool step, bool peep, out SObject[] structure) {
+    var log = new List<SObject>();
+    bool retried = false;
+    SObject[] s = null;
+    Procedure logged = value(a => { log.Add(a[0]); return Factory.Unspecified; });
+    Procedure retry = proc(2, 2, a => {
+      log.Add(Factory.makePair(a[0], switchValue("short-effective-addresses")));
+      if (retried) { Reg.Result = Factory.Unspecified; return Instructions.rtn(); }
+      retried = true;
+      return Trampoline.tailCall(s[8]);
+    });
+    SObject table = Factory.makeVector(logged, logged, logged, retry);
+    s = new SObject[] { table, read(source), SFixnum.make(7), read("(l)"), Factory.Null, Factory.Null, Factory.Null,
+                        Factory.False, Factory.False, Factory.False, Factory.False };
+    var saved = new Dictionary<string, SObject>();
+    var harness = new Dictionary<string, SObject> {
+      { "$.end", SFixnum.zero }, { "$.singlestep", SFixnum.one },
+      { "emit-datum", value(a => { log.Add(Factory.makeList(sym("datum"), a[1])); return Factory.Unspecified; }) },
+      { "peep", value(a => {
+          if (s[1] is SPair p && p.first is SPair i && i.first == SFixnum.make(9)) s[1] = p.rest;
+          return Factory.Unspecified; }) } };
+    foreach (var e in harness) { saved[e.Key] = g(e.Key); SGlobalCell.get(e.Key).value = e.Value; }
+    SObject oldStep = switchValue("single-stepping"), oldPeep = switchValue("peephole-optimization");
+    try {
+      Trampoline.call(g("single-stepping"), Factory.makeBoolean(step));
+      Trampoline.call(g("peephole-optimization"), Factory.makeBoolean(peep));
+      SObject result = Trampoline.call(g("assemble1"), Factory.makeVector(s), value(a => sym("done")), sym("doc"));
+      Assert.Equal("done", Printer.write(result));
+    } finally {
+      foreach (var e in saved) SGlobalCell.get(e.Key).value = e.Value;
+      Trampoline.call(g("single-stepping"), oldStep);
+      Trampoline.call(g("peephole-optimization"), oldPeep);
+    }
+    structure = s;
+    return Printer.write(Factory.makeList(log.ToArray()));
+  }
+
+  static SObject switchValue(string name) { return Trampoline.call(g(name)); }
+
+  [Fact]
+  public void Assemble1HandsEachInstructionToTheTableAndRetriesOnRequest() {
+    Assert.Equal("((datum doc) (2 a) (2 b) (0))", assemble("((2 a) (2 b))", false, false, out _));
+    Assert.Equal("((datum doc) (1) (2 a) (1) (2 b) (0))", assemble("((2 a) (2 b))", true, false, out _));
+    Assert.Equal("((datum doc) (2 a) (0))", assemble("((9) (9) (2 a))", false, true, out _));
+    // A retry starts again from the whole source, short-effective-addresses off, and puts it back after.
+    Assert.Equal("((datum doc) ((3 x) . #t) (datum doc) ((3 x) . #f) (2 a) (0))", assemble("((3 x) (2 a))", false, false, out SObject[] s));
+    Assert.Equal("#t", eval("(short-effective-addresses)"));
+    Assert.Equal("(0 () ())", Printer.write(Factory.makeList(s[2], s[3], s[1])));
+    Assert.Equal("assemble1: wrong number of arguments: expected 3, got 1", error("(assemble1 1)").Message);
+  }
+
+  [Fact]
+  public void TheCommoningPassNamesTheArgumentRegisters() {
+    SObject nregs = g("*nregs*"), registers = g("argument-registers");
+    try {
+      SGlobalCell.get("*nregs*").value = SFixnum.make(5);
+      Trampoline.call(ns_src_compiler_pass3commoning_508c46.Loader_1.load());
+      Assert.Equal("(.REG1 .REG2 .REG3)", eval("argument-registers"));
+    } finally {
+      SGlobalCell.get("*nregs*").value = nregs;
+      SGlobalCell.get("argument-registers").value = registers;
+    }
+  }
+}
