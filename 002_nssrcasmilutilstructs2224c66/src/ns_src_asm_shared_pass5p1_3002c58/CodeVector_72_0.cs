@@ -29,8 +29,8 @@ namespace ns_src_asm_shared_pass5p1_3002c58 {
   /// preceded by the $.singlestep procedure; with peephole-optimization on, peep runs on the source
   /// until it no longer changes it (peeploop). doit runs under call-with-current-continuation, and
   /// the procedure it leaves in as (as-retry!) escapes from it with the symbol retry: assemble1 then
-  /// puts as back to the start of the source (as-reset!) and runs doit again with short-effective-
-  /// addresses off, as dynamic-wind brackets it.
+  /// puts as back to the start of the source (as-reset!) and runs doit again with
+  /// short-effective-addresses off, as dynamic-wind brackets it.
   /// </summary>
   internal class CodeVector_72_1 : CodeVector {
     public override int id() { return 4718593; }
@@ -169,8 +169,8 @@ namespace ns_src_asm_shared_pass5p1_3002c58 {
       if (--Reg.timer == 0) return Exn.faultTimer(15);
     L15:;
       return Instructions.invoke3();
-      // loop: register 1 as, 2 finalize, 3 the table, 4 the single-stepping switch, 5 the peephole-
-      // optimization switch; slots 1 to 5 keep them, slot 6 the source.
+      // loop: register 1 as, 2 finalize, 3 the table, 4 the single-stepping switch, 5 the
+      // peephole-optimization switch; slots 1 to 5 keep them, slot 6 the source.
     L_loop:;
       Instructions.save(6);
       Instructions.store_1_1();

@@ -24,8 +24,8 @@ namespace ns_src_compiler_driver_common_3274c55 {
   /// (disassemble-item item segment-no port): item is a segment, a pair of a code vector and a
   /// constant vector. Shows on port "Segment # " and segment-no when segment-no is not #f, then the
   /// segment (print-segment), then a line of =. Anything else is an error. Beside the entry, the code
-  /// holds the local procedures print-segment, loop over the constant vector, and the loop of a for-
-  /// each that displays the elements of a list.
+  /// holds the local procedures print-segment, loop over the constant vector, and the loop of a
+  /// for-each that displays the elements of a list.
   /// </summary>
   internal class CodeVector_10_1 : CodeVector {
     public override int id() { return 655361; }

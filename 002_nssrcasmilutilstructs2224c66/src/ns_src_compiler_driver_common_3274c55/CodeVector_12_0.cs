@@ -24,10 +24,10 @@ namespace ns_src_compiler_driver_common_3274c55 {
   /// (compiler-switches [arg ...]): with no argument, displays the compiler's and the assembler's
   /// switches under Debugging:, Safety: and Speed:. (compiler-switches 'get) gives a procedure of no
   /// arguments that puts all the switches back as they are now, and (compiler-switches 'set! p) calls
-  /// such a procedure p. (compiler-switches mode) sets both sets of switches for mode: slow (no-
-  /// optimization), standard, fast-safe, fast-unsafe, and factory-settings or default (standard, then
-  /// the compiler's own switches to their first values). Another single argument is an error, and so
-  /// are more arguments.
+  /// such a procedure p. (compiler-switches mode) sets both sets of switches for mode: slow
+  /// (no-optimization), standard, fast-safe, fast-unsafe, and factory-settings or default (standard,
+  /// then the compiler's own switches to their first values). Another single argument is an error,
+  /// and so are more arguments.
   /// </summary>
   internal class CodeVector_12_1 : CodeVector {
     public override int id() { return 786433; }

@@ -22,9 +22,9 @@ namespace ns_src_compiler_driver_common_3274c55 {
 
   /// <summary>
   /// (global-optimization-flags): a procedure of no arguments that puts back the global optimization
-  /// switches of the assembler (assembler-global-optimization-flags) and of the compiler (twobit-
-  /// global-optimization-flags) as they are now. (global-optimization-flags 'ignore) does nothing;
-  /// other arguments display an error message and reset.
+  /// switches of the assembler (assembler-global-optimization-flags) and of the compiler
+  /// (twobit-global-optimization-flags) as they are now. (global-optimization-flags 'ignore) does
+  /// nothing; other arguments display an error message and reset.
   /// </summary>
   internal class CodeVector_13_1 : CodeVector {
     public override int id() { return 851969; }

@@ -22,9 +22,9 @@ namespace ns_src_compiler_driver_common_3274c55 {
 
   /// <summary>
   /// (runtime-safety-flags): a procedure of no arguments that puts back the runtime safety switches
-  /// of the assembler (assembler-runtime-safety-flags) and of the compiler (twobit-runtime-safety-
-  /// flags) as they are now. (runtime-safety-flags 'ignore) does nothing; other arguments display an
-  /// error message and reset.
+  /// of the assembler (assembler-runtime-safety-flags) and of the compiler
+  /// (twobit-runtime-safety-flags) as they are now. (runtime-safety-flags 'ignore) does nothing;
+  /// other arguments display an error message and reset.
   /// </summary>
   internal class CodeVector_14_1 : CodeVector {
     public override int id() { return 917505; }
