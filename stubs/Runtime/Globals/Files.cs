@@ -1,4 +1,4 @@
-// Stand-in for the rest of the system: file ports (Ports.cs) and the file procedures that the build scripts call.
+// Stand-in for the rest of the system: file ports (Ports.cs) and the file procedures that the build scripts and the compiler driver call.
 using System;
 using System.IO;
 using System.Text;
@@ -17,11 +17,11 @@ namespace Scheme.RT {
       }
     }
 
-    /// <summary>Calls a[1] with a port on the file named a[0]; the port is closed when the call ends.</summary>
-    static SObject callWithFile(string op, SObject[] a, bool output) {
-      SObject p = openFile(op, a, output);
+    /// <summary>Runs body on a port on the file named name (see openFile); the port is closed when body ends.</summary>
+    static SObject withFile(string op, SObject name, bool output, Func<SObject, SObject> body) {
+      SObject p = openFile(op, new[] { name }, output);
       try {
-        return Trampoline.call(a[1], p);
+        return body(p);
       } finally {
         ((PortStream) ((SVL) p).elements[0]).close();
       }
@@ -33,8 +33,17 @@ namespace Scheme.RT {
         stream("close-input-port", a[0], true).close();
         return Factory.Unspecified;
       });
-      define("call-with-input-file", 2, 2, a => callWithFile("call-with-input-file", a, false));
-      define("call-with-output-file", 2, 2, a => callWithFile("call-with-output-file", a, true));
+      define("call-with-input-file", 2, 2, a => withFile("call-with-input-file", a[0], false, p => Trampoline.call(a[1], p)));
+      define("call-with-output-file", 2, 2, a => withFile("call-with-output-file", a[0], true, p => Trampoline.call(a[1], p)));
+      // Deleting a file that does not exist does nothing.
+      define("delete-file", 1, 1, a => {
+        try {
+          File.Delete(str("delete-file", a[0]).ToString());
+        } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException) {
+          throw new SchemeError("delete-file: cannot delete " + Printer.write(a[0]) + ": " + e.Message);
+        }
+        return Factory.Unspecified;
+      });
     }
   }
 }
