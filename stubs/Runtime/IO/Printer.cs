@@ -84,8 +84,11 @@ namespace Scheme.RT {
       if (double.IsNaN(d)) return "+nan.0";
       if (double.IsPositiveInfinity(d)) return "+inf.0";
       if (double.IsNegativeInfinity(d)) return "-inf.0";
+      // .NET writes an exponent as E+29 or E-05; Scheme writes e29 and e-5.
       string s = d.ToString("R", CultureInfo.InvariantCulture);
-      return s.Contains('.') || s.Contains('E') ? s : s + ".0";
+      int e = s.IndexOf('E');
+      if (e >= 0) return s.Substring(0, e) + "e" + int.Parse(s.Substring(e + 1), CultureInfo.InvariantCulture);
+      return s.Contains('.') ? s : s + ".0";
     }
 
     static void writeString(SUString s, StringBuilder sb) {
