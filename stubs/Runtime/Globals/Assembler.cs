@@ -10,13 +10,6 @@ namespace Scheme.RT {
     /// <summary>The type graph of define-subtype: each type with its supertypes.</summary>
     static readonly Dictionary<SSymbol, List<SSymbol>> supertypes = new Dictionary<SSymbol, List<SSymbol>>();
 
-    /// <summary>The car of x after cdrs cdrs, as the procedure name does it.</summary>
-    static SObject cxr(string name, SObject x, int cdrs) {
-      SObject l = x;
-      for (int i = 0; i < cdrs; i++) l = l is SPair p ? p.rest : throw Exn.signal(name, x);
-      return l is SPair e ? e.first : throw Exn.signal(name, x);
-    }
-
     static void install_Assembler() {
       // (make-mnemonic name): the next instruction number; the peephole table of the IL assembler
       // is a vector indexed by these numbers.
@@ -30,14 +23,14 @@ namespace Scheme.RT {
         SGlobalCell.get(m).value = SFixnum.make(nextMnemonic++);
 
       // The assembler's switches, as set-assembler-flags! sets them for standard code; display-assembler-flags shows them.
-      defineSwitch("peephole-optimization", Factory.True);
-      defineSwitch("inline-allocation", Factory.False);
-      defineSwitch("inline-assignment", Factory.False);
-      defineSwitch("runtime-safety-checking", Factory.True);
-      defineSwitch("catch-undefined-globals", Factory.True);
-      defineSwitch("single-stepping", Factory.False);
+      defineParameter("peephole-optimization", Factory.True);
+      defineParameter("inline-allocation", Factory.False);
+      defineParameter("inline-assignment", Factory.False);
+      defineParameter("runtime-safety-checking", Factory.True);
+      defineParameter("catch-undefined-globals", Factory.True);
+      defineParameter("single-stepping", Factory.False);
       // Off while assemble1 assembles again after a retry.
-      defineSwitch("short-effective-addresses", Factory.True);
+      defineParameter("short-effective-addresses", Factory.True);
       // The groups display-assembler-flags shows under optimization and under safety.
       define("assembler-global-optimization-flags", 0, 0,
              a => restorer("peephole-optimization", "inline-allocation", "inline-assignment"));
@@ -53,18 +46,8 @@ namespace Scheme.RT {
         return Factory.Unspecified;
       });
 
-      define("assoc", 2, 2, a => {
-        foreach (SObject e in listToArray("assoc", a[1]))
-          if (e is SPair p && equal(p.first, a[0])) return e;
-        return Factory.False;
-      });
-      define("member", 2, 2, a => {
-        for (SObject l = a[1]; l != Factory.Null; l = ((SPair) l).rest) {
-          if (!(l is SPair p)) throw Exn.signal("member", a[1]);
-          if (equal(p.first, a[0])) return l;
-        }
-        return Factory.False;
-      });
+      define("assoc", 2, 2, a => assoc("assoc", a[0], a[1], equal));
+      define("member", 2, 2, a => member("member", a[0], a[1], equal));
       define("cadr", 1, 1, a => cxr("cadr", a[0], 1));
       define("caddr", 1, 1, a => cxr("caddr", a[0], 2));
       define("cadddr", 1, 1, a => cxr("cadddr", a[0], 3));

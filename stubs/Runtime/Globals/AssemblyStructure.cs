@@ -35,10 +35,9 @@ namespace Scheme.RT {
       // call, a procedure that puts back the frames it captured and returns its arguments to them.
       defineTail("call-with-current-continuation", 1, 1, a => {
         SObject frames = Cont.capture();
-        Procedure k = Primitive.make("continuation", 0, -1, v => {
+        Procedure k = procedure("continuation", 0, -1, v => {
           Cont.reinstate(frames);
-          Reg.Result = v.Length == 1 ? v[0] : Factory.makeValues(Factory.makeList(v));
-          return Instructions.rtn();
+          return v.Length == 1 ? v[0] : Factory.makeValues(Factory.makeList(v));
         });
         return Trampoline.tailCall(a[0], k);
       });

@@ -1,5 +1,5 @@
-// Stand-in for the rest of the system: the base-library procedures that several heap files call and
-// that no Loader of the first commit defines (errors, apply, lists, strings and symbols).
+// Stand-in for the rest of the system: the base-library procedures that several heap files call and that no Loader of the first commit defines (errors, apply, lists, strings and symbols), and the list and string helpers that the other files share.
+using System;
 using System.Collections.Generic;
 using System.Text;
 using Scheme.Rep;
@@ -48,7 +48,28 @@ namespace Scheme.RT {
       return sb.ToString();
     }
 
-    static SUString str(string op, SObject x) { return x as SUString ?? throw Exn.signal(op, x); }
+    internal static SUString str(string op, SObject x) { return x as SUString ?? throw Exn.signal(op, x); }
+
+    /// <summary>The car of x after cdrs cdrs (cadr, list-ref); too short a list is an error of name.</summary>
+    static SObject cxr(string name, SObject x, int cdrs) {
+      SObject l = x;
+      for (int i = 0; i < cdrs; i++) l = l is SPair p ? p.rest : throw Exn.signal(name, x);
+      return l is SPair e ? e.first : throw Exn.signal(name, x);
+    }
+
+    /// <summary>The first pair of list whose car is x by same (memq, member), else #f; an improper list is an error of op.</summary>
+    static SObject member(string op, SObject x, SObject list, Func<SObject, SObject, bool> same) {
+      SObject l = list;
+      for (; l is SPair p; l = p.rest) if (same(p.first, x)) return l;
+      return l == Factory.Null ? Factory.False : throw Exn.signal(op, x, list);
+    }
+
+    /// <summary>The first pair of alist whose car is x by same (assq, assoc), else #f; an improper list is an error of op.</summary>
+    static SObject assoc(string op, SObject x, SObject alist, Func<SObject, SObject, bool> same) {
+      foreach (SObject e in listToArray(op, alist))
+        if (e is SPair p && same(p.first, x)) return e;
+      return Factory.False;
+    }
 
     static void install_Base() {
       // The hook through which each compiled file announces itself as it loads; nothing here turns
@@ -63,10 +84,8 @@ namespace Scheme.RT {
         return Trampoline.tailCall(a[0], args.ToArray());
       });
       define("list", 0, -1, a => Factory.makeList(a));
-      define("cons", 2, 2, a => Factory.makePair(a[0], a[1]));
       define("car", 1, 1, a => a[0].op_car());
       define("length", 1, 1, a => SFixnum.make(listToArray("length", a[0]).Count));
-      define("procedure?", 1, 1, a => a[0].op_procedurep());
       define("reverse", 1, 1, a => {
         SObject r = Factory.Null;
         foreach (SObject x in listToArray("reverse", a[0])) r = Factory.makePair(x, r);
@@ -81,11 +100,7 @@ namespace Scheme.RT {
         }
         return r;
       });
-      define("assq", 2, 2, a => {
-        foreach (SObject e in listToArray("assq", a[1]))
-          if (e is SPair p && p.first == a[0]) return e;
-        return Factory.False;
-      });
+      define("assq", 2, 2, a => assoc("assq", a[0], a[1], (x, y) => x == y));
       define("string-append", 0, -1, a => {
         var cs = new List<int>();
         foreach (SObject s in a) cs.AddRange(str("string-append", s).chars);

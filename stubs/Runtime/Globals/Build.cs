@@ -16,9 +16,7 @@ namespace Scheme.RT {
     public static SObject evaluate(SObject x) {
       switch (x) {
         case SSymbol s:
-          SGlobalCell cell = SGlobalCell.find(s.name);
-          if (cell == null || cell.value == Factory.Undefined) throw new SchemeError("undefined global variable: " + s.name);
-          return cell.value;
+          return globalValue(s.name);
         case SPair p when p.first == quoteSymbol:
           if (p.rest is SPair q && q.rest == Factory.Null) return q.first;
           throw new SchemeError("bad syntax: " + x);
@@ -94,7 +92,7 @@ namespace Scheme.RT {
           if (fast == slow) return Factory.False;
         }
       });
-      define("vector", 0, -1, a => Factory.makeVector((SObject[]) a.Clone()));
+      define("vector", 0, -1, a => Factory.makeVector(a));
       define("values", 1, 1, a => a[0]);
       define("twobit-format", 2, -1, format);
       define("eval", 1, 1, a => evaluate(a[0]));

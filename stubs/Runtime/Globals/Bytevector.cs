@@ -10,10 +10,9 @@ namespace Scheme.RT {
       return SSymbol.intern(BitConverter.IsLittleEndian ? "little" : "big");
     }
 
-    /// <summary>The bytes of the bytevector x; anything else is an error of op on the operands a.</summary>
-    static byte[] bytes(string op, SObject x, SObject[] a) {
-      if (x is SByteVL b && b.tag == Tags.BYTEVECTOR) return b.data;
-      throw Exn.signal(op, a);
+    /// <summary>The bytes of the bytevector x; anything else is an error of op.</summary>
+    internal static byte[] bytes(string op, SObject x) {
+      return x is SByteVL b && b.tag == Tags.BYTEVECTOR ? b.data : throw Exn.signal(op, x);
     }
 
     /// <summary>Whether k is a fixnum index at which size bytes fit into a bytevector of length n.</summary>
@@ -27,7 +26,7 @@ namespace Scheme.RT {
     /// little last, and any other order stands for the machine's.
     /// </summary>
     static SObject uintRef(SObject[] a) {
-      byte[] data = bytes("bytevector-uint-ref", a[0], a);
+      byte[] data = bytes("bytevector-uint-ref", a[0]);
       if (!(a[3] is SFixnum s && s.value >= 0 && fits(a[1], s.value, data.Length, out int k)))
         throw Exn.signal("bytevector-uint-ref", a);
       SObject order = a[2] == SSymbol.intern("big") || a[2] == SSymbol.intern("little") ? a[2] : nativeEndianness();
@@ -44,7 +43,7 @@ namespace Scheme.RT {
         var args = new SObject[n + 1];
         a.CopyTo(args, 0);
         args[n] = size;
-        return Trampoline.tailCall(SGlobalCell.get(target).value, args);
+        return Trampoline.tailCall(globalValue(target), args);
       });
     }
 
@@ -105,7 +104,7 @@ namespace Scheme.RT {
 
       // (bytevector-copy! source source-start target target-start count), overlapping or not.
       define("bytevector-copy!", 5, 5, a => {
-        byte[] src = bytes("bytevector-copy!", a[0], a), dst = bytes("bytevector-copy!", a[2], a);
+        byte[] src = bytes("bytevector-copy!", a[0]), dst = bytes("bytevector-copy!", a[2]);
         if (!(a[4] is SFixnum c && c.value >= 0 && fits(a[1], c.value, src.Length, out int i)
               && fits(a[3], c.value, dst.Length, out int j)))
           throw Exn.signal("bytevector-copy!", a);
@@ -114,31 +113,27 @@ namespace Scheme.RT {
       });
 
       define("bytevector-ieee-single-native-ref", 2, 2, a => {
-        byte[] data = bytes("bytevector-ieee-single-native-ref", a[0], a);
+        byte[] data = bytes("bytevector-ieee-single-native-ref", a[0]);
         return new SFlonum(BitConverter.ToSingle(data, aligned("bytevector-ieee-single-native-ref", a, data, 4)));
       });
       define("bytevector-ieee-double-native-ref", 2, 2, a => {
-        byte[] data = bytes("bytevector-ieee-double-native-ref", a[0], a);
+        byte[] data = bytes("bytevector-ieee-double-native-ref", a[0]);
         return new SFlonum(BitConverter.ToDouble(data, aligned("bytevector-ieee-double-native-ref", a, data, 8)));
       });
       define("bytevector-ieee-single-native-set!", 3, 3, a => {
-        byte[] data = bytes("bytevector-ieee-single-native-set!", a[0], a);
+        byte[] data = bytes("bytevector-ieee-single-native-set!", a[0]);
         int k = aligned("bytevector-ieee-single-native-set!", a, data, 4);
         BitConverter.TryWriteBytes(new Span<byte>(data, k, 4), (float) real("bytevector-ieee-single-native-set!", a, a[2]));
         return Factory.Unspecified;
       });
       define("bytevector-ieee-double-native-set!", 3, 3, a => {
-        byte[] data = bytes("bytevector-ieee-double-native-set!", a[0], a);
+        byte[] data = bytes("bytevector-ieee-double-native-set!", a[0]);
         int k = aligned("bytevector-ieee-double-native-set!", a, data, 8);
         BitConverter.TryWriteBytes(new Span<byte>(data, k, 8), real("bytevector-ieee-double-native-set!", a, a[2]));
         return Factory.Unspecified;
       });
 
-      define("odd?", 1, 1, a => {
-        if (Numbers.isExactInteger(a[0])) return Factory.makeBoolean(!Numbers.integer(a[0]).IsEven);
-        if (a[0].op_integerp() == Factory.True && a[0] is SFlonum f) return Factory.makeBoolean(Math.IEEERemainder(f.value, 2) != 0);
-        throw Exn.signal("odd?", a[0]);
-      });
+      define("odd?", 1, 1, a => Factory.makeBoolean(!integerValue("odd?", a[0]).IsEven));
       define("string", 0, -1, a => {
         var cs = new int[a.Length];
         for (int i = 0; i < a.Length; i++) cs[i] = (a[i] as SChar ?? throw Exn.signal("string", a[i])).code;

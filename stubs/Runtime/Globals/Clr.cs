@@ -104,7 +104,7 @@ namespace Scheme.RT {
       /* 12 */ new Service("clr/%char->foreign", 1,
                   (op, a) => wrap(a[0] is SChar c && c.code <= 0xFFFF ? (char) c.code : throw Exn.signal(op, a[0]))),
       /* 13 */ new Service("clr/%bytes->foreign", 1,
-                  (op, a) => wrap(a[0] is SByteVL v && v.tag == Tags.BYTEVECTOR ? v.data.Clone() : throw Exn.signal(op, a[0]))),
+                  (op, a) => wrap(Globals.bytes(op, a[0]).Clone())),
     };
 
     /// <summary>Service 20: the conversions of a foreign value to a Scheme one, by the code after 20.</summary>
@@ -136,8 +136,7 @@ namespace Scheme.RT {
       }
       if (s == null) throw Exn.signal("syscall", a.Take(first).ToArray());
       SObject[] operands = a[first..];
-      if (operands.Length != s.count)
-        throw new SchemeError(s.name + ": wrong number of arguments: expected " + s.count + ", got " + operands.Length);
+      if (operands.Length != s.count) throw Exn.wrongArgCount(s.name, "" + s.count, operands.Length);
       try {
         return s.body(s.name, operands);
       } catch (TargetInvocationException e) when (e.InnerException != null) {
@@ -170,11 +169,9 @@ namespace Scheme.RT {
     /// <summary>The target of a member: #f for none, else a foreign object.</summary>
     static object target(string op, SObject x) { return x == Factory.False ? null : of<object>(op, x, true); }
 
-    static string str(string op, SObject x) { return x is SUString s ? s.ToString() : throw Exn.signal(op, x); }
+    static string str(string op, SObject x) { return Globals.str(op, x).ToString(); }
 
-    static SObject[] vector(string op, SObject x) {
-      return x is SVL v && v.tag == Tags.VECTOR ? v.elements : throw Exn.signal(op, x);
-    }
+    static SObject[] vector(string op, SObject x) { return Globals.vector(op, x).elements; }
 
     /// <summary>A vector of argument types: foreign types, or strings that name them.</summary>
     static Type[] types(string op, SObject x) {
@@ -262,7 +259,7 @@ namespace Scheme.RT {
 
     /// <summary>An exact integer within lo..hi, for the number conversions.</summary>
     static BigInteger ranged(string op, SObject x, BigInteger lo, BigInteger hi) {
-      BigInteger v = x is SFixnum n ? n.value : x is SBignum b ? b.value : throw Exn.signal(op, x);
+      BigInteger v = Globals.exactInteger(op, x);
       return v >= lo && v <= hi ? v : throw Exn.signal(op, x);
     }
 
@@ -309,20 +306,8 @@ namespace Scheme.RT {
       // (make-parameter name value [ok?]): a procedure that answers the value with no argument and
       // sets it with one; ok?, when given, must accept each value.
       define("make-parameter", 2, 3, a => {
-        string name = str("make-parameter", a[0]).ToString();
-        SObject ok = a.Length > 2 ? a[2] : null;
-        Func<SObject, SObject> check =
-          v => ok == null || Trampoline.call(ok, v) != Factory.False ? v : throw Exn.signal(name, v);
-        SObject current = check(a[1]);
-        return Primitive.make(name, 0, 1, b => {
-          if (b.Length == 0) {
-            Reg.Result = current;
-          } else {
-            current = check(b[0]);
-            Reg.Result = Factory.Unspecified;
-          }
-          return Instructions.rtn();
-        });
+        Func<SObject, bool> ok = a.Length > 2 ? v => Trampoline.call(a[2], v) != Factory.False : null;
+        return parameter(str("make-parameter", a[0]).ToString(), a[1], ok);
       });
       // The output goes to the process's standard output.
       define("flush-output-port", 0, 0, a => {
@@ -332,13 +317,7 @@ namespace Scheme.RT {
       // (weird-printer) answers the procedure (object port slashify) that prints what the printer
       // has no rule for, (weird-printer p) installs p; the first one writes (slashify true) or
       // displays the object on the port.
-      SObject weird = Primitive.make("print-weird-object", 3, 3, a =>
-        Trampoline.tailCall(SGlobalCell.get(a[2] != Factory.False ? "write" : "display").value, a[0], a[1]));
-      define("weird-printer", 0, 1, a => {
-        if (a.Length == 0) return weird;
-        weird = a[0] as Procedure ?? throw Exn.signal("weird-printer", a[0]);
-        return Factory.Unspecified;
-      });
+      printerHook("weird-printer", a => Trampoline.tailCall(globalValue(a[2] != Factory.False ? "write" : "display"), a[0], a[1]));
 
       // Readers of the reflection objects, as the heap's clr-* readers read them.
       reader<FieldInfo>("clr-fieldinfo/%field-type", f => f.FieldType);
@@ -361,17 +340,13 @@ namespace Scheme.RT {
       define("argument-specializer", 1, 1, a => { FFI.of<Type>("argument-specializer", a[0]); return a[0]; });
       define("argument-marshaler", 1, 1, a => {
         Type t = FFI.of<Type>("argument-marshaler", a[0]);
-        return Primitive.make("argument-marshaler", 1, 1, b => {
-          Reg.Result = FFI.wrap(marshal(t, b[0]));
-          return Instructions.rtn();
-        });
+        return procedure("argument-marshaler", 1, 1, b => FFI.wrap(marshal(t, b[0])));
       });
       define("return-marshaler", 1, 1, a => {
         Type t = FFI.of<Type>("return-marshaler", a[0]);
-        return Primitive.make("return-marshaler", 1, 1, b => {
+        return procedure("return-marshaler", 1, 1, b => {
           object v = FFI.of<object>("return-marshaler", b[0], true);
-          Reg.Result = t == typeof(void) ? Factory.Unspecified : FFI.unbox(v);
-          return Instructions.rtn();
+          return t == typeof(void) ? Factory.Unspecified : FFI.unbox(v);
         });
       });
       define("wrap-clr-object", 1, 1, a => FFI.unbox(FFI.of<object>("wrap-clr-object", a[0], true)));

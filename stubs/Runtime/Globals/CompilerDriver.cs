@@ -1,39 +1,50 @@
-// Stand-in for the rest of the system: what heap 002's compiler driver calls (the compiler's switches, process-files, the disassembler's printing, reset, .list).
+// Stand-in for the rest of the system: what heap 002's compiler driver calls (the compiler's switches, process-files, the disassembler's printing, reset, .list), and the parameters (switches, hooks) that the other files define.
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 using Scheme.Rep;
 
 namespace Scheme.RT {
   public static partial class Globals {
     /// <summary>
-    /// Defines a switch: (name) answers its value, (name v) sets it. The value lives in the
-    /// procedure, so what reads or restores switches goes through the global (switchValue, restorer).
+    /// A procedure named name that keeps a value: (name) answers it, (name v) sets it to v. When ok
+    /// is given, each value, the first too, must pass it, else it is an error of name.
     /// </summary>
-    static void defineSwitch(string name, SObject initial) {
-      SObject value = initial;
-      define(name, 0, 1, a => {
+    static Procedure parameter(string name, SObject value, Func<SObject, bool> ok = null) {
+      Func<SObject, SObject> check = v => ok == null || ok(v) ? v : throw Exn.signal(name, v);
+      value = check(value);
+      return procedure(name, 0, 1, a => {
         if (a.Length == 0) return value;
-        value = a[0];
+        value = check(a[0]);
         return Factory.Unspecified;
       });
     }
 
-    static SObject globalValue(string name) { return SGlobalCell.get(name).value; }
+    /// <summary>
+    /// Defines name as a parameter (a switch or a hook). The value lives in the procedure, so the
+    /// stand-ins read and set it through the global (parameterValue, setParameter).
+    /// </summary>
+    static void defineParameter(string name, SObject value, Func<SObject, bool> ok = null) {
+      SGlobalCell.get(name).value = parameter(name, value, ok);
+    }
 
-    static SObject switchValue(string name) { return Trampoline.call(globalValue(name)); }
+    /// <summary>The value of the global named name; an undefined global is an error.</summary>
+    static SObject globalValue(string name) {
+      SObject v = SGlobalCell.find(name)?.value;
+      return v != null && v != Factory.Undefined ? v : throw new SchemeError("undefined global variable: " + name);
+    }
 
-    static void setSwitch(string name, SObject v) { Trampoline.call(globalValue(name), v); }
+    static SObject parameterValue(string name) { return Trampoline.call(globalValue(name)); }
+
+    static void setParameter(string name, SObject v) { Trampoline.call(globalValue(name), v); }
 
     /// <summary>A procedure of no arguments that puts the switches named back to the values they have now.</summary>
     static SObject restorer(params string[] names) {
       var values = new SObject[names.Length];
-      for (int i = 0; i < names.Length; i++) values[i] = switchValue(names[i]);
-      return Primitive.make("restore-flags", 0, 0, a => {
-        for (int i = 0; i < names.Length; i++) setSwitch(names[i], values[i]);
-        Reg.Result = Factory.Unspecified;
-        return Instructions.rtn();
+      for (int i = 0; i < names.Length; i++) values[i] = parameterValue(names[i]);
+      return procedure("restore-flags", 0, 0, a => {
+        for (int i = 0; i < names.Length; i++) setParameter(names[i], values[i]);
+        return Factory.Unspecified;
       });
     }
 
@@ -50,11 +61,11 @@ namespace Scheme.RT {
     }
 
     static void install_CompilerDriver() {
-      defineSwitch("include-source-code", Factory.False);
-      defineSwitch("benchmark-mode", Factory.False);
-      defineSwitch("benchmark-block-mode", Factory.False);
-      defineSwitch("common-subexpression-elimination", Factory.True);
-      defineSwitch("representation-inference", Factory.True);
+      defineParameter("include-source-code", Factory.False);
+      defineParameter("benchmark-mode", Factory.False);
+      defineParameter("benchmark-block-mode", Factory.False);
+      defineParameter("common-subexpression-elimination", Factory.True);
+      defineParameter("representation-inference", Factory.True);
 
       // (display-twobit-flags which): the compiler's switches of group which (debugging, safety, optimization).
       define("display-twobit-flags", 1, 1, a => {
@@ -70,10 +81,10 @@ namespace Scheme.RT {
         bool optimize = mode == "standard" || mode == "fast-safe" || mode == "fast-unsafe";
         if (!optimize && mode != "no-optimization")
           throw new SchemeError("set-compiler-flags!: unknown mode: " + Printer.write(a[0]));
-        setSwitch("benchmark-mode", Factory.makeBoolean(mode == "fast-safe" || mode == "fast-unsafe"));
-        setSwitch("benchmark-block-mode", Factory.False);
-        setSwitch("common-subexpression-elimination", Factory.makeBoolean(optimize));
-        setSwitch("representation-inference", Factory.makeBoolean(optimize));
+        setParameter("benchmark-mode", Factory.makeBoolean(mode == "fast-safe" || mode == "fast-unsafe"));
+        setParameter("benchmark-block-mode", Factory.False);
+        setParameter("common-subexpression-elimination", Factory.makeBoolean(optimize));
+        setParameter("representation-inference", Factory.makeBoolean(optimize));
         return Factory.Unspecified;
       });
       var all = new List<string>(twobitDebugging);
@@ -93,14 +104,14 @@ namespace Scheme.RT {
         List<SObject> infiles = listToArray("process-files", a[0]);
         List<SObject> decls = listToArray("process-files", a[2]);
         return withFile("process-files", a[1], true, output => {
-          TextWriter w = outputOf("process-files", new[] { output }, 0);
+          TextWriter w = stream("process-files", output, false).writer;
           foreach (SObject d in decls) {
             Trampoline.call(a[3], d, output);
             w.Write('\n');
           }
           foreach (SObject f in infiles)
             withFile("process-files", f, false, input => {
-              Reader r = inputOf("process-files", new[] { input }, 0);
+              Reader r = stream("process-files", input, true).reader;
               for (SObject x = r.read(); x != Factory.Eof; x = r.read()) {
                 Trampoline.call(a[3], Trampoline.call(a[4], x), output);
                 w.Write('\n');

@@ -1,5 +1,4 @@
-// Stand-in for the rest of the system: dynamic-wind, written as compiled code is, with a frame of its
-// own, so that before, thunk and after run in the caller's trampoline.
+// Stand-in for the rest of the system: dynamic-wind, written as compiled code is, with a frame of its own, so that before, thunk and after run in the caller's trampoline.
 using Scheme.Rep;
 
 namespace Scheme.RT {
@@ -38,9 +37,7 @@ namespace Scheme.RT {
     }
 
     static void install_DynamicWind() {
-      SObject doc = Factory.makeVector(Factory.internSymbol("dynamic-wind"), Factory.False, SFixnum.three,
-                                       Factory.False, Factory.False, Factory.False);
-      SGlobalCell.get("dynamic-wind").value = new Procedure(DynamicWind.instance, Factory.makeVector(doc));
+      SGlobalCell.get("dynamic-wind").value = new Procedure(DynamicWind.instance, Factory.makeVector(Primitive.doc("dynamic-wind", 3, 3)));
     }
   }
 }

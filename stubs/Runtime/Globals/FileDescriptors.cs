@@ -119,12 +119,12 @@ namespace Scheme.RT {
       // (file-io/close-file data): closes the file of a datum of file-io/data and takes it off the list
       // of the open files (file-io/forget-file, a tail call); the symbol error when it was not open.
       defineTail("file-io/close-file", 1, 1, a => {
-        SObject fd = Trampoline.call(SGlobalCell.get("file-io/fd").value, a[0]);
+        SObject fd = Trampoline.call(globalValue("file-io/fd"), a[0]);
         if (closeDescriptor(new[] { fd }) != SFixnum.zero) {
           Reg.Result = error;
           return Instructions.rtn();
         }
-        return Trampoline.tailCall(SGlobalCell.get("file-io/forget-file").value, a[0]);
+        return Trampoline.tailCall(globalValue("file-io/forget-file"), a[0]);
       });
       // (call-without-interrupts thunk): nothing interrupts a stand-in run, so the thunk is called (a tail call).
       defineTail("call-without-interrupts", 1, 1, a => Trampoline.tailCall(a[0]));

@@ -6,20 +6,20 @@ using Scheme.Rep;
 
 namespace Scheme.RT {
   public static partial class Globals {
-    /// <summary>A port on the file named by argument 0 of op, for reading or (replacing the file) writing.</summary>
-    static SObject openFile(string op, SObject[] a, bool output) {
-      string name = str(op, a[0]).ToString();
+    /// <summary>A port on the file named name, for reading or (replacing the file) writing; a failure is an error of op.</summary>
+    static SObject openFile(string op, SObject name, bool output) {
+      string file = str(op, name).ToString();
       try {
-        return makePort(output ? new PortStream(new StreamWriter(name, false, new UTF8Encoding(false)))
-                           : new PortStream(new StreamReader(name, Encoding.UTF8)));
-      } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException) {
-        throw new SchemeError(op + ": cannot open file " + Printer.write(a[0]));
+        return makePort(output ? new PortStream(new StreamWriter(file, false, new UTF8Encoding(false)))
+                           : new PortStream(new StreamReader(file, Encoding.UTF8)));
+      } catch (Exception e) when (isFileError(e)) {
+        throw new SchemeError(op + ": cannot open file " + Printer.write(name));
       }
     }
 
     /// <summary>Runs body on a port on the file named name (see openFile); the port is closed when body ends.</summary>
     static SObject withFile(string op, SObject name, bool output, Func<SObject, SObject> body) {
-      SObject p = openFile(op, new[] { name }, output);
+      SObject p = openFile(op, name, output);
       try {
         return body(p);
       } finally {
@@ -28,7 +28,7 @@ namespace Scheme.RT {
     }
 
     static void install_Files() {
-      define("open-input-file", 1, 1, a => openFile("open-input-file", a, false));
+      define("open-input-file", 1, 1, a => openFile("open-input-file", a[0], false));
       define("close-input-port", 1, 1, a => {
         stream("close-input-port", a[0], true).close();
         return Factory.Unspecified;
@@ -39,7 +39,7 @@ namespace Scheme.RT {
       define("delete-file", 1, 1, a => {
         try {
           File.Delete(str("delete-file", a[0]).ToString());
-        } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException) {
+        } catch (Exception e) when (isFileError(e)) {
           throw new SchemeError("delete-file: cannot delete " + Printer.write(a[0]) + ": " + e.Message);
         }
         return Factory.Unspecified;

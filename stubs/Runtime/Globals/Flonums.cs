@@ -10,7 +10,7 @@ namespace Scheme.RT {
 
     static BigInteger bignum(string op, SObject x) { return x is SBignum b ? BigInteger.Abs(b.value) : throw Exn.signal(op, x); }
 
-    static BigInteger exactInteger(string op, SObject x) { return Numbers.isExactInteger(x) ? Numbers.integer(x) : throw Exn.signal(op, x); }
+    internal static BigInteger exactInteger(string op, SObject x) { return Numbers.isExactInteger(x) ? Numbers.integer(x) : throw Exn.signal(op, x); }
 
     /// <summary>
     /// Adds the syscall service number n: name computes a double from the flonum operands and
@@ -41,10 +41,7 @@ namespace Scheme.RT {
       define("fixnum->bignum", 1, 1, a => a[0] is SFixnum ? a[0] : throw Exn.signal("fixnum->bignum", a[0]));
       define("big-normalize!", 1, 1, a => Factory.makeInteger(exactInteger("big-normalize!", a[0])));
       define("big-flip-sign!", 1, 1, a => Factory.makeInteger(-exactInteger("big-flip-sign!", a[0])));
-      define("even?", 1, 1, a => {
-        if (a[0] is SFlonum f && double.IsFinite(f.value) && f.value == Math.Truncate(f.value)) return Factory.makeBoolean(f.value % 2 == 0);
-        return Factory.makeBoolean(exactInteger("even?", a[0]).IsEven);
-      });
+      define("even?", 1, 1, a => Factory.makeBoolean(integerValue("even?", a[0]).IsEven));
       // base to an exact integer power (exact for an exact rational base), or a flonum to a flonum power.
       define("expt", 2, 2, a => {
         if (a[0] is SFlonum b && a[1] is SFlonum p) return new SFlonum(Math.Pow(b.value, p.value));

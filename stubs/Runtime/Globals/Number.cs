@@ -17,7 +17,7 @@ namespace Scheme.RT {
       });
       // The exact complex number of two exact reals, as the runtime represents it.
       define("make-rectnum", 2, 2, a => new SVL(Tags.RECTNUM, new SObject[] { a[0], a[1] }));
-      define("rectnum?", 1, 1, a => Factory.makeBoolean(a[0] is SVL v && v.tag == Tags.RECTNUM));
+      define("rectnum?", 1, 1, a => Factory.makeBoolean(Numbers.isRectnum(a[0])));
     }
   }
 }

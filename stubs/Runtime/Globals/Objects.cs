@@ -42,7 +42,6 @@ namespace Scheme.RT {
     const int M_NAME = 1, M_ARITY = 2, M_PROCEDURE = 3, M_QUALIFIER = 4, M_SPECIALIZERS = 5;
 
     static Procedure topClass, classClass, genericClass, methodClass;
-    static SObject defaultObjectClass;
     static int serialNumber;
     // The getter and setter of field i, shared by every class that has a field i.
     static readonly List<SObject> fieldGetters = new List<SObject>(), fieldSetters = new List<SObject>();
@@ -100,7 +99,7 @@ namespace Scheme.RT {
         case SVL _: name = "<vector-like>"; break;
         case SByteVL b when b.tag == Tags.BYTEVECTOR: name = "<bytevector>"; break;
         case SByteVL _: name = "<bytevector-like>"; break;
-        case SSymbol s: name = s.interned ? "<interned-symbol>" : "<uninterned-symbol>"; break;
+        case SSymbol _: name = "<interned-symbol>"; break;
         case SChar _: name = "<char>"; break;
         case Procedure _: name = "<procedure>"; break;
         default:
@@ -136,16 +135,14 @@ namespace Scheme.RT {
       while (cache.Count <= i) {
         int k = cache.Count;
         cache.Add(setter
-          ? Primitive.make("slot-set!", 2, 2, a => {
+          ? procedure("slot-set!", 2, 2, a => {
               if (!(isInstance(a[0]) && k < fields((Procedure) a[0]).Length)) throw Exn.signal("slot-set!", a[0], a[1]);
               fields((Procedure) a[0])[k] = a[1];
-              Reg.Result = Factory.Unspecified;
-              return Instructions.rtn();
+              return Factory.Unspecified;
             })
-          : Primitive.make("slot-ref", 1, 1, a => {
+          : procedure("slot-ref", 1, 1, a => {
               if (!(isInstance(a[0]) && k < fields((Procedure) a[0]).Length)) throw Exn.signal("slot-ref", a[0]);
-              Reg.Result = fields((Procedure) a[0])[k];
-              return Instructions.rtn();
+              return fields((Procedure) a[0])[k];
             }));
       }
       return cache[i];
@@ -161,7 +158,10 @@ namespace Scheme.RT {
       SObject name = plistGet(initargs, ":name", Factory.False);
       List<SObject> supers = listToArray("make", plistGet(initargs, ":direct-supers", Factory.Null));
       foreach (SObject s in supers) checkClass("make", s);
-      if (supers.Count == 0 && isClass(defaultObjectClass)) supers.Add(defaultObjectClass);
+      if (supers.Count == 0) {
+        SObject dflt = parameterValue("*default-object-class*");
+        if (isClass(dflt)) supers.Add(dflt);
+      }
       SObject directSlots = plistGet(initargs, ":direct-slots", Factory.Null);
       listToArray("make", directSlots);
       f[NAME] = name;
@@ -297,6 +297,8 @@ namespace Scheme.RT {
     }
 
     static void install_Objects() {
+      // The class a class without superclasses gets: none while the boot classes are made.
+      defineParameter("*default-object-class*", Factory.False);
       // The boot classes: <class> is its own class, so it is allocated before any class is filled in.
       classClass = allocate(null, classSlots.Length);
       classClass.rib[2] = classClass;
@@ -316,39 +318,30 @@ namespace Scheme.RT {
       // The heap's own definitions of these two primitive classes are in files that it does not load.
       bootClass(primitiveClass, "<vector>", new SObject[] { topClass }, new string[0]);
       bootClass(primitiveClass, "<code-object>", new SObject[] { topClass }, new string[0]);
-      defaultObjectClass = objectClass;
+      setParameter("*default-object-class*", objectClass);
 
       Procedure allocateInstance = bootGeneric("allocate-instance");
       Procedure allocator = allocate(methodClass, methodSlots.Length);
       initializeMethod(allocator, Factory.makeList(
         SSymbol.intern(":specializers"), Factory.makeList(classClass),
-        SSymbol.intern(":procedure"), Primitive.make("allocate-instance", 3, 3, a => {
+        SSymbol.intern(":procedure"), procedure("allocate-instance", 3, 3, a => {
           Procedure c = checkClass("allocate-instance", a[1]);
-          Reg.Result = allocate(c, ((SFixnum) fields(c)[NFIELDS]).value);
-          return Instructions.rtn();
+          return allocate(c, ((SFixnum) fields(c)[NFIELDS]).value);
         })), SSymbol.intern("allocate-instance"));
       addMethod(allocateInstance, allocator);
       bootGeneric("print-object");
 
       define("class-of", 1, 1, a => classOf(a[0]));
       define("%class-getters-n-setters", 1, 1, a => fields(checkClass("%class-getters-n-setters", a[0]))[GETTERS_N_SETTERS]);
-      define("*default-object-class*", 0, 1, a => {
-        if (a.Length == 0) return defaultObjectClass;
-        defaultObjectClass = a[0];
-        return Factory.Unspecified;
-      });
       define("class-predicate", 1, 1, a => {
         Procedure c = checkClass("class-predicate", a[0]);
-        return Primitive.make("class-predicate", 1, 1, b => {
-          Reg.Result = Factory.makeBoolean(isInstanceOf(b[0], c));
-          return Instructions.rtn();
-        });
+        return procedure("class-predicate", 1, 1, b => Factory.makeBoolean(isInstanceOf(b[0], c)));
       });
       define("make", 1, -1, a => {
         Procedure c = checkClass("make", a[0]);
         if (a.Length % 2 == 0) throw Exn.signal("make", a);
         SObject initargs = Factory.makeList(a.Skip(1).ToArray());
-        SObject x = Trampoline.call(SGlobalCell.get("allocate-instance").value, c, initargs);
+        SObject x = Trampoline.call(globalValue("allocate-instance"), c, initargs);
         if (!isInstance(x)) throw Exn.signal("make", x);
         initialize((Procedure) x, initargs);
         return x;

@@ -1,5 +1,4 @@
 // Stand-in for the rest of the system: the byte buffers of a port, the port.* globals that number their fields, and io/reset-buffers!, which the heap's port code calls.
-using System;
 using Scheme.Rep;
 
 namespace Scheme.RT {
@@ -11,7 +10,7 @@ namespace Scheme.RT {
     /// is the symbol textual, or auxstart when the unread bytes auxbuf[auxptr..auxlim) come before
     /// those of mainbuf, or auxend when they come after them.
     /// </summary>
-    const int MAINBUF = 1, MAINPTR = 2, MAINLIM = 3, MAINPOS = 4, AUXBUF = 5, AUXPTR = 6, AUXLIM = 7, STATE = 8;
+    const int MAINBUF = 1, MAINPTR = 2, MAINLIM = 3, MAINPOS = 4, AUXPTR = 6, AUXLIM = 7, STATE = 8;
 
     /// <summary>The byte after the unread bytes of a main buffer (port.sentinel): one that no UTF-8 text holds.</summary>
     const int SENTINEL = 255;
@@ -27,10 +26,6 @@ namespace Scheme.RT {
     /// <summary>The fixnum in field i of port p, for op.</summary>
     static int field(string op, SVL p, int i) {
       return p.elements[i] is SFixnum f ? f.value : throw Exn.signal(op, p.elements[i]);
-    }
-
-    static byte[] bytes(string op, SObject b) {
-      return b is SByteVL v && v.tag == Tags.BYTEVECTOR ? v.data : throw Exn.signal(op, b);
     }
 
     static void install_PortBuffers() {

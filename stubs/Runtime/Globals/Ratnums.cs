@@ -1,21 +1,17 @@
 // Stand-in for the rest of the system: the number procedures that heap 001's ratnum and rectnum code calls.
-using System;
 using System.Numerics;
 using System.Text;
 using Scheme.Rep;
 
 namespace Scheme.RT {
   public static partial class Globals {
-    static bool isRatnum(SObject x) { return x is SVL v && v.tag == Tags.RATNUM; }
-
     /// <summary>a op b for op + or -, through the heap's routine where the generic op would hand it over.</summary>
     static SObject generic(string op, SObject a, SObject b) { return HeapRoutineCall.apply(op, a, b) ?? Numbers.arith(op, a, b); }
 
     /// <summary>The value of an integer (exact, or an inexact one with an integer value), else an error of op.</summary>
     static BigInteger integerValue(string op, SObject x) {
-      if (Numbers.isExactInteger(x)) return Numbers.integer(x);
-      if (x is SFlonum f && double.IsFinite(f.value) && f.value == Math.Truncate(f.value)) return new BigInteger(f.value);
-      throw Exn.signal(op, x);
+      if (!Numbers.isIntegerValued(x)) throw Exn.signal(op, x);
+      return x is SFlonum f ? new BigInteger(f.value) : Numbers.integer(x);
     }
 
     /// <summary>n written in radix r (2..36), with a minus sign when negative.</summary>
@@ -48,23 +44,23 @@ namespace Scheme.RT {
         }
         return inexact ? new SFlonum((double) g) : Factory.makeInteger(g);
       });
-      define("ratnum?", 1, 1, a => Factory.makeBoolean(isRatnum(a[0])));
+      define("ratnum?", 1, 1, a => Factory.makeBoolean(Numbers.isRatnum(a[0])));
       // The raw constructor: numerator and denominator are stored as given, with no reduction.
       define("make-ratnum", 2, 2, a => new SVL(Tags.RATNUM, new[] { a[0], a[1] }));
       // A ratnum's first element, an exact integer itself; an inexact rational gives the numerator of
       // its exact value, made inexact.
       define("numerator", 1, 1, a => {
         SObject x = a[0];
-        if (isRatnum(x)) return ((SVL) x).elements[0];
+        if (Numbers.isRatnum(x)) return ((SVL) x).elements[0];
         if (Numbers.isExactInteger(x)) return x;
         if (x is SFlonum f && double.IsFinite(f.value)) {
           SObject exact = Numbers.toExact(x, "numerator");
-          return Numbers.toInexact(isRatnum(exact) ? ((SVL) exact).elements[0] : exact, "numerator");
+          return Numbers.toInexact(Numbers.isRatnum(exact) ? ((SVL) exact).elements[0] : exact, "numerator");
         }
         throw Exn.signal("numerator", x);
       });
-      define("rectnum-real-part", 1, 1, a => a[0] is SVL v && v.tag == Tags.RECTNUM ? v.elements[0] : throw Exn.signal("rectnum-real-part", a[0]));
-      define("rectnum-imag-part", 1, 1, a => a[0] is SVL v && v.tag == Tags.RECTNUM ? v.elements[1] : throw Exn.signal("rectnum-imag-part", a[0]));
+      define("rectnum-real-part", 1, 1, a => Numbers.isRectnum(a[0]) ? Numbers.realPart(a[0]) : throw Exn.signal("rectnum-real-part", a[0]));
+      define("rectnum-imag-part", 1, 1, a => Numbers.isRectnum(a[0]) ? Numbers.imagPart(a[0]) : throw Exn.signal("rectnum-imag-part", a[0]));
       // An exact integer in any radix from 2 to 36; other numbers in radix 10, as write prints them.
       define("number->string", 1, 2, a => {
         int radix = a.Length == 1 ? 10 : a[1] is SFixnum r && r.value >= 2 && r.value <= 36 ? r.value : throw Exn.signal("number->string", a[1]);

@@ -15,15 +15,12 @@ namespace Scheme.RT {
 
     static SVL rtdType;
 
-    /// <summary>Defines name as a printer hook: called with no argument it answers the printer, with one it installs it.</summary>
-    static void printerHook(string name, string shown) {
-      SObject printer = Primitive.make(name, 3, 3, a =>
-        Trampoline.tailCall(SGlobalCell.get("display").value, Factory.makeUString(shown), a[1]));
-      define(name, 0, 1, a => {
-        if (a.Length == 0) return printer;
-        printer = a[0] is Procedure ? a[0] : throw Exn.signal(name, a[0]);
-        return Factory.Unspecified;
-      });
+    /// <summary>
+    /// Defines name as a printer hook, a parameter whose value is a printer, a procedure of (object
+    /// port quote?); print is the body of the first one.
+    /// </summary>
+    static void printerHook(string name, Func<SObject[], CodeAddress> print) {
+      defineParameter(name, Primitive.make(name, 3, 3, print), v => v is Procedure);
     }
 
     static bool isRtd(SObject x) {
@@ -85,12 +82,11 @@ namespace Scheme.RT {
       // Record types are made by make-record-type and make-record-type-descriptor only.
       if (t == rtdType) throw Exn.signal("record-constructor", t);
       int n = fieldCount(t);
-      return Primitive.make("record-constructor", n, n, a => {
+      return procedure("record-constructor", n, n, a => {
         var e = new SObject[n + 1];
         e[0] = t;
         Array.Copy(a, 0, e, 1, n);
-        Reg.Result = new SVL(Tags.STRUCTURE, e);
-        return Instructions.rtn();
+        return new SVL(Tags.STRUCTURE, e);
       });
     }
 
@@ -99,22 +95,18 @@ namespace Scheme.RT {
       int slot = fieldSlot(op, t, a[1], out bool mutable, out SObject name);
       if (update && !mutable) throw new SchemeError(op + ": immutable field: " + name);
       if (!update)
-        return Primitive.make(op, 1, 1, b => {
+        return procedure(op, 1, 1, b => {
           if (!isInstance(b[0], t)) throw Exn.signal(op, b[0]);
-          Reg.Result = ((SVL) b[0]).elements[slot];
-          return Instructions.rtn();
+          return ((SVL) b[0]).elements[slot];
         });
-      return Primitive.make(op, 2, 2, b => {
+      return procedure(op, 2, 2, b => {
         if (!isInstance(b[0], t)) throw Exn.signal(op, b[0], b[1]);
         ((SVL) b[0]).elements[slot] = b[1];
-        Reg.Result = Factory.Unspecified;
-        return Instructions.rtn();
+        return Factory.Unspecified;
       });
     }
 
-    /// <summary>The printer of structures, which the heap may replace; called with (obj port quote?).</summary>
-
-    static SVL vector(string op, SObject x) { return x.isVector() ? (SVL) x : throw Exn.signal(op, x); }
+    internal static SVL vector(string op, SObject x) { return x.isVector() ? (SVL) x : throw Exn.signal(op, x); }
 
     /// <summary>equal?: pairs, vectors, strings and bytevectors by content, numbers and characters by eqv?, the rest by identity.</summary>
     static bool equal(SObject x, SObject y) {
@@ -181,9 +173,7 @@ namespace Scheme.RT {
           Reg.Result = t;
           return Instructions.rtn();
         }
-        SObject lookup = SGlobalCell.get("lookup-nongenerative-rtd").value;
-        if (lookup == Factory.Undefined) throw new SchemeError("undefined global variable: lookup-nongenerative-rtd");
-        return Trampoline.tailCall(lookup, t, a[0], parent, uid, a[3], a[4], a[5]);
+        return Trampoline.tailCall(globalValue("lookup-nongenerative-rtd"), t, a[0], parent, uid, a[3], a[4], a[5]);
       });
       define("record-type-descriptor?", 1, 1, a => Factory.makeBoolean(isRtd(a[0])));
       // A record of an opaque type is no record to record? and record-type-descriptor.
@@ -215,10 +205,7 @@ namespace Scheme.RT {
       });
       define("record-predicate", 1, 1, a => {
         SVL t = rtd("record-predicate", a[0]);
-        return Primitive.make("record-predicate", 1, 1, b => {
-          Reg.Result = Factory.makeBoolean(isInstance(b[0], t));
-          return Instructions.rtn();
-        });
+        return procedure("record-predicate", 1, 1, b => Factory.makeBoolean(isInstance(b[0], t)));
       });
       define("record-accessor", 2, 2, a => accessor("record-accessor", a, false));
       define("record-updater", 2, 2, a => accessor("record-updater", a, true));
@@ -226,8 +213,8 @@ namespace Scheme.RT {
       // (structure-printer) answers the printer of structures, (structure-printer p) installs p;
       // code-object-printer likewise for code objects. The first ones display #<structure> and
       // #<code-object> on the port.
-      printerHook("structure-printer", "#<structure>");
-      printerHook("code-object-printer", "#<code-object>");
+      printerHook("structure-printer", a => Trampoline.tailCall(globalValue("display"), Factory.makeUString("#<structure>"), a[1]));
+      printerHook("code-object-printer", a => Trampoline.tailCall(globalValue("display"), Factory.makeUString("#<code-object>"), a[1]));
 
       define("list->vector", 1, 1, a => Factory.makeVector(listToArray("list->vector", a[0]).ToArray()));
       define("vector->list", 1, 1, a => Factory.makeList(vector("vector->list", a[0]).elements));
@@ -240,16 +227,10 @@ namespace Scheme.RT {
         return x;
       });
       define("list-ref", 2, 2, a => {
-        SObject x = a[0];
         if (!(a[1] is SFixnum k) || k.value < 0) throw Exn.signal("list-ref", a[0], a[1]);
-        for (int i = 0; i < k.value && x is SPair p; i++) x = p.rest;
-        return x is SPair q ? q.first : throw Exn.signal("list-ref", a[0], a[1]);
+        return cxr("list-ref", a[0], k.value);
       });
-      define("memq", 2, 2, a => {
-        SObject x = a[1];
-        for (; x is SPair p; x = p.rest) if (p.first == a[0]) return x;
-        return x == Factory.Null ? Factory.False : throw Exn.signal("memq", a[0], a[1]);
-      });
+      define("memq", 2, 2, a => member("memq", a[0], a[1], (x, y) => x == y));
       define("equal?", 2, 2, a => Factory.makeBoolean(equal(a[0], a[1])));
       // (vector-map proc v ...): the vectors have one length; proc runs on their elements at each index.
       define("vector-map", 2, -1, a => {

@@ -1,5 +1,4 @@
-// Stand-in for the rest of the system: the syscall gateway. Its first argument is the service number
-// that the heap's syscall:* globals name; each stand-in file that serves one adds it to syscalls.
+// Stand-in for the rest of the system: the syscall gateway. Its first argument is the service number that the heap's syscall:* globals name; each stand-in file that serves one adds it to syscalls.
 using System;
 using System.Collections.Generic;
 using Scheme.Rep;

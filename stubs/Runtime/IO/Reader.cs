@@ -87,7 +87,10 @@ namespace Scheme.RT {
 
     SObject datum(int c) {
       switch (c) {
-        case '(': return list(true);
+        case '(':
+          List<SObject> xs = elements(true, out SObject tail);
+          for (int i = xs.Count - 1; i >= 0; i--) tail = Factory.makePair(xs[i], tail);
+          return tail;
         case ')': return close;
         case '\'': return Factory.makeList(SSymbol.intern("quote"), required("'"));
         case '"': return stringLiteral();
@@ -106,37 +109,32 @@ namespace Scheme.RT {
       return sb.ToString();
     }
 
-    /// <summary>The elements up to the closing parenthesis; with dotted, a dot before the last datum makes the tail.</summary>
-    SObject list(bool dotted) {
+    /// <summary>
+    /// The elements up to the closing parenthesis; with dotted, a dot before the last datum makes that
+    /// datum the tail, else the tail is ().
+    /// </summary>
+    List<SObject> elements(bool dotted, out SObject tail) {
       var items = new List<SObject>();
       for (;;) {
         SObject x = item();
         if (x == null) throw error("end of input inside a list");
-        if (x == close) return build(items, Factory.Null);
+        if (x == close) {
+          tail = Factory.Null;
+          return items;
+        }
         if (x == dot) {
           if (!dotted || items.Count == 0) throw error("unexpected '.'");
-          SObject tail = required(".");
+          tail = required(".");
           if (item() != close) throw error("more than one datum after '.'");
-          return build(items, tail);
+          return items;
         }
         items.Add(x);
       }
     }
 
-    static SObject build(List<SObject> items, SObject tail) {
-      for (int i = items.Count - 1; i >= 0; i--) tail = Factory.makePair(items[i], tail);
-      return tail;
-    }
-
-    static List<SObject> elements(SObject l) {
-      var r = new List<SObject>();
-      for (; l is SPair p; l = p.rest) r.Add(p.first);
-      return r;
-    }
-
     SObject hash() {
       int c = peek();
-      if (c == '(') { next(); return new SVL(Tags.VECTOR, elements(list(false)).ToArray()); }
+      if (c == '(') { next(); return new SVL(Tags.VECTOR, elements(false, out _).ToArray()); }
       if (c == '\\') { next(); return character(); }
       if (isDelimiter(c)) throw error("bad syntax '#'");
       string t = token((char) next());
@@ -145,7 +143,7 @@ namespace Scheme.RT {
         case "f": case "false": return Factory.False;
         case "vu8":
           if (next() != '(') throw error("bad syntax '#vu8'");
-          List<SObject> xs = elements(list(false));
+          List<SObject> xs = elements(false, out _);
           var bytes = new byte[xs.Count];
           for (int i = 0; i < bytes.Length; i++) {
             if (!(xs[i] is SFixnum f && f.value >= 0 && f.value <= 255)) throw error("not a byte in a bytevector: " + xs[i]);

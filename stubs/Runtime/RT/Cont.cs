@@ -48,8 +48,7 @@ namespace Scheme.RT {
 
     /// <summary>Makes new frames from a data structure that capture gave the current continuation.</summary>
     public static void reinstate(SObject structure) {
-      var frames = new System.Collections.Generic.List<SObject>();
-      for (SObject l = structure; l is SPair p; l = p.rest) frames.Add(p.first);
+      var frames = Globals.listToArray("reinstate", structure);
       ContinuationFrame f = null;
       for (int i = frames.Count - 1; i >= 0; i--) {
         SObject[] v = ((SVL) frames[i]).elements;

@@ -1,5 +1,4 @@
-// Stand-in for the runtime: faults. The heap's own exception handler is not in the first commit, so a
-// fault ends the running call with a SchemeError that names the source file of the code it came from.
+// Stand-in for the runtime: faults. The heap's own exception handler is not in the first commit, so a fault ends the running call with a SchemeError that names the source file of the code it came from.
 using System;
 using System.Collections.Generic;
 using Scheme.Rep;
@@ -42,8 +41,12 @@ namespace Scheme.RT {
     }
 
     public static CodeAddress faultArgCount(int expected) {
-      throw new SchemeError(procedureName(Reg.Register0) + ": wrong number of arguments: expected "
-                            + expected + ", got " + Reg.Result);
+      throw wrongArgCount(procedureName(Reg.Register0), "" + expected, ((SFixnum) Reg.Result).value);
+    }
+
+    /// <summary>The error of procedure name called with got arguments where it takes expected.</summary>
+    public static SchemeError wrongArgCount(string name, string expected, int got) {
+      return new SchemeError(name + ": wrong number of arguments: expected " + expected + ", got " + got);
     }
 
     public static CodeAddress fault(string msg) {

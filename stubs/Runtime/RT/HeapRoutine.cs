@@ -18,13 +18,10 @@ namespace Scheme.RT {
 
     HeapRoutineCall(Procedure routine, SObject[] operands) { this.routine = routine; this.operands = operands; }
 
-    static bool isRatnum(SObject x) { return x is SVL v && v.tag == Tags.RATNUM; }
-    static bool isRectnum(SObject x) { return x is SVL v && v.tag == Tags.RECTNUM; }
-
     /// <summary>The heap's procedure for a op b (op one of + - * / = &lt; &lt;= &gt; &gt;=), or null.</summary>
     static Procedure find(string op, SObject a, SObject b) {
       string name = null;
-      if (isRatnum(a) && isRatnum(b)) {
+      if (Numbers.isRatnum(a) && Numbers.isRatnum(b)) {
         switch (op) {
           case "+": name = "ratnum-add"; break;
           case "-": name = "ratnum-sub"; break;
@@ -36,7 +33,7 @@ namespace Scheme.RT {
           case ">": name = "ratnum>?"; break;
           case ">=": name = "ratnum>=?"; break;
         }
-      } else if (op == "=" && isRectnum(a) && isRectnum(b)) {
+      } else if (op == "=" && Numbers.isRectnum(a) && Numbers.isRectnum(b)) {
         name = "rectnum=?";
       }
       return name == null ? null : SGlobalCell.find(name)?.value as Procedure;

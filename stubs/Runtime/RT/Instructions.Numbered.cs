@@ -1,7 +1,4 @@
-// Stand-in for the runtime: the numbered instruction forms that the compiled code calls, each a
-// short form of an instruction in Instructions.cs. Generated from the set of names the heaps use.
-using Scheme.Rep;
-
+// Stand-in for the runtime: the numbered instruction forms that the compiled code calls, each a short form of an instruction in Instructions.cs. Generated from the set of names the heaps use.
 namespace Scheme.RT {
   public static partial class Instructions {
     public static void constant1() { constant(1); }

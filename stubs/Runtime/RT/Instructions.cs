@@ -1,5 +1,4 @@
-// Stand-in for the runtime: the instructions of the register machine that the compiled code calls.
-// The numbered forms (regN, setregN, load_R_S, ...) are in Instructions.Numbered.cs.
+// Stand-in for the runtime: the instructions of the register machine that the compiled code calls. The numbered forms (regN, setregN, load_R_S, ...) are in Instructions.Numbered.cs.
 using Scheme.Rep;
 
 namespace Scheme.RT {
@@ -31,15 +30,8 @@ namespace Scheme.RT {
     /// </summary>
     public static void argsge(int n) {
       int j = ((SFixnum) Reg.Result).value;
-      if (j < n)
-        throw new SchemeError(Exn.procedureName(self) + ": wrong number of arguments: expected at least "
-                              + n + ", got " + j);
-      SObject rest = j > 30 ? Reg.Register31 : Factory.Null;
-      if (j > 30) {
-        var copy = new System.Collections.Generic.List<SObject>();
-        for (SObject l = rest; l is SPair p; l = p.rest) copy.Add(p.first);
-        rest = Factory.makeList(copy.ToArray());
-      }
+      if (j < n) throw Exn.wrongArgCount(Exn.procedureName(self), "at least " + n, j);
+      SObject rest = j > 30 ? Factory.makeList(Globals.listToArray("argsge", Reg.Register31).ToArray()) : Factory.Null;
       for (int i = System.Math.Min(j, 30); i > n; i--) rest = Factory.makePair(Reg.get(i), rest);
       Reg.set(n + 1, rest);
     }

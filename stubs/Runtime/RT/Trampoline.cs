@@ -1,5 +1,4 @@
-// Stand-in for the runtime: the trampoline that drives the compiled code, and the stand-in procedures
-// written in C# that stand for the parts of the system outside the first commit.
+// Stand-in for the runtime: the trampoline that drives the compiled code, and the stand-in procedures written in C# that stand for the parts of the system outside the first commit.
 using System;
 using System.Reflection;
 using Scheme.Rep;
@@ -83,18 +82,20 @@ namespace Scheme.RT {
     public override CodeAddress call(int index) {
       SObject[] a = Reg.args();
       if (a.Length < min || (max >= 0 && a.Length > max))
-        throw new SchemeError(name + ": wrong number of arguments: expected "
-                              + (max == min ? "" + min : max < 0 ? "at least " + min : min + " to " + max)
-                              + ", got " + a.Length);
+        throw Exn.wrongArgCount(name, max == min ? "" + min : max < 0 ? "at least " + min : min + " to " + max, a.Length);
       return body(a);
     }
 
     /// <summary>A procedure named name taking min to max arguments (max -1: any number more).</summary>
     public static Procedure make(string name, int min, int max, Func<SObject[], CodeAddress> body) {
-      SObject doc = Factory.makeVector(Factory.internSymbol(name), Factory.False,
-                                       max == min ? SFixnum.make(min) : Factory.makeFlonum(min),
-                                       Factory.False, Factory.False, Factory.False);
-      return new Procedure(new Primitive(name, min, max, body), Factory.makeVector(doc));
+      return new Procedure(new Primitive(name, min, max, body), Factory.makeVector(doc(name, min, max)));
+    }
+
+    /// <summary>The documentation of a procedure named name taking min to max arguments, slot 0 of its constants.</summary>
+    internal static SObject doc(string name, int min, int max) {
+      return Factory.makeVector(Factory.internSymbol(name), Factory.False,
+                                max == min ? SFixnum.make(min) : Factory.makeFlonum(min),
+                                Factory.False, Factory.False, Factory.False);
     }
   }
 
@@ -103,12 +104,17 @@ namespace Scheme.RT {
   /// install_*, which defines its procedures; install runs them all before a heap's Loaders.
   /// </summary>
   public static partial class Globals {
-    /// <summary>Defines name as a stand-in procedure whose body computes its value.</summary>
-    public static void define(string name, int min, int max, Func<SObject[], SObject> body) {
-      SGlobalCell.get(name).value = Primitive.make(name, min, max, a => {
+    /// <summary>A stand-in procedure whose body computes its value (see Primitive.make).</summary>
+    static Procedure procedure(string name, int min, int max, Func<SObject[], SObject> body) {
+      return Primitive.make(name, min, max, a => {
         Reg.Result = body(a);
         return Instructions.rtn();
       });
+    }
+
+    /// <summary>Defines name as a stand-in procedure whose body computes its value.</summary>
+    public static void define(string name, int min, int max, Func<SObject[], SObject> body) {
+      SGlobalCell.get(name).value = procedure(name, min, max, body);
     }
 
     /// <summary>Defines name as a stand-in procedure whose body ends in a tail call (Trampoline.tailCall).</summary>

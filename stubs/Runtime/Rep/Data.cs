@@ -124,22 +124,19 @@ namespace Scheme.Rep {
     }
   }
 
-  /// <summary>A symbol; interned ones are unique per name.</summary>
+  /// <summary>A symbol, interned: one object per name.</summary>
   public sealed class SSymbol : SObject {
     public readonly string name;
-    public readonly bool interned;
-    SSymbol(string name, bool interned) { this.name = name; this.interned = interned; }
+    SSymbol(string name) { this.name = name; }
 
     static readonly Dictionary<string, SSymbol> table = new Dictionary<string, SSymbol>();
 
     public static SSymbol intern(string name) {
       lock (table) {
-        if (!table.TryGetValue(name, out SSymbol s)) table[name] = s = new SSymbol(name, true);
+        if (!table.TryGetValue(name, out SSymbol s)) table[name] = s = new SSymbol(name);
         return s;
       }
     }
-
-    public static SSymbol makeUninterned(string name) { return new SSymbol(name, false); }
   }
 
   /// <summary>The code of a procedure seen as a procedure slot (slot 0).</summary>

@@ -11,8 +11,8 @@ namespace Scheme.Rep {
   /// A compnum whose imaginary part is 0.0 counts as real.
   /// </summary>
   static class Numbers {
-    static bool isRatnum(SObject x) { return x is SVL v && v.tag == Tags.RATNUM; }
-    static bool isRectnum(SObject x) { return x is SVL v && v.tag == Tags.RECTNUM; }
+    internal static bool isRatnum(SObject x) { return x is SVL v && v.tag == Tags.RATNUM; }
+    internal static bool isRectnum(SObject x) { return x is SVL v && v.tag == Tags.RECTNUM; }
     internal static bool isExactInteger(SObject x) { return x is SFixnum || x is SBignum; }
     internal static bool isExactRational(SObject x) { return isExactInteger(x) || isRatnum(x); }
     internal static bool isExact(SObject x) { return isExactRational(x) || isRectnum(x); }
@@ -203,7 +203,7 @@ namespace Scheme.Rep {
       return BitConverter.DoubleToInt64Bits(x) == BitConverter.DoubleToInt64Bits(y);
     }
 
-    static bool isIntegerValued(SObject x) {
+    internal static bool isIntegerValued(SObject x) {
       return isExactInteger(x) || x is SFlonum f && double.IsFinite(f.value) && f.value == Math.Truncate(f.value);
     }
 

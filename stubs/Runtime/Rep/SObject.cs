@@ -1,5 +1,4 @@
-// Stand-in for the runtime: the root of all Scheme data. Objects compare by reference; the op_*
-// methods that the compiled code calls on its values are in the SObject.*.cs files beside this one.
+// Stand-in for the runtime: the root of all Scheme data. Objects compare by reference; the op_* methods that the compiled code calls on its values are in the SObject.*.cs files beside this one.
 namespace Scheme.Rep {
   public abstract partial class SObject {
     public bool isPair() { return this is SPair; }
