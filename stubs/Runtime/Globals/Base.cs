@@ -85,6 +85,7 @@ namespace Scheme.RT {
       });
       define("list", 0, -1, a => Factory.makeList(a));
       define("car", 1, 1, a => a[0].op_car());
+      define("procedure?", 1, 1, a => a[0].op_procedurep());
       define("length", 1, 1, a => SFixnum.make(listToArray("length", a[0]).Count));
       define("reverse", 1, 1, a => {
         SObject r = Factory.Null;

@@ -1,0 +1,2 @@
+namespace Scheme.RT {
+  public class Constants {
