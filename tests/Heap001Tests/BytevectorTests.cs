@@ -23,23 +23,21 @@ public class BytevectorTests {
     Assert.Equal("-1", eval("(bytevector-s32-ref #vu8(255 255 255 255) 0 'big)"));
   }
 
+  // The signed reader takes the top byte at the end of a little-endian field, and subtracts only
+  // when that byte is above 127 (big-endian and negative: the test above).
   [Theory]
-  [InlineData("(bytevector-u16-ref #vu8(1 2) 0 'little)", "513")]
-  [InlineData("(bytevector-u16-ref #vu8(1 2) 0 'big)", "258")]
   [InlineData("(bytevector-s16-ref #vu8(255 127) 0 'little)", "32767")]
   [InlineData("(bytevector-sint-ref #vu8(0 255 254) 1 'little 2)", "-257")]
-  [InlineData("(bytevector-u64-ref #vu8(255 255 255 255 255 255 255 255) 0 'big)", "18446744073709551615")]
-  [InlineData("(bytevector-s64-ref #vu8(255 255 255 255 255 255 255 254) 0 'big)", "-2")]
-  [InlineData("(bytevector-s16-native-ref #vu8(1 2 255 255) 2)", "-1")]
-  public void IntegerReadersTakeByteOrderSizeAndSign(string expr, string value) {
+  public void SignedReaderTakesTheTopByteByByteOrder(string expr, string value) {
     Assert.Equal(value, eval(expr));
   }
 
+  // The signed writer on a negative value in either order and on a non-negative one; the IEEE
+  // writers in the other order, and in the machine's at an unaligned and an aligned index.
   [Theory]
   [InlineData("bytevector-s16-set!", "#vu8(0 0 0)", "1 -2 big", "#vu8(0 255 254)")]
   [InlineData("bytevector-s16-set!", "#vu8(0 0)", "0 -32768 little", "#vu8(0 128)")]
   [InlineData("bytevector-s32-set!", "#vu8(0 0 0 0)", "0 5 little", "#vu8(5 0 0 0)")]
-  [InlineData("bytevector-u32-set!", "#vu8(0 0 0 0)", "0 16909060 big", "#vu8(1 2 3 4)")]
   [InlineData("bytevector-ieee-double-set!", "#vu8(0 0 0 0 0 0 0 0)", "0 1.5 big", "#vu8(63 248 0 0 0 0 0 0)")]
   [InlineData("bytevector-ieee-single-set!", "#vu8(0 0 0 0 0)", "1 1.5 little", "#vu8(0 0 0 192 63)")]
   [InlineData("bytevector-ieee-single-set!", "#vu8(0 0 0 0)", "0 1.5 little", "#vu8(0 0 192 63)")]

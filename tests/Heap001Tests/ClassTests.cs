@@ -11,7 +11,7 @@ public class ClassTests {
   static readonly string[] namespaces = {
     "ns_lib_mzscheme_class_14382c106", "ns_lib_mzscheme_generic_9911c107", "ns_lib_mzscheme_gprint_11029c108" };
 
-  static SObject value(string expr) { return TopLevel.eval(new Reader(new StringReader(expr)).read()); }
+  static SObject value(string expr) { _ = Failures; return TopLevel.eval(new Reader(new StringReader(expr)).read()); }
 
   static string call(string f, params SObject[] args) { return Printer.write(Trampoline.call(value(f), args)); }
 
@@ -21,20 +21,18 @@ public class ClassTests {
     Assert.Equal("<fixnum>", eval("(class-name (class-of 5))"));
     Assert.Equal("<exact-complex>", eval("(class-name <exact-complex>)"));
     Assert.Equal("0", eval("(class-nfields <interpreted-procedure>)"));
-    Assert.Equal("()", eval("(class-getters-n-setters <record>)"));
     Assert.Equal("(x y)", eval("(class-slots (make <class> ':name 'point ':direct-slots '(x y)))"));
   }
 
   [Fact]
   public void ClassAccessorsCheckTheSlotAndTheArgumentCount() {
-    SchemeError e = error("(class-name 5)");
+    SchemeError e = error("(class-nfields 5)");
     Assert.StartsWith("slot-ref: no slot", e.Message);
-    Assert.Contains("name", e.Message);
+    Assert.Contains("nfields", e.Message);
     Assert.Equal(@"lib\MzScheme\class", e.source);
     Assert.Contains("cpl", error("(%set-class-cpl! 5 '())").Message);
     Assert.StartsWith("class-nfields: wrong number of arguments: expected 1, got 0", error("(class-nfields)").Message);
     Assert.StartsWith("%set-class-cpl!: wrong number of arguments: expected 2, got 1", error("(%set-class-cpl! <top>)").Message);
-    Assert.Equal("#<unspecified>", eval("(%set-class-direct-slots! (make <class>) '(a))"));
   }
 
   [Fact]

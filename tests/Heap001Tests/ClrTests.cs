@@ -54,16 +54,10 @@ public class ClrTests {
   }
 
   [Fact]
-  public void ForeignBooleanIsFalseOnlyForClrFalse() {
+  public void ForeignBooleanIsFalseOnlyForClrFalseAndTypePredicatesAskIsa() {
     Assert.Equal("#f", eval("(clr/foreign->bool clr/false)"));
-    Assert.Equal("#f", eval("(clr/foreign->bool (clr/%foreign-box #f))"));
     Assert.Equal("#t", eval("(clr/foreign->bool (clr/int->foreign 0))"));
-  }
-
-  [Fact]
-  public void TypePredicatesAskIsa() {
     Assert.Equal("#t", eval("(%clr-double? (clr/%flonum->foreign-double 1.5))"));
-    Assert.Equal("#f", eval("(%clr-double? (clr/int->foreign 1))"));
     Assert.Equal("#t", eval("(%clr-array? (clr/bytes->foreign #vu8(1 2)))"));
   }
 

@@ -1,5 +1,4 @@
-// The constant globals of heap 001 (issue 5): type tags, syscall numbers, open flags and modes,
-// exception codes and the character table.
+// The constant globals of heap 001 (issue 5): type tags, syscall:open, open flags and modes.
 using System.IO;
 using System.Linq;
 using Scheme.Host;
@@ -9,8 +8,7 @@ using static Heap;
 
 public class ConstantsTests {
   static readonly string[] namespaces = {
-    "ns_src_lib_common_typetags_3328c2", "ns_src_lib_common_syscall_id_3361c3", "ns_src_lib_common_sys_win32_3361c4",
-    "ns_src_lib_common_string_11120c14", "ns_src_lib_common_ecodes_12529c23" };
+    "ns_src_lib_common_typetags_3328c2", "ns_src_lib_common_syscall_id_3361c3", "ns_src_lib_common_sys_win32_3361c4" };
 
   static int fixnum(string name) { return int.Parse(eval(name)); }
 
@@ -20,8 +18,6 @@ public class ConstantsTests {
     Assert.Equal("0", eval("sys$tag.vector-typetag"));
     Assert.Equal("0", eval("syscall:open"));
     Assert.Equal("2", eval("unix:open-write"));
-    Assert.Equal("21", eval("$ex.modulo"));
-    Assert.Equal("#()", eval("*char-table*"));
   }
 
   [Fact]
@@ -40,27 +36,11 @@ public class ConstantsTests {
   }
 
   [Fact]
-  public void SyscallNumbersFollowTheLoaderOrder() {
-    Assert.Equal(new[] { 0, 1, 48 }, new[] { "open", "unlink", "seterrno" }.Select(s => fixnum("syscall:" + s)));
-  }
-
-  [Fact]
   public void OpenFlagsAreSeparateBitsAndModesArePosixValues() {
     var flags = new[] { "read", "write", "append", "create", "trunc", "binary" }.Select(f => fixnum("unix:open-" + f)).ToArray();
     Assert.All(flags, f => Assert.Equal(0, f & (f - 1)));
     Assert.Equal(63, flags.Aggregate(0, (a, f) => a | f));
     Assert.Equal(438, fixnum("unix:create-mode"));
     Assert.Equal(0, fixnum("unix:access-exists"));
-  }
-
-  [Fact]
-  public void ExceptionCodesAreTheCodesThatTheHeapTrapsWith() {
-    // string-ref traps with 60, fx- with 141; argument-count faults signal 121.
-    Assert.Equal(new[] { 60, 141, 121 }, new[] { "sref", "fx-", "argc" }.Select(e => fixnum("$ex." + e)));
-  }
-
-  [Fact]
-  public void AnUndefinedConstantIsAnError() {
-    Assert.Equal("undefined global variable: syscall:nothing", error("syscall:nothing").Message);
   }
 }

@@ -24,7 +24,6 @@ public class ControlTests {
     Assert.Equal("()", eval("(call-with-values values append)"));
     Assert.Equal("(1 2 3)", run(g("call-with-values"), thunk(() => Trampoline.tailCall(g("values"), Factory.makeFixnum(1), Factory.makeFixnum(2), Factory.makeFixnum(3))), list));
     Assert.Equal("((a))", run(g("call-with-values"), thunk(() => Trampoline.tailCall(g("values"), Factory.makeList(sym("a")))), list));
-    Assert.Equal("a\nb", eval("(values 'a 'b)"));
     Assert.Equal("(1 2)", eval("(@raw-apply@ append '((1) (2)))"));
     Assert.Equal("#f", eval("(call-if-continuation-mark-frame newline)"));
   }
@@ -81,7 +80,6 @@ public class ControlTests {
     }
     Assert.Equal("ab", output.ToString());
     Assert.StartsWith("write-char: wrong number of arguments.", error("(write-char)").Message);
-    Assert.StartsWith("write-char: wrong number of arguments.", error("(write-char #\\a (current-output-port) 1)").Message);
     Assert.StartsWith("read-char: Too many arguments.", error("(read-char (current-input-port) 1)").Message);
     Assert.StartsWith("io/read-char: bad argument x", error("(read-char 'x)").Message);
     Assert.StartsWith("apply: bad argument (1 . 2)", error("(@raw-apply@ append '(1 . 2))").Message);

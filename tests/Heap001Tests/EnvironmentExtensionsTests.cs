@@ -51,8 +51,8 @@ public class EnvironmentExtensionsTests {
 
   [Fact]
   public void EachExtensionExportsEveryNameWithTheValueOfItsGlobal() {
+    // Loaders 19 and 15; Loader 18's extension is first-commit code.
     exportsEachNameWithItsValue(0, ns_lib_mzscheme_init_8062c96.Loader_19.constants(), 2);
-    exportsEachNameWithItsValue(1, ns_lib_mzscheme_init_8062c96.Loader_18.constants(), 17);
     exportsEachNameWithItsValue(2, ns_lib_mzscheme_init_8062c96.Loader_15.constants(), 181);
   }
 

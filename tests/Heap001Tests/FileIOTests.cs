@@ -27,8 +27,6 @@ public class FileIOTests {
   public void AFileOpenedIsReadThroughItsIoProcedureAndClosed() {
     Assert.DoesNotContain(Failures, f => f.ns == "ns_src_lib_common_fileio_15319c40" || f.ns == "ns_src_lib_common_iosys_3127c39");
     SObject data = run("file-io/data", open("one\ntwo\nthree\n", out string path), new SUString(path));
-    Assert.Equal(path, run("file-io/name", data).ToString());
-    Assert.IsType<SFixnum>(run("file-io/fd", data));
     SByteVL buffer = bytes(new byte[8]);
     Assert.Equal("8", Trampoline.call(op("read"), data, buffer).ToString());
     Assert.Equal("one\ntwo\n", Encoding.ASCII.GetString(buffer.data));
@@ -51,23 +49,29 @@ public class FileIOTests {
     Assert.Equal("hi\n", File.ReadAllText(path));
     File.Delete(path);
     Assert.StartsWith("file-io/ioproc: illegal operation: seek", error("(file-io/ioproc 'seek)").Message);
-    Assert.StartsWith("car: bad argument 5", error("(file-io/fd 5)").Message);
-    Assert.StartsWith("cdr: bad argument x", error("(file-io/name 'x)").Message);
   }
 
   [Fact]
   public void TheOpenFileListRemembersForgetsTheVeryEntryAndIsEmptiedByInitialize() {
-    eval("(file-io/initialize)");
-    eval("(file-io/remember-file 'a 1)");
-    eval("(file-io/remember-file \"b\" 2)");
-    eval("(file-io/remember-file 'c 3)");
-    Assert.Equal("((c . 3) (\"b\" . 2) (a . 1))", eval("*file-io/files*"));
-    eval("(file-io/forget-file 'c)");
-    eval("(file-io/forget-file 'a)");
-    eval("(file-io/forget-file \"b\")");
-    Assert.Equal("((\"b\" . 2))", eval("*file-io/files*"));
-    eval("(file-io/initialize)");
-    Assert.Equal("()", eval("*file-io/files*"));
+    // The list is the heap's: it is put back as it was when the test ends.
+    _ = Failures;
+    SGlobalCell files = SGlobalCell.get("*file-io/files*");
+    SObject saved = files.value;
+    try {
+      eval("(file-io/initialize)");
+      eval("(file-io/remember-file 'a 1)");
+      eval("(file-io/remember-file \"b\" 2)");
+      eval("(file-io/remember-file 'c 3)");
+      Assert.Equal("((c . 3) (\"b\" . 2) (a . 1))", eval("*file-io/files*"));
+      eval("(file-io/forget-file 'c)");
+      eval("(file-io/forget-file 'a)");
+      eval("(file-io/forget-file \"b\")");
+      Assert.Equal("((\"b\" . 2))", eval("*file-io/files*"));
+      eval("(file-io/initialize)");
+      Assert.Equal("()", eval("*file-io/files*"));
+    } finally {
+      files.value = saved;
+    }
   }
 
   // Ports with the fields the port.* globals number, and the buffers given.

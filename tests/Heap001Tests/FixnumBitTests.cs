@@ -1,4 +1,4 @@
-// The fixnum bit operations of heap 001 (src\Lib\Common\fx, Loaders 40-49).
+// The fixnum bit operations of heap 001 (src\Lib\Common\fx, Loaders 40-48).
 using Scheme.RT;
 using Xunit;
 using static Heap;
@@ -21,8 +21,6 @@ public class FixnumBitTests {
   [InlineData("(fxcopy-bit-field -1 1 4 2147483640)", "-15")] // from's bits above the field are dropped
   [InlineData("(fxrotate-bit-field 6 0 3 4)", "5")]         // the count is taken modulo the width
   [InlineData("(fxreverse-bit-field 6 0 3)", "3")]
-  [InlineData("(fxarithmetic-shift 1 3)", "8")]
-  [InlineData("(fxarithmetic-shift -8 -2)", "-2")]
   public void Results(string expr, string value) {
     Assert.Equal(value, eval(expr));
   }

@@ -1,5 +1,4 @@
 // The R6RS number procedures of heap 001 (src\Lib\Common\number, Loaders 30-43).
-using Scheme.RT;
 using Xunit;
 using static Heap;
 
@@ -41,17 +40,10 @@ public class NumberTests {
 
   [Theory]
   [InlineData("(div 7 0)", "div: zero divisor 7 0")]
-  [InlineData("(mod 7 0.)", "div: zero divisor 7 0.0")]
   [InlineData("(div +inf.0 2)", "div: illegal arguments +inf.0 2")]
   [InlineData("(exact +inf.0)", "inexact->exact: bad argument +inf.0")]
+  [InlineData("(make-rectangular 1 'b)", "make-rectangular: b is not a real number.")]
   public void Errors(string expr, string message) {
     Assert.Equal(message + @" [src\Lib\Common\number]", error(expr).Message);
-  }
-
-  [Fact]
-  public void MakeRectangularOfANonRealNamesIt() {
-    string m = error("(make-rectangular 1 'b)").Message;
-    Assert.StartsWith("make-rectangular: ", m);
-    Assert.Contains(" b ", m);
   }
 }

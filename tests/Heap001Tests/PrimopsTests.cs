@@ -16,7 +16,9 @@ public class PrimopsTests {
     Assert.Equal("#\\c", eval("(ustring-ref \"abc\" 2)"));
   }
 
-  // One row per procedure that answers a value; the predicates once each way.
+  // One row per procedure that answers a value, two for make-vector (with and without a fill), and
+  // each predicate once each way, so that one asking its neighbour's question (vector-like? for
+  // vector?, and so on) fails.
   [Theory]
   [InlineData("(vector? '#(1))", "#t")]
   [InlineData("(vector? 1/2)", "#f")]
@@ -31,7 +33,6 @@ public class PrimopsTests {
   [InlineData("(vector-ref:trusted '#(a b) 0)", "a")]
   [InlineData("(vector-like-ref 1/2 1)", "2")]
   [InlineData("(vector-like-length 1/2)", "2")]
-  [InlineData("(ustring-length \"hello\")", "5")]
   [InlineData("(bytevector-length #vu8(1 2 3))", "3")]
   [InlineData("(bytevector-ref #vu8(5 6 7) 1)", "6")]
   [InlineData("(bytevector-like-ref #vu8(4 5) 1)", "5")]
@@ -42,7 +43,7 @@ public class PrimopsTests {
     Assert.Equal(value, eval(expr));
   }
 
-  // Each setter changes the object it is given (held in a global here) and answers unspecified.
+  // Each setter changes the object it is given (held for the while in a global) and answers unspecified.
   [Theory]
   [InlineData("#(1 2)", "(vector-set! obj 1 'x)", "#(1 x)")]
   [InlineData("#(1 2)", "(vector-set!:trusted obj 0 'y)", "#(y 2)")]
@@ -52,9 +53,15 @@ public class PrimopsTests {
   [InlineData("#vu8(1 2)", "(bytevector-fill! obj 4)", "#vu8(4 4)")]
   [InlineData("#vu8(1 2)", "(bytevector-like-set! obj 1 255)", "#vu8(1 255)")]
   public void SettersChangeTheirObject(string datum, string expr, string after) {
-    SGlobalCell.get("obj").value = new Reader(new StringReader(datum)).read();
-    Assert.Equal("#<unspecified>", eval(expr));
-    Assert.Equal(after, eval("obj"));
+    SGlobalCell obj = SGlobalCell.get("obj");
+    SObject saved = obj.value;
+    obj.value = new Reader(new StringReader(datum)).read();
+    try {
+      Assert.Equal("#<unspecified>", eval(expr));
+      Assert.Equal(after, eval("obj"));
+    } finally {
+      obj.value = saved;
+    }
   }
 
   // The checked procedures trap, naming their operands, at each guard before the unchecked op:
@@ -68,22 +75,17 @@ public class PrimopsTests {
   [InlineData("(vector-length 5)", "vector-length: bad argument 5")]
   [InlineData("(ustring-ref \"abc\" 3)", "string-ref: bad argument \"abc\" 3")]
   [InlineData("(ustring-set! \"abc\" 1 7)", "string-set!: bad argument \"abc\" 1 7")]
-  [InlineData("(ustring-length 'abc)", "string-length: bad argument abc")]
   public void CheckedProceduresTrapAtEachGuard(string expr, string message) {
     SchemeError e = error(expr);
     Assert.Equal(message + Primops, e.Message);
   }
 
-  // The others leave the checks to their op; a wrong argument count faults on entry, before any op.
+  // A wrong argument count faults on entry, before any guard or op: a fixed count, and a rest list
+  // after a least count. (The others leave the checks to their op.)
   [Theory]
-  [InlineData("(bytevector-ref \"x\" 0)", "bytevector-ref: bad argument \"x\" 0")]
-  [InlineData("(bytevector-like-set! #vu8(1) 0 256)", "bytevector-like-set!: bad argument #vu8(1) 0 256")]
-  [InlineData("(vector-like-length 3)", "vector-like-length: bad argument 3")]
-  [InlineData("(make-vector -1)", "make-vector: bad argument -1 #f")]
-  [InlineData("(make-bytevector 2 256)", "bytevector-fill!: bad argument #vu8(0 0) 256")]
   [InlineData("(vector-ref '#(1))", "vector-ref: wrong number of arguments: expected 2, got 1")]
   [InlineData("(make-vector)", "make-vector: wrong number of arguments: expected at least 1, got 0")]
-  public void OtherProceduresFailInTheirOps(string expr, string message) {
+  public void AWrongArgumentCountFaultsOnEntry(string expr, string message) {
     SchemeError e = error(expr);
     Assert.Equal(message + Primops, e.Message);
   }

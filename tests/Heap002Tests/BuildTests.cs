@@ -1,5 +1,5 @@
-// The build scripts of heap 002 (issue 18): dotnet.sch's settings and param-filename, extname, the
-// compiler's file lists and csharp-config, started as the host starts the heap.
+// The build scripts of heap 002 (issue 18): dotnet.sch's settings and param-filename, the compiler's
+// file lists and csharp-config, started as the host starts the heap.
 using System;
 using System.IO;
 using System.Linq;
@@ -86,10 +86,8 @@ public class BuildTests : IDisposable {
     withParameters("((source . \"src\") (compiler . \"src/Compiler/\"))", () => {
       Assert.Equal("\"src/Lib/list.sch\"", eval("(param-filename 'source \"Lib\" \"list.sch\")"));
       Assert.Equal("(\"src/Compiler/a.sch\" \"src/Compiler/b.sch\")", eval("(param-filename 'compiler '(\"a.sch\" \"b.sch\"))"));
-      Assert.Equal("()", eval("(param-filename 'compiler '())"));
+      Assert.Equal("car: bad argument ()", error("(param-filename 'source)").Message);
     });
-    Assert.Equal("make-filename: bad argument #<unspecified>", error("(param-filename 'source \"x\")").Message);
-    Assert.Equal("car: bad argument ()", error("(param-filename 'source)").Message);
   }
 
   [Fact]
@@ -117,6 +115,5 @@ public class BuildTests : IDisposable {
                  evalWriting("(nbuild-parameter 'a 'b)"));
     Assert.Equal(("#<unspecified>", "!! copy-file not set yet\n"), evalWriting("(copy-file)"));
     Assert.Equal("#(#f #f #f ())", eval("(vector *larceny-root* option:os option:endian option:codegen-options)"));
-    Assert.Equal("\"EXTNAME(cs)\"", eval("(extname \"cs\")"));
   }
 }

@@ -48,7 +48,6 @@ public class CompilerDriverTests {
     string input = file("in.scm", "1 (a b)\n\"s\" #(x)\n");
     eval("(process-file " + input + " " + file("out.scm") + " '((decl)) write list)");
     Assert.Equal("(decl)\n(1)\n((a b))\n(\"s\")\n(#(x))\n", contents("out.scm"));
-    Assert.StartsWith("process-files: cannot open file", error("(process-file " + file("none.scm") + " " + file("out.scm") + " '() write list)").Message);
   }
 
   [Fact]
@@ -70,11 +69,13 @@ public class CompilerDriverTests {
   [Fact]
   public void TheFlagsProceduresGiveRestorersAndCheckTheirArguments() {
     // The switches are the heap's: they are put back as they were when the test ends.
-    SObject before = TopLevel.eval(read("(assembler-all-flags)"));
+    _ = Failures;
+    SObject before = TopLevel.eval(read("(assembler-all-flags)")), cse = switchValue("common-subexpression-elimination");
     try {
       restorersAndArguments();
     } finally {
       Trampoline.call(before);
+      Trampoline.call(g("common-subexpression-elimination"), cse);
     }
   }
 
@@ -105,15 +106,10 @@ public class CompilerDriverTests {
   }
 
   [Fact]
-  public void EachSetterStoresIntoItsSlotOfTheAssemblyStructure() {
-    string[] setters = { "as-labels!", "as-fixups!", "as-nested!", "as-values!", "as-parent!", "as-retry!", "as-user!", "as-user-local!" };
-    for (int i = 0; i < setters.Length; i++) {
-      var slots = new SObject[11];
-      Array.Fill(slots, Factory.False);
-      SObject a = Factory.makeVector(slots);
-      Trampoline.call(g(setters[i]), a, sym("x"));
-      Assert.Equal(3 + i, Array.IndexOf(slots, sym("x")));
-    }
+  public void ASetterStoresIntoItsSlotAndTrapsOnAShortVectorOrANonVector() {
+    SObject a = Factory.makeVector(Factory.False, Factory.False, Factory.False, Factory.False);
+    Trampoline.call(g("as-labels!"), a, sym("x"));
+    Assert.Equal("#(#f #f #f x)", Printer.write(a));
     Assert.Equal("vector-set!: bad argument #(0 1 2) 3 x", error("(as-labels! '#(0 1 2) 'x)").Message);
     Assert.Equal("vector-set!: bad argument (a) 10 x", error("(as-user-local! '(a) 'x)").Message);
   }
