@@ -1,4 +1,5 @@
-// Heap 002 started once for the whole test assembly, as the host starts it (the runtime's state is static).
+// The heap of a test assembly (Heap001Tests: heap 001, Heap002Tests: heap 002), started once for all its tests as
+// the host starts it (the runtime's state is static).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -7,7 +8,7 @@ using Scheme.RT;
 using Xunit;
 
 static class Heap {
-  static readonly Lazy<List<LoaderFailure>> failures = new Lazy<List<LoaderFailure>>(() => TopLevel.start("002"));
+  static readonly Lazy<List<LoaderFailure>> failures = new Lazy<List<LoaderFailure>>(() => TopLevel.start(typeof(Heap).Assembly.GetName().Name.Substring(4, 3)));
 
   /// <summary>The Loaders that failed when the heap was started.</summary>
   public static List<LoaderFailure> Failures { get { return failures.Value; } }
