@@ -90,14 +90,25 @@ public class BuildTests : IDisposable {
     });
   }
 
+  /// <summary>The host system that the file list of Loader 1 asks for, as its constants hold it (in write form).</summary>
+  static string host() {
+    SObject find(SObject x) {
+      if (x is SUString u && !u.ToString().EndsWith(".sch")) return x;
+      if (x is SPair p) return find(p.first) ?? find(p.rest);
+      if (x is SVL v) foreach (SObject e in v.elements) if (find(e) is SObject f) return f;
+      return null;
+    }
+    return Printer.write(find(ns_src_build_nbuild_files_2233c13.Loader_1.constants()));
+  }
+
   [Fact]
   public void TheFileListsFollowTheHostAndTheTarget() {
     string common = "\"c/hashtree.sch\" \"c/sets.sch\" \"c/switches.sch\" \"c/pass1.aux.sch\" \"c/pass2.aux.sch\" \"c/prefs.sch\" "
                     + "\"c/syntaxenv.sch\" \"c/syntaxrules.sch\" \"c/lowlevel.sch\" \"c/expand.sch\" \"c/usual.sch\" "
                     + "\"c/pass1.sch\" \"c/copy.sch\" \"c/pass3commoning.aux.sch\" \"c/pass3rep.aux.sch\")";
-    withParameters("((host-system . \"Larceny\") (development? . #t) (compiler . \"c\"))",
+    withParameters("((host-system . " + host() + ") (development? . #t) (compiler . \"c\"))",
                    () => Assert.Equal("(\"c/hash.sch\" \"c/hashtable.sch\" " + common, eval("(*nbuild:twobit-files-1*)")));
-    withParameters("((host-system . \"Larceny\") (development? . #f) (compiler . \"c\"))",
+    withParameters("((host-system . " + host() + ") (development? . #f) (compiler . \"c\"))",
                    () => Assert.Equal("(" + common, eval("(*nbuild:twobit-files-1*)")));
     withParameters("((host-system . \"MzScheme\") (compiler . \"c\"))",
                    () => Assert.Equal("(" + common, eval("(*nbuild:twobit-files-1*)")));

@@ -21,7 +21,7 @@ public override int id() { return 65537; }
 /// <summary>
 /// (*nbuild:twobit-files-1*): the compiler's common source files under the compiler directory,
 /// (param-filename 'compiler names). The names are constant 7, with constant 6 ("hash.sch"
-/// "hashtable.sch") appended in front when the host-system parameter is "Larceny" (string=?) and
+/// "hashtable.sch") appended in front when the host-system parameter is the name in constant 3 (string=?) and
 /// the development? parameter is true.
 /// </summary>
 public override CodeAddress call(int index) {
