@@ -1,2 +1,0 @@
-namespace Scheme.RT {
-  public class Constants {
