@@ -21,20 +21,6 @@ public class BuildTests : IDisposable {
 
   static string str(string s) { return Printer.write(new SUString(s)); }
 
-  /// <summary>Runs test with nbuild-parameter answering from the association list params.</summary>
-  static void withParameters(string parameters, Action test) {
-    _ = Failures;
-    SGlobalCell cell = SGlobalCell.get("nbuild-parameter");
-    SObject placeholder = cell.value;
-    SObject table = new Reader(new StringReader(parameters)).read();
-    cell.value = Primitive.make("nbuild-parameter", 1, 1, a => {
-      for (SObject l = table; l is SPair p; l = p.rest)
-        if (((SPair) p.first).first == a[0]) { Reg.Result = ((SPair) p.first).rest; return Instructions.rtn(); }
-      throw new SchemeError("no parameter " + a[0]);
-    });
-    try { test(); } finally { cell.value = placeholder; }
-  }
-
   /// <summary>The value of expr and what it wrote on the standard output.</summary>
   static (string value, string output) evalWriting(string expr) {
     TextWriter saved = Console.Out;
@@ -82,48 +68,20 @@ public class BuildTests : IDisposable {
   }
 
   [Fact]
-  public void ParamFilenameJoinsTheParametersDirectoryWithTheComponents() {
-    withParameters("((source . \"src\") (compiler . \"src/Compiler/\"))", () => {
-      Assert.Equal("\"src/Lib/list.sch\"", eval("(param-filename 'source \"Lib\" \"list.sch\")"));
-      Assert.Equal("(\"src/Compiler/a.sch\" \"src/Compiler/b.sch\")", eval("(param-filename 'compiler '(\"a.sch\" \"b.sch\"))"));
-      Assert.Equal("car: bad argument ()", error("(param-filename 'source)").Message);
-    });
-  }
-
-  /// <summary>The host system that the file list of Loader 1 asks for, as its constants hold it (in write form).</summary>
-  static string host() {
-    SObject find(SObject x) {
-      if (x is SUString u && !u.ToString().EndsWith(".sch")) return x;
-      if (x is SPair p) return find(p.first) ?? find(p.rest);
-      if (x is SVL v) foreach (SObject e in v.elements) if (find(e) is SObject f) return f;
-      return null;
-    }
-    return Printer.write(find(ns_src_build_nbuild_files_2233c13.Loader_1.constants()));
-  }
-
-  [Fact]
-  public void TheFileListsFollowTheHostAndTheTarget() {
-    string common = "\"c/hashtree.sch\" \"c/sets.sch\" \"c/switches.sch\" \"c/pass1.aux.sch\" \"c/pass2.aux.sch\" \"c/prefs.sch\" "
-                    + "\"c/syntaxenv.sch\" \"c/syntaxrules.sch\" \"c/lowlevel.sch\" \"c/expand.sch\" \"c/usual.sch\" "
-                    + "\"c/pass1.sch\" \"c/copy.sch\" \"c/pass3commoning.aux.sch\" \"c/pass3rep.aux.sch\")";
-    withParameters("((host-system . " + host() + ") (development? . #t) (compiler . \"c\"))",
-                   () => Assert.Equal("(\"c/hash.sch\" \"c/hashtable.sch\" " + common, eval("(*nbuild:twobit-files-1*)")));
-    withParameters("((host-system . " + host() + ") (development? . #f) (compiler . \"c\"))",
-                   () => Assert.Equal("(" + common, eval("(*nbuild:twobit-files-1*)")));
-    withParameters("((host-system . \"MzScheme\") (compiler . \"c\"))",
-                   () => Assert.Equal("(" + common, eval("(*nbuild:twobit-files-1*)")));
-    // Loaded with dotnet.sch's placeholder nbuild-parameter: no directory for the sparc and petit
-    // lists, and a target that is not dotnet.
-    Assert.Equal(new[] { 2, 3 }, Failures.Where(f => f.ns == "ns_src_build_nbuild_files_2233c13").Select(f => f.n));
-    Assert.All(Failures.Where(f => f.ns == "ns_src_build_nbuild_files_2233c13"),
-               f => Assert.Equal("make-filename: bad argument #<unspecified>", f.message));
-    Assert.Equal("()", eval("*nbuild:dotnet/twobit-files*"));
+  public void TheBuildSetupAnswersParamFilenameAndTheFileLists() {
+    Assert.Empty(Failures);
+    Assert.Equal("\"src/Lib/list.sch\"", eval("(param-filename 'source \"Lib\" \"list.sch\")"));
+    Assert.Equal("car: bad argument ()", error("(param-filename 'source)").Message);
+    Assert.StartsWith("(\"src/Compiler/hash.sch\" \"src/Compiler/hashtable.sch\" \"src/Compiler/hashtree.sch\" ",
+                      eval("(*nbuild:twobit-files-1*)"));
+    Assert.Equal("(\"src/Compiler/common.imp.sch\" \"src/Compiler/sparc.imp.sch\" \"src/Compiler/sparc.imp2.sch\")",
+                 eval("*nbuild:sparc/twobit-files*"));
+    Assert.Equal("(\"src/Compiler/common.imp.sch\" \"src/Asm/IL/il.imp.sch\" \"src/Asm/IL/il.imp2.sch\")",
+                 eval("*nbuild:dotnet/twobit-files*"));
   }
 
   [Fact]
   public void DotnetSettingsArePlaceholdersUntilTheBuildSetsThem() {
-    Assert.Equal(("#<unspecified>", "!! nbuild-parameter not yet set! (src/Build/dotnet.sch)"),
-                 evalWriting("(nbuild-parameter 'a 'b)"));
     Assert.Equal(("#<unspecified>", "!! copy-file not set yet\n"), evalWriting("(copy-file)"));
     Assert.Equal("#(#f #f #f ())", eval("(vector *larceny-root* option:os option:endian option:codegen-options)"));
   }

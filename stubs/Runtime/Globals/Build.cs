@@ -1,6 +1,7 @@
-// Stand-in for the rest of the system: the procedures that the build scripts of heap 002 call (file names, strings, lists, vectors, formatting, eval).
+// Stand-in for the rest of the system: the procedures that the build scripts of heap 002 call (file names, strings, lists, vectors, formatting, eval), and the build's setup that answers nbuild-parameter.
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using Scheme.Rep;
 
@@ -58,6 +59,36 @@ namespace Scheme.RT {
       TextWriter w = a[0] == Factory.True ? System.Console.Out : outputOf("twobit-format", a, 0);
       w.Write(sb.ToString());
       return Factory.Unspecified;
+    }
+
+    /// <summary>
+    /// Stand-in for the build's setup, absent from the first commit, whose namespaces would load
+    /// after src/Build/dotnet.sch (heap 002's namespace 1) and before the others: it replaces
+    /// dotnet.sch's placeholder nbuild-parameter with a procedure answering the build's parameters
+    /// that heap 002's code asks; any other key is an error.
+    /// </summary>
+    public static void setUpBuild(Assembly heap) {
+      var files1 = (SVL) ((SVL) heap.GetType("ns_src_build_nbuild_files_2233c13.Loader_1")
+                                    .GetMethod("constants").Invoke(null, null)).elements[2];
+      var parameters = new Dictionary<string, SObject> {
+        // The folders, ending in a separator as make-filename joins them: the source folder that
+        // the namespaces' names start with (ns_src_…) and that dotnet.sch's warning names
+        // (src/Build/dotnet.sch), the compiler's as SchemeManifest's paths name it (src\Compiler\…),
+        // the assembler's as heap 002's ns_src_asm_il_… namespaces name it.
+        { "source", new SUString("src/") },
+        { "compiler", new SUString("src/Compiler/") },
+        { "dotnet-asm", new SUString("src/Asm/IL/") },
+        // The target of this heap's build file, src/Build/dotnet.sch: the symbol that nbuild-files
+        // Loader 4 compares with, whose files (common.imp, il.imp, il.imp2) heap 002 holds.
+        { "target-machine", Factory.internSymbol("dotnet") },
+        // The host system that nbuild-files Loader 1 compares with (its code's constant 3).
+        { "host-system", files1.elements[3] },
+        // In development: for that host Loader 1 then puts hash.sch and hashtable.sch before
+        // hashtree.sch, as heap 002's namespaces come (hashtable c16, hashtree c17).
+        { "development?", Factory.True },
+      };
+      define("nbuild-parameter", 1, 1, a =>
+        a[0] is SSymbol key && parameters.TryGetValue(key.name, out SObject value) ? value : throw Exn.signal("nbuild-parameter", a[0]));
     }
 
     static void install_Build() {

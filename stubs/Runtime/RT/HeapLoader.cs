@@ -1,4 +1,4 @@
-// Stand-in for the runtime: the heap loader, which installs the stand-in globals and runs a heap's Loaders in load order.
+// Stand-in for the runtime: the heap loader, which installs the stand-in globals and runs a heap's Loaders in load order, with the stand-in setups of absent parts in their places.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,10 +28,19 @@ namespace Scheme.RT {
     static readonly Regex loaderName = new Regex(@"^Loader_(\d+)$");
 
     /// <summary>
+    /// Stand-ins for parts of the system that the first commit lacks, each run once where those
+    /// parts would load: after the namespace it is keyed by, before the next.
+    /// </summary>
+    static readonly Dictionary<string, Action<Assembly>> setupsAfter = new Dictionary<string, Action<Assembly>> {
+      { "ns_src_build_dotnet_1859c1", Globals.setUpBuild },
+    };
+
+    /// <summary>
     /// Loads a heap: installs the stand-in globals, registers the namespaces' sources where the heap
     /// has a SchemeManifest, then runs each Loader's procedure with no arguments, namespaces ordered
-    /// by the number after the last 'c' of their name, Loaders by N. A Loader that fails is recorded
-    /// and loading goes on; the failures are returned.
+    /// by the number after the last 'c' of their name, Loaders by N, and after a namespace the
+    /// stand-in setup keyed by it. A Loader that fails is recorded and loading goes on; the
+    /// failures are returned.
     /// </summary>
     public static List<LoaderFailure> load(Assembly heap) {
       var failures = new List<LoaderFailure>();
@@ -65,15 +74,18 @@ namespace Scheme.RT {
       var output = Console.Out;
       Console.SetOut(Console.Error);
       try {
-        foreach (var (type, ns, n) in loaders) {
-          try {
-            MethodInfo load = type.GetMethod("load", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes)
-                              ?? throw new MissingMethodException(type.FullName, "load");
-            var proc = (SObject) load.Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
-            Trampoline.call(proc);
-          } catch (Exception e) {
-            failures.Add(failure(ns, n, describe(e, Exn.sourceOfNamespace(ns))));
+        foreach (var group in loaders.GroupBy(x => x.ns)) {
+          foreach (var (type, ns, n) in group) {
+            try {
+              MethodInfo load = type.GetMethod("load", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes)
+                                ?? throw new MissingMethodException(type.FullName, "load");
+              var proc = (SObject) load.Invoke(null, BindingFlags.DoNotWrapExceptions, null, null, null);
+              Trampoline.call(proc);
+            } catch (Exception e) {
+              failures.Add(failure(ns, n, describe(e, Exn.sourceOfNamespace(ns))));
+            }
           }
+          if (setupsAfter.TryGetValue(group.Key, out Action<Assembly> setup)) setup(heap);
         }
       } finally {
         Console.SetOut(output);
