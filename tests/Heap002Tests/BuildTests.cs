@@ -80,6 +80,25 @@ public class BuildTests : IDisposable {
                  eval("*nbuild:dotnet/twobit-files*"));
   }
 
+  /// <summary>The value of expr while nbuild-parameter answers key with value, and any other key as the setup does.</summary>
+  static string evalWith(string key, string value, string expr) {
+    _ = Failures;
+    SGlobalCell cell = SGlobalCell.get("nbuild-parameter");
+    SObject setup = cell.value, answer = new Reader(new StringReader(value)).read();
+    cell.value = Primitive.make("nbuild-parameter", 1, 1, a => {
+      if (a[0] != Factory.internSymbol(key)) return Trampoline.tailCall(setup, a[0]);
+      Reg.Result = answer;
+      return Instructions.rtn();
+    });
+    try { return eval(expr); } finally { cell.value = setup; }
+  }
+
+  [Fact]
+  public void HashAndHashtableLeadTheCompilersFilesOnlyInDevelopmentOnTheirHost() {
+    Assert.StartsWith("(\"src/Compiler/hashtree.sch\" ", evalWith("development?", "#f", "(*nbuild:twobit-files-1*)"));
+    Assert.StartsWith("(\"src/Compiler/hashtree.sch\" ", evalWith("host-system", "\"other\"", "(*nbuild:twobit-files-1*)"));
+  }
+
   [Fact]
   public void DotnetSettingsArePlaceholdersUntilTheBuildSetsThem() {
     Assert.Equal(("#<unspecified>", "!! copy-file not set yet\n"), evalWriting("(copy-file)"));
