@@ -34,6 +34,14 @@ public class ClrTests {
   }
 
   [Fact]
+  public void AMethodWithParametersHasTheirDotNetTypesAsSpecializers() {
+    string max = "(clr-method-info->static-method <method> " + Max + ")";
+    Assert.Equal("#<method \"Max\">", eval(max));
+    Assert.Equal("2", eval("(%method-arity " + max + ")"));
+    Assert.Equal("9", eval("((%method-procedure " + max + ") #f 3 9)"));
+  }
+
+  [Fact]
   public void DotnetMessagePrintsOnlyUpToTheNoiseLevel() {
     Assert.Equal("0", eval("(*dotnet-noise-level*)"));
     Assert.Equal(("\ndotnet Invoking: 1 two #<Foreign 3> ", "#<unspecified>"),

@@ -193,7 +193,8 @@ namespace Scheme.RT {
     static void initializeMethod(Procedure m, SObject initargs, SObject dfltName) {
       SObject[] f = fields(m);
       SObject specs = trimSpecializers(plistGet(initargs, ":specializers", Factory.Null));
-      foreach (SObject s in listToArray("make", specs)) checkClass("make", s);
+      // A .NET type, a foreign System.Type, is its own specializer (see clr-object->class).
+      foreach (SObject s in listToArray("make", specs)) if (!(s is SForeign t && t.value is System.Type)) checkClass("make", s);
       f[M_SPECIALIZERS] = specs;
       f[M_PROCEDURE] = plistGet(initargs, ":procedure", Factory.False) as Procedure
                        ?? throw new SchemeError("make: a method needs a :procedure");
