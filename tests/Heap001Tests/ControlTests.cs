@@ -2,6 +2,7 @@
 // write-char. Where a test needs a procedure of its own (the top level has no lambda), it is made in C#.
 using System;
 using System.IO;
+using Scheme.Host;
 using Scheme.Rep;
 using Scheme.RT;
 using Xunit;
@@ -56,6 +57,14 @@ public class ControlTests {
     // The mark frame on top of the continuation, holding the marks in force outside it.
     Assert.Equal("(#(2 #<procedure> ()) #(0 #<procedure>))", eval("(call-with-continuation-mark 'k 1 sys$continuation-data-structure)"));
     Assert.Equal("()", eval("*cms*"));
+  }
+
+  [Fact]
+  public void TheTopLevelDropsTheMarksOfAFailedExpression() {
+    var output = new StringWriter();
+    _ = Failures;
+    Assert.False(TopLevel.run(new Reader(new StringReader("(call-with-continuation-mark 'k 1 5) *cms*")), output));
+    Assert.Equal("()", output.ToString().Split(Environment.NewLine)[1]);
   }
 
   [Fact]
