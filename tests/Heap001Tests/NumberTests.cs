@@ -29,6 +29,8 @@ public class NumberTests {
   [InlineData("(integer-valued? +nan.0)", "#f")]
   [InlineData("(exact 2.5)", "5/2")]
   [InlineData("(inexact 1/4)", "0.25")]
+  [InlineData("(inexact 9007199254740995)", "9007199254740996.0")]         // a tie, to the even significand
+  [InlineData("(inexact 9007199254740993001/1000)", "9007199254740994.0")] // just above a tie, up
   [InlineData("(finite? +inf.0)", "#f")]
   [InlineData("(finite? +nan.0)", "#f")]
   [InlineData("(finite? 5)", "#t")]

@@ -66,12 +66,12 @@ namespace Scheme.Rep {
       return x is SCompnum c ? new SFlonum(c.imag) : SFixnum.zero;
     }
 
-    /// <summary>The nearest double to n/d (d > 0).</summary>
+    /// <summary>The nearest double to n/d (d > 0), ties to even: a quotient of 55 bits or more (fewer
+    /// only below the normal range) with a sticky last bit, rounded by the long-to-double conversion.</summary>
     static double toDouble(BigInteger n, BigInteger d) {
-      if (d.IsOne) return (double) n;
-      int s = (int) (BigInteger.Abs(n).GetBitLength() - d.GetBitLength()) - 64;
-      BigInteger q = s >= 0 ? n / (d << s) : (n << -s) / d;
-      return Math.ScaleB((double) q, s);
+      int s = Math.Max((int) (BigInteger.Abs(n).GetBitLength() - d.GetBitLength()) - 55, -1076);
+      BigInteger q = BigInteger.DivRem(BigInteger.Abs(n) << Math.Max(-s, 0), d << Math.Max(s, 0), out BigInteger r);
+      return n.Sign * Math.ScaleB((double) (long) (r.IsZero ? q : q | 1), s);
     }
 
     /// <summary>The value of a real number as a double.</summary>
