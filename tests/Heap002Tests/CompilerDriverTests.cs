@@ -1,6 +1,6 @@
 // The compiler driver, the commoning pass's top-level form, the assembly structure's setters and
-// assemble1 of heap 002 (issue 22). What a test needs beyond the top level (procedures, the assembler's
-// instruction set, emit-datum and peep, which are outside the first commit) is made in C#.
+// assemble1 of heap 002 (issues 22, 26). What a test needs beyond the top level (procedures, the assembler's
+// instruction table) is made in C#.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -115,10 +115,10 @@ public class CompilerDriverTests {
   }
 
   /// <summary>
-  /// Runs assemble1 on source with a made-up instruction set: $.end is opcode 0, $.singlestep 1;
-  /// opcode 2 is logged, opcode 3 asks for a retry the first time, 9 is what peep removes. Gives the
-  /// log (emit-datum's data, the instructions handled, with the short-effective-addresses switch for
-  /// opcode 3) and the assembly structure.
+  /// Runs assemble1 on source with a made-up instruction table, whose procedures log the instructions
+  /// handed to them; opcode 1 asks for a retry the first time and logs the short-effective-addresses
+  /// switch with its instruction. $.end (3) and $.singlestep (4) are the heap's. Gives the log and the
+  /// assembly structure.
   /// </summary>
   static string assemble(string source, bool step, bool peep, out SObject[] structure) {
     var log = new List<SObject>();
@@ -131,17 +131,9 @@ public class CompilerDriverTests {
       retried = true;
       return Trampoline.tailCall(s[8]);
     });
-    SObject table = Factory.makeVector(logged, logged, logged, retry);
+    SObject table = Factory.makeVector(logged, retry, logged, logged, logged);
     s = new SObject[] { table, read(source), SFixnum.make(7), read("(l)"), Factory.Null, Factory.Null, Factory.Null,
-                        Factory.False, Factory.False, Factory.False, Factory.False };
-    var saved = new Dictionary<string, SObject>();
-    var harness = new Dictionary<string, SObject> {
-      { "$.end", SFixnum.zero }, { "$.singlestep", SFixnum.one },
-      { "emit-datum", value(a => { log.Add(Factory.makeList(sym("datum"), a[1])); return Factory.Unspecified; }) },
-      { "peep", value(a => {
-          if (s[1] is SPair p && p.first is SPair i && i.first == SFixnum.make(9)) s[1] = p.rest;
-          return Factory.Unspecified; }) } };
-    foreach (var e in harness) { saved[e.Key] = g(e.Key); SGlobalCell.get(e.Key).value = e.Value; }
+                        Factory.False, Factory.False, Factory.False, Factory.False, Factory.Null };
     SObject oldStep = switchValue("single-stepping"), oldPeep = switchValue("peephole-optimization");
     try {
       Trampoline.call(g("single-stepping"), Factory.makeBoolean(step));
@@ -149,7 +141,6 @@ public class CompilerDriverTests {
       SObject result = Trampoline.call(g("assemble1"), Factory.makeVector(s), value(a => sym("done")), sym("doc"));
       Assert.Equal("done", Printer.write(result));
     } finally {
-      foreach (var e in saved) SGlobalCell.get(e.Key).value = e.Value;
       Trampoline.call(g("single-stepping"), oldStep);
       Trampoline.call(g("peephole-optimization"), oldPeep);
     }
@@ -161,13 +152,16 @@ public class CompilerDriverTests {
 
   [Fact]
   public void Assemble1HandsEachInstructionToTheTableAndRetriesOnRequest() {
-    Assert.Equal("((datum doc) (2 a) (2 b) (0))", assemble("((2 a) (2 b))", false, false, out _));
-    Assert.Equal("((datum doc) (1) (2 a) (1) (2 b) (0))", assemble("((2 a) (2 b))", true, false, out _));
-    Assert.Equal("((datum doc) (2 a) (0))", assemble("((9) (9) (2 a))", false, true, out _));
-    // A retry starts again from the whole source, short-effective-addresses off, and puts it back after.
-    Assert.Equal("((datum doc) ((3 x) . #t) (datum doc) ((3 x) . #f) (2 a) (0))", assemble("((3 x) (2 a))", false, false, out SObject[] s));
+    Assert.Equal("((2 a) (0 b) (3))", assemble("((2 a) (0 b))", false, true, out _));
+    Assert.Equal("((4) (2 a) (4) (0 b) (3))", assemble("((2 a) (0 b))", true, false, out _));
+    // A retry starts again from the whole source, short-effective-addresses off, and puts it back after;
+    // the output holds doc once.
+    Assert.Equal("(((1 x) . #t) ((1 x) . #f) (2 a) (3))", assemble("((1 x) (2 a))", false, false, out SObject[] s));
     Assert.Equal("#t", eval("(short-effective-addresses)"));
-    Assert.Equal("(0 () ())", Printer.write(Factory.makeList(s[2], s[3], s[1])));
+    Assert.Equal("(0 () () (doc))", Printer.write(Factory.makeList(s[2], s[3], s[1], s[11])));
+    // An opcode outside the table is the error of assemble1's vector-ref.
+    Assert.Equal("vector-ref: bad argument #(#<procedure list>) 7",
+                 error("(assemble1 (vector (vector list) '((7 a)) 0 '() '() '() '() #f #f #f #f '()) list 'doc)").Message);
     Assert.Equal("assemble1: wrong number of arguments: expected 3, got 1", error("(assemble1 1)").Message);
   }
 

@@ -1,4 +1,4 @@
-// Stand-in for the rest of the system: the compiler's mnemonics, assembler flags, type graph and list procedures that heap 002's IL assembler files call.
+// Stand-in for the rest of the system: the compiler's mnemonics, assembler flags, peephole optimizer and emitter, type graph and list procedures that heap 002's assembler files call.
 using System.Collections.Generic;
 using Scheme.Rep;
 
@@ -18,9 +18,23 @@ namespace Scheme.RT {
         return SFixnum.make(nextMnemonic++);
       });
       // Mnemonics that the compiler makes in a part of its source outside this heap; the IL
-      // assembler's configuration uses them as option keys.
-      foreach (string m in new[] { "$args=", "$lexical", "$setrtn" })
+      // assembler's configuration uses the first three as option keys, assemble1 the last two (the
+      // end of the source, and the step before each instruction with single-stepping on).
+      foreach (string m in new[] { "$args=", "$lexical", "$setrtn", "$.end", "$.singlestep" })
         SGlobalCell.get(m).value = SFixnum.make(nextMnemonic++);
+      // (peep as): the peephole optimizer with nothing to optimize; it leaves the source of as as it is.
+      define("peep", 1, 1, a => {
+        assembly("peep", a[0]);
+        return Factory.Unspecified;
+      });
+      // (emit-datum as datum): adds datum at the end of the output of as.
+      define("emit-datum", 2, 2, a => {
+        SObject[] s = assembly("emit-datum", a[0]);
+        List<SObject> output = listToArray("emit-datum", s[11]);
+        output.Add(a[1]);
+        s[11] = Factory.makeList(output.ToArray());
+        return Factory.Unspecified;
+      });
 
       // The assembler's switches, as set-assembler-flags! sets them for standard code; display-assembler-flags shows them.
       defineParameter("peephole-optimization", Factory.True);

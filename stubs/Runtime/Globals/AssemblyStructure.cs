@@ -5,11 +5,11 @@ namespace Scheme.RT {
   public static partial class Globals {
     /// <summary>
     /// The assembly structure, as heap 002's setters (as-labels! ... as-user-local!) store into it:
-    /// a vector #(table source lc labels fixups nested values parent retry user user-local).
-    /// Anything else is an error of op.
+    /// a vector #(table source lc labels fixups nested values parent retry user user-local output),
+    /// output the list of what emit-datum emitted. Anything else is an error of op.
     /// </summary>
     static SObject[] assembly(string op, SObject x) {
-      if (x is SVL v && v.tag == Tags.VECTOR && v.elements.Length >= 11) return v.elements;
+      if (x is SVL v && v.tag == Tags.VECTOR && v.elements.Length >= 12) return v.elements;
       throw Exn.signal(op, x);
     }
 
@@ -22,12 +22,13 @@ namespace Scheme.RT {
         return Factory.Unspecified;
       });
       // (as-reset! as source): back to the start of an assembly of source: location counter 0, no
-      // labels, fixups, nested segments or values.
+      // labels, fixups, nested segments, values or output.
       define("as-reset!", 2, 2, a => {
         SObject[] s = assembly("as-reset!", a[0]);
         s[1] = a[1];
         s[2] = SFixnum.zero;
         for (int i = 3; i <= 6; i++) s[i] = Factory.Null;
+        s[11] = Factory.Null;
         return Factory.Unspecified;
       });
 
