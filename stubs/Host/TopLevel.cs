@@ -37,8 +37,6 @@ namespace Scheme.Host {
           // A fault of the runtime itself (not a Scheme error) is shown with its kind.
           output.WriteLine("Error: " + (e is SchemeError ? e.Message : "internal error: " + e.GetType().Name + ": " + e.Message));
           ok = false;
-          // Its frames are gone (Trampoline.call); so go the marks it left: none are in force at the top level.
-          SGlobalCell.get("*cms*").value = Factory.Null;
           continue;
         }
         output.WriteLine(Printer.write(v));

@@ -15,13 +15,18 @@ namespace Scheme.RT {
 
     static readonly Procedure halt = new Procedure(Halt.instance, Factory.makeVector(Factory.False));
 
+    /// <summary>The continuation marks, as the stand-in for call-with-continuation-mark keeps them.</summary>
+    static readonly SGlobalCell cms = SGlobalCell.get("*cms*");
+
     /// <summary>
     /// Calls p with args and runs until it returns, giving its value. A run may nest inside a
-    /// stand-in procedure; the frames of the outer run stay below the new bottom frame.
+    /// stand-in procedure; the frames of the outer run stay below the new bottom frame. A run that
+    /// fails leaves the frames and the continuation marks as it found them.
     /// </summary>
     public static SObject call(SObject p, params SObject[] args) {
       if (!(p is Procedure proc)) throw new SchemeError("attempt to apply a non-procedure: " + p);
       ContinuationFrame saved = Cont.cont;
+      SObject marks = cms.value;
       Reg.Register0 = halt;
       Cont.cont = new ContinuationFrame(0, saved);
       Reg.setArgs(proc, args);
@@ -46,6 +51,9 @@ namespace Scheme.RT {
           pc = next ?? throw new SchemeError("internal error: code fell through") { source = sourceFor(compiled) };
         }
         return Reg.Result;
+      } catch {
+        cms.value = marks;
+        throw;
       } finally {
         Cont.cont = saved;
       }
