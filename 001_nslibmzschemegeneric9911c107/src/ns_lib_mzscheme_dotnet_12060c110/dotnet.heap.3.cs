@@ -396,7 +396,7 @@ case 8:
 Scheme.RT.Instructions.load_0_0();
 Scheme.RT.Instructions.load_2_1();
 // Same shape as the pass before it, but this handler passes #f to install-constructor. The flags
-// are again #f and #t.
+// are #f and #f, selecting private constructors.
 Scheme.RT.Instructions.lambda(CodeVector_23_8.instance, 17, 0);
 Scheme.RT.Instructions.setreg1();
 Scheme.RT.Instructions.global(4, "clr-member-type/constructor");
@@ -404,7 +404,7 @@ Scheme.RT.Reg.Register30 = (Scheme.Rep.SObject) Scheme.Rep.Factory.Null;
 Scheme.RT.Reg.Result = Scheme.Rep.Factory.makePair((Scheme.Rep.SObject) Scheme.RT.Reg.Result, (Scheme.Rep.SObject) Scheme.RT.Reg.Register30);
 Scheme.RT.Instructions.setreg3();
 Scheme.RT.Reg.Register4 = (Scheme.Rep.SObject) Scheme.Rep.Factory.False;
-Scheme.RT.Reg.Register5 = (Scheme.Rep.SObject) Scheme.Rep.Factory.True;
+Scheme.RT.Reg.Register5 = (Scheme.Rep.SObject) Scheme.Rep.Factory.False;
 Scheme.RT.Instructions.global(12, "clr-class/for-selected-members");
 // The last pass is a tail call after popping the frame. Its result is the walk's result.
 Scheme.RT.Instructions.pop1();
