@@ -40,7 +40,7 @@ namespace ns_lib_mzscheme_generic_9911c107 {
       // Each call site decrements the preemption timer. On zero the runtime faults and later
       // resumes at the case number passed here, so those numbers must match existing case labels.
       if ((Reg.timer = Reg.timer - 1) == 0) return Exn.faultTimer(2);
-      goto case 1;
+      return Scheme.RT.Instructions.invoke3();
       // Restoring Register0 from frame slot 0 is needed before the frame is popped, because
       // constant slot 8 is read through the current procedure.
       case 1: Scheme.RT.Instructions.load_0_0();
@@ -187,7 +187,7 @@ Reg.Result = Reg.Result.op_cell_ref();
       Scheme.RT.Instructions.@global(7,"dynamic-wind");
       ((ContinuationFrame) Cont.cont).returnIndex = 1;
       if ((Reg.timer = Reg.timer - 1) == 0) return Exn.faultTimer(2);
-      goto case 1;
+      return Scheme.RT.Instructions.invoke3();
       case 1: Scheme.RT.Instructions.load_0_0();
       Scheme.RT.Instructions.setreg31();
       Scheme.RT.Instructions.reg31();
@@ -312,7 +312,7 @@ Reg.Result = Reg.Result.op_cell_ref();
       Scheme.RT.Instructions.@global(7,"dynamic-wind");
       ((ContinuationFrame) Cont.cont).returnIndex = 1;
       if ((Reg.timer = Reg.timer - 1) == 0) return Exn.faultTimer(2);
-      goto case 1;
+      return Scheme.RT.Instructions.invoke3();
       case 1: Scheme.RT.Instructions.load_0_0();
       Scheme.RT.Instructions.setreg31();
       Scheme.RT.Instructions.reg31();
@@ -438,7 +438,7 @@ Reg.Result = Reg.Result.op_cell_ref();
       Scheme.RT.Instructions.@global(7,"dynamic-wind");
       ((ContinuationFrame) Cont.cont).returnIndex = 1;
       if ((Reg.timer = Reg.timer - 1) == 0) return Exn.faultTimer(2);
-      goto case 1;
+      return Scheme.RT.Instructions.invoke3();
       case 1: Scheme.RT.Instructions.load_0_0();
       Scheme.RT.Instructions.setreg31();
       Scheme.RT.Instructions.reg31();
