@@ -72,10 +72,10 @@ namespace ns_lib_mzscheme_generic_9911c107 {
       Instructions.store_31_3();
       Instructions.@global(3, "*unbound-slot-value*");
       Instructions.setreg30();
-      // The global *unbound-slot-value* short-circuits to false, skipping the rib[4] predicate and
+      // The global *unbound-slot-value* short-circuits to true, skipping the rib[4] predicate and
       // going straight to the error.
       if (ReferenceEquals(Reg.Register31, Reg.Register30)) {
-        Reg.Result = Factory.False;
+        Reg.Result = Factory.True;
         goto L11;
       }
       L8:
