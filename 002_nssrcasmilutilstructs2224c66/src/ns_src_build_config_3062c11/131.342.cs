@@ -229,7 +229,7 @@ namespace ns_src_build_config_3062c11 {
       Scheme.RT.Instructions.setreg31();
       Scheme.RT.Reg.Result = Scheme.Rep.Factory.Null;
       // Wraps the result as a one-element list, so list->vector yields a vector of length one.
-      Scheme.RT.Reg.Result = Scheme.Rep.Factory.makePair(Scheme.RT.Reg.Result, Scheme.RT.Reg.Register31);
+      Scheme.RT.Reg.Result = Scheme.Rep.Factory.makePair(Scheme.RT.Reg.Register31, Scheme.RT.Reg.Result);
       Scheme.RT.Instructions.setreg1();
       Scheme.RT.Instructions.global(9, "list->vector");
       Scheme.RT.Cont.cont.returnIndex = 18;
