@@ -34,7 +34,7 @@ internal class CodeVector_52_1 : Scheme.Rep.CodeVector {
   else if (incomingArgCount == 16) goto L15;
   else if (incomingArgCount == 17) goto L16;
   else if (incomingArgCount == 18) goto L17;
-  else if (Reg.Result != SFixnum.two) return Exn.faultArgCount(2);
+  if (Reg.Result != SFixnum.two) return Exn.faultArgCount(2);
   // Both arguments are saved in the frame because every call below overwrites the registers.
   L0: Instructions.save_storem_uniform(2);
   Instructions.@global(1, "class-of");
