@@ -762,4 +762,4 @@ namespace ns_src_lib_common_list_9896c11 {
   }
   // CodeVector_17_1: end
 }
-// list.9896c11b2d98e711aed4edf5490fed6b.cs
+// CodeVector_4-17.cs
