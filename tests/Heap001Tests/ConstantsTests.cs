@@ -1,4 +1,4 @@
-// The constant globals of heap 001 (issue 5): type tags, syscall:open, open flags and modes.
+// The constant globals of heap 001: type tags, syscall:open, open flags and modes.
 using System.IO;
 using System.Linq;
 using Scheme.Host;

@@ -1,4 +1,4 @@
-// The control procedures of heap 001 (issue 4): values, call/cc, continuation marks, read-char and
+// The control procedures of heap 001: values, call/cc, continuation marks, read-char and
 // write-char. Where a test needs a procedure of its own (the top level has no lambda), it is made in C#.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// The R6RS record descriptors of heap 001 (issue 12): the nongenerative registry, constructor
+// The R6RS record descriptors of heap 001: the nongenerative registry, constructor
 // descriptors, the rtd-* procedures and the record printers.
 using System.IO;
 using System.Linq;

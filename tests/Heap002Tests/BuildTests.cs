@@ -1,4 +1,4 @@
-// The build scripts of heap 002 (issue 18): dotnet.sch's settings and param-filename, the compiler's
+// The build scripts of heap 002: dotnet.sch's settings and param-filename, the compiler's
 // file lists and csharp-config, started as the host starts the heap.
 using System;
 using System.IO;

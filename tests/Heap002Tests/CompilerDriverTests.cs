@@ -1,5 +1,5 @@
 // The compiler driver, the commoning pass's top-level form, the assembly structure's setters and
-// assemble1 of heap 002 (issues 22, 26). What a test needs beyond the top level (procedures, the assembler's
+// assemble1 of heap 002. What a test needs beyond the top level (procedures, the assembler's
 // instruction table) is made in C#.
 using System;
 using System.Collections.Generic;
@@ -20,13 +20,13 @@ public class CompilerDriverTests {
 
   /// <summary>A file in the temporary folder holding text, named as a Scheme string.</summary>
   static string file(string name, string text = null) {
-    string path = Path.Combine(Path.GetTempPath(), "issue22-" + name);
+    string path = Path.Combine(Path.GetTempPath(), "compiler-driver-tests-" + name);
     if (text != null) File.WriteAllText(path, text);
     else File.Delete(path);
     return "\"" + path.Replace("\\", "\\\\") + "\"";
   }
 
-  static string contents(string name) { return File.ReadAllText(Path.Combine(Path.GetTempPath(), "issue22-" + name)); }
+  static string contents(string name) { return File.ReadAllText(Path.Combine(Path.GetTempPath(), "compiler-driver-tests-" + name)); }
 
   /// <summary>What evaluating expr writes on the current output port; with reset, expr must end in a reset.</summary>
   static string output(string expr, bool reset = false) {

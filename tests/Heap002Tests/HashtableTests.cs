@@ -1,4 +1,4 @@
-// The compiler's hash-table procedures of heap 002 (issue 19), as the host loads them: in this heap
+// The compiler's hash-table procedures of heap 002, as the host loads them: in this heap
 // they are fixed-answer versions, like the hash-tree procedures.
 using Xunit;
 using static Heap;
