@@ -2,6 +2,7 @@
 using System.IO;
 using System.Linq;
 using Scheme.Host;
+using Scheme.Rep;
 using Scheme.RT;
 using Xunit;
 using static Heap;
@@ -31,8 +32,8 @@ public class ConstantsTests {
       Assert.Equal(eval("sys$tag." + kind + "-typetag"), Printer.write(x.op_typetag()));
     }
     // The kinds the host cannot make still count on from their group's first tag.
-    Assert.Equal(new[] { 1, 3 }, new[] { "string", "compnum" }.Select(k => fixnum("sys$tag." + k + "-typetag")));
-    Assert.Equal(new[] { 1, 4, 5 }, new[] { "rectnum", "port", "structure" }.Select(k => fixnum("sys$tag." + k + "-typetag")));
+    Assert.Equal(new[] { 1, Tags.COMPNUM }, new[] { "string", "compnum" }.Select(k => fixnum("sys$tag." + k + "-typetag")));
+    Assert.Equal(new[] { Tags.RECTNUM, Tags.PORT, Tags.STRUCTURE }, new[] { "rectnum", "port", "structure" }.Select(k => fixnum("sys$tag." + k + "-typetag")));
   }
 
   [Fact]

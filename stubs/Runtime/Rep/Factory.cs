@@ -38,7 +38,7 @@ namespace Scheme.Rep {
     /// <summary>None or several values, from the list of them (see SValues).</summary>
     public static SObject makeValues(SObject list) { return new SValues(list); }
 
-    public static SObject makeVector(params SObject[] elements) { return new SVL(0, elements); }
+    public static SObject makeVector(params SObject[] elements) { return new SVL(Tags.VECTOR, elements); }
 
     public static SObject internSymbol(string name) { return SSymbol.intern(name); }
 

@@ -3,7 +3,7 @@ namespace Scheme.Rep {
   public abstract partial class SObject {
     public bool isPair() { return this is SPair; }
 
-    public bool isVector() { return this is SVL v && v.tag == 0; }
+    public bool isVector() { return this is SVL v && v.tag == Tags.VECTOR; }
 
     public bool isFixnum() { return this is SFixnum; }
 
