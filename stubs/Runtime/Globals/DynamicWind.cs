@@ -10,7 +10,7 @@ namespace Scheme.RT {
 
       public override CodeAddress call(int index) {
         switch (index) {
-          case 0:
+          case CodeVector.ArgCountSV:
             if (Reg.Result != SFixnum.three) return Exn.faultArgCount(3);
             Instructions.save_storem_uniform(3);
             Cont.cont.returnIndex = 1;

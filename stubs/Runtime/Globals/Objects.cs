@@ -19,7 +19,7 @@ namespace Scheme.RT {
 
       public override CodeAddress call(int index) {
         Reg.Register0 = (Procedure) Reg.Register0.rib[1];
-        return new CodeAddress(Reg.Register0.entrypoint, 0);
+        return new CodeAddress(Reg.Register0.entrypoint, CodeVector.ArgCountSV);
       }
 
       public static readonly InstanceCode instance = new InstanceCode();

@@ -63,7 +63,7 @@ namespace Scheme.RT {
       Reg.implicitContinuation = -1;
       Cont.cont = f;
       Reg.setArgs(routine, operands);
-      return new CodeAddress(routine.entrypoint, 0);
+      return new CodeAddress(routine.entrypoint, CodeVector.ArgCountSV);
     }
 
     /// <summary>The code returned to when a routine ends: restores the registers and resumes at the index.</summary>

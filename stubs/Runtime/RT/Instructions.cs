@@ -42,7 +42,7 @@ namespace Scheme.RT {
         throw new SchemeError("attempt to apply a non-procedure: " + Reg.Result);
       Reg.Register0 = p;
       Reg.Result = SFixnum.make(n);
-      return new CodeAddress(p.entrypoint, 0);
+      return new CodeAddress(p.entrypoint, CodeVector.ArgCountSV);
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ namespace Scheme.RT {
       SObject[] args = Globals.listToArray("apply", Reg.get(l)).ToArray();
       if (!(Reg.get(f) is Procedure p)) throw new SchemeError("attempt to apply a non-procedure: " + Reg.get(f));
       Reg.setArgs(p, args);
-      return new CodeAddress(p.entrypoint, 0);
+      return new CodeAddress(p.entrypoint, CodeVector.ArgCountSV);
     }
 
     /// <summary>

@@ -30,7 +30,7 @@ namespace Scheme.RT {
       Reg.Register0 = halt;
       Cont.cont = new ContinuationFrame(0, saved);
       Reg.setArgs(proc, args);
-      CodeAddress pc = new CodeAddress(proc.entrypoint, 0);
+      CodeAddress pc = new CodeAddress(proc.entrypoint, CodeVector.ArgCountSV);
       // The last compiled code that ran: a stand-in that it tail-called reports that code's source.
       CodeVector compiled = proc.entrypoint;
       try {
@@ -71,7 +71,7 @@ namespace Scheme.RT {
     public static CodeAddress tailCall(SObject f, params SObject[] args) {
       if (!(f is Procedure p)) throw new SchemeError("attempt to apply a non-procedure: " + f);
       Reg.setArgs(p, args);
-      return new CodeAddress(p.entrypoint, 0);
+      return new CodeAddress(p.entrypoint, CodeVector.ArgCountSV);
     }
   }
 
