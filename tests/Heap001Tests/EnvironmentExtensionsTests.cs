@@ -59,8 +59,8 @@ public class EnvironmentExtensionsTests {
   [Fact]
   public void ExportingReadsTheValueAndTheExtensionTakesOneEnvironment() {
     // Nothing defines compress-envs, so exporting it fails where its thunk reads it.
-    SchemeError e = Assert.Throws<SchemeError>(() => Trampoline.call(extension(0), new SEnvironment()));
-    Assert.Equal(@"undefined global variable: compress-envs [lib\MzScheme\init]", e.Message);
+    Assert.Equal(@"undefined global variable: compress-envs [lib\MzScheme\init]",
+                 Assert.Throws<SchemeError>(() => Trampoline.call(extension(0), new SEnvironment())).Message);
     Assert.Equal(@"anonymous procedure: wrong number of arguments: expected 1, got 0 [lib\MzScheme\init]",
                  error("((car *larceny-environment-extensions*))").Message);
   }

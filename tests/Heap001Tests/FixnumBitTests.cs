@@ -1,5 +1,4 @@
 // The fixnum bit operations of heap 001 (src\Lib\Common\fx, Loaders 40-48).
-using Scheme.RT;
 using Xunit;
 using static Heap;
 
@@ -34,7 +33,6 @@ public class FixnumBitTests {
   [InlineData("(fxlength 'a)", "fx<: bad argument a")]
   [InlineData("(fxfirst-bit-set 1.5)", "fx=: bad argument 1.5")]
   public void Errors(string expr, string message) {
-    SchemeError e = error(expr);
-    Assert.Equal(message + @" [src\Lib\Common\fx]", e.Message);
+    Assert.Equal(message + @" [src\Lib\Common\fx]", error(expr).Message);
   }
 }

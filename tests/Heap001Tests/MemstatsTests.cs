@@ -1,6 +1,5 @@
 // Heap 001's memstats-* accessors (src\Lib\Common\memstats), each reading one field of the vector it is given.
 using System.Linq;
-using Scheme.RT;
 using Xunit;
 using static Heap;
 
@@ -22,7 +21,6 @@ public class MemstatsTests {
   [InlineData("(memstats-fullgc-moved 'x)", "vector-ref: bad argument x 37")]
   [InlineData("(memstats-user-time)", "memstats-user-time: wrong number of arguments: expected 1, got 0")]
   public void MistakesTrap(string expr, string message) {
-    SchemeError e = error(expr);
-    Assert.Equal(message + " [src\\Lib\\Common\\memstats]", e.Message);
+    Assert.Equal(message + " [src\\Lib\\Common\\memstats]", error(expr).Message);
   }
 }

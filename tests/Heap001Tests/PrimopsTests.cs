@@ -76,8 +76,7 @@ public class PrimopsTests {
   [InlineData("(ustring-ref \"abc\" 3)", "string-ref: bad argument \"abc\" 3")]
   [InlineData("(ustring-set! \"abc\" 1 7)", "string-set!: bad argument \"abc\" 1 7")]
   public void CheckedProceduresTrapAtEachGuard(string expr, string message) {
-    SchemeError e = error(expr);
-    Assert.Equal(message + Primops, e.Message);
+    Assert.Equal(message + Primops, error(expr).Message);
   }
 
   // A wrong argument count faults on entry, before any guard or op: a fixed count, and a rest list
@@ -86,7 +85,6 @@ public class PrimopsTests {
   [InlineData("(vector-ref '#(1))", "vector-ref: wrong number of arguments: expected 2, got 1")]
   [InlineData("(make-vector)", "make-vector: wrong number of arguments: expected at least 1, got 0")]
   public void AWrongArgumentCountFaultsOnEntry(string expr, string message) {
-    SchemeError e = error(expr);
-    Assert.Equal(message + Primops, e.Message);
+    Assert.Equal(message + Primops, error(expr).Message);
   }
 }

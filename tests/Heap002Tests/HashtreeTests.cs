@@ -1,5 +1,4 @@
 // Heap 002 started as the host starts it, and its hash-tree procedures called at the top level.
-using Scheme.RT;
 using Xunit;
 using static Heap;
 
@@ -18,7 +17,6 @@ public class HashtreeTests {
     Assert.Equal("0", eval("(hashtree-size (make-hashtree))"));
     Assert.Equal("*", eval("(hashtree-for-each (make-hashtree) 'p)"));
     Assert.Equal("()", eval("(hashtree-map (make-hashtree) 'p)"));
-    SchemeError e = error("(hashtree-get (make-hashtree))");
-    Assert.StartsWith("hashtree-get: wrong number of arguments: expected 2, got 1", e.Message);
+    Assert.StartsWith("hashtree-get: wrong number of arguments: expected 2, got 1", error("(hashtree-get (make-hashtree))").Message);
   }
 }

@@ -107,10 +107,7 @@ namespace Scheme.RT {
       SObject error = Factory.internSymbol("error");
       // (osdep/read-file fd buffer): reads as many bytes as the buffer holds, at most; the count, 0 at
       // the end of the file, -1 on a failure.
-      define("osdep/read-file", 2, 2, a => {
-        int length = bytes("osdep/read-file", a[1]).Length;
-        return readDescriptor(new[] { a[0], a[1], SFixnum.make(length) });
-      });
+      define("osdep/read-file", 2, 2, a => readDescriptor(new[] { a[0], a[1], SFixnum.make(bytes("osdep/read-file", a[1]).Length) }));
       // (file-io/write-bytes fd buffer count): the count written, or the symbol error.
       define("file-io/write-bytes", 3, 3, a => {
         SObject n = writeDescriptor(a);
