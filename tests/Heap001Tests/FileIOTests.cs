@@ -10,8 +10,8 @@ using Xunit;
 using static Heap;
 
 public class FileIOTests {
-  static SObject g(string name) { _ = Failures; return SGlobalCell.get(name).value; }
-  static SObject run(string f, params SObject[] args) { return Trampoline.call(g(f), args); }
+  static SObject global(string name) { _ = Failures; return SGlobalCell.get(name).value; }
+  static SObject run(string f, params SObject[] args) { return Trampoline.call(global(f), args); }
   static SObject op(string name) { return run("file-io/ioproc", Factory.internSymbol(name)); }
   static SObject fx(int n) { return Factory.makeFixnum(n); }
   static SByteVL bytes(params byte[] b) { return new SByteVL(Tags.BYTEVECTOR, b); }
@@ -20,7 +20,7 @@ public class FileIOTests {
   static SObject open(string text, out string path) {
     path = Path.Combine(Path.GetTempPath(), "fileio-" + Guid.NewGuid().ToString("N") + ".txt");
     File.WriteAllText(path, text);
-    return Trampoline.call(g("syscall"), g("syscall:open"), new SUString(path), g("unix:open-read"), fx(0));
+    return Trampoline.call(global("syscall"), global("syscall:open"), new SUString(path), global("unix:open-read"), fx(0));
   }
 
   [Fact]
@@ -40,8 +40,8 @@ public class FileIOTests {
   [Fact]
   public void TheIoProcedureWritesNamesAnswersReadyAndRejectsOtherOperations() {
     string path = Path.Combine(Path.GetTempPath(), "fileio-" + Guid.NewGuid().ToString("N") + ".txt");
-    SObject flags = fx(((SFixnum) g("unix:open-write")).value | ((SFixnum) g("unix:open-create")).value);
-    SObject data = run("file-io/data", Trampoline.call(g("syscall"), g("syscall:open"), new SUString(path), flags, g("unix:create-mode")), new SUString(path));
+    SObject flags = fx(((SFixnum) global("unix:open-write")).value | ((SFixnum) global("unix:open-create")).value);
+    SObject data = run("file-io/data", Trampoline.call(global("syscall"), global("syscall:open"), new SUString(path), flags, global("unix:create-mode")), new SUString(path));
     Assert.Equal("3", Trampoline.call(op("write"), data, bytes(104, 105, 10, 33), fx(3)).ToString());
     Assert.Equal("#t", Trampoline.call(op("ready?"), data).ToString());
     Assert.Equal(path, Trampoline.call(op("name"), data).ToString());
@@ -75,7 +75,7 @@ public class FileIOTests {
   }
 
   // Ports with the fields the port.* globals number, and the buffers given.
-  static int field(string name) { return ((SFixnum) g(name)).value; }
+  static int field(string name) { return ((SFixnum) global(name)).value; }
   static SObject get(SVL p, string name) { return p.elements[field(name)]; }
 
   static SVL port(byte[] main, int ptr, int lim, byte[] aux, int auxptr, int auxlim, string state) {

@@ -11,7 +11,7 @@ using Xunit;
 using static Heap;
 
 public class CompilerDriverTests {
-  static SObject g(string name) { _ = Failures; return SGlobalCell.get(name).value; }
+  static SObject global(string name) { _ = Failures; return SGlobalCell.get(name).value; }
   static SObject sym(string name) { return Factory.internSymbol(name); }
   static SObject read(string text) { return new Reader(new StringReader(text)).read(); }
   static string run(SObject f, params SObject[] args) { return Printer.write(Trampoline.call(f, args)); }
@@ -75,7 +75,7 @@ public class CompilerDriverTests {
       restorersAndArguments();
     } finally {
       Trampoline.call(before);
-      Trampoline.call(g("common-subexpression-elimination"), cse);
+      Trampoline.call(global("common-subexpression-elimination"), cse);
     }
   }
 
@@ -88,7 +88,7 @@ public class CompilerDriverTests {
     eval("(common-subexpression-elimination #f)");
     // compiler-switches 'set! calls a restorer.
     eval("(runtime-safety-checking #f)");
-    Trampoline.call(g("compiler-switches"), sym("set!"), restore);
+    Trampoline.call(global("compiler-switches"), sym("set!"), restore);
     Assert.Equal("#t", eval("(peephole-optimization)"));
     Assert.Equal("#t", eval("(common-subexpression-elimination)"));
     Assert.Equal("#f", eval("(runtime-safety-checking)"));
@@ -108,7 +108,7 @@ public class CompilerDriverTests {
   [Fact]
   public void ASetterStoresIntoItsSlotAndTrapsOnAShortVectorOrANonVector() {
     SObject a = Factory.makeVector(Factory.False, Factory.False, Factory.False, Factory.False);
-    Trampoline.call(g("as-labels!"), a, sym("x"));
+    Trampoline.call(global("as-labels!"), a, sym("x"));
     Assert.Equal("#(#f #f #f x)", Printer.write(a));
     Assert.Equal("vector-set!: bad argument #(0 1 2) 3 x", error("(as-labels! '#(0 1 2) 'x)").Message);
     Assert.Equal("vector-set!: bad argument (a) 10 x", error("(as-user-local! '(a) 'x)").Message);
@@ -136,19 +136,19 @@ public class CompilerDriverTests {
                         Factory.False, Factory.False, Factory.False, Factory.False, Factory.Null };
     SObject oldStep = switchValue("single-stepping"), oldPeep = switchValue("peephole-optimization");
     try {
-      Trampoline.call(g("single-stepping"), Factory.makeBoolean(step));
-      Trampoline.call(g("peephole-optimization"), Factory.makeBoolean(peep));
-      SObject result = Trampoline.call(g("assemble1"), Factory.makeVector(s), value(a => sym("done")), sym("doc"));
+      Trampoline.call(global("single-stepping"), Factory.makeBoolean(step));
+      Trampoline.call(global("peephole-optimization"), Factory.makeBoolean(peep));
+      SObject result = Trampoline.call(global("assemble1"), Factory.makeVector(s), value(a => sym("done")), sym("doc"));
       Assert.Equal("done", Printer.write(result));
     } finally {
-      Trampoline.call(g("single-stepping"), oldStep);
-      Trampoline.call(g("peephole-optimization"), oldPeep);
+      Trampoline.call(global("single-stepping"), oldStep);
+      Trampoline.call(global("peephole-optimization"), oldPeep);
     }
     structure = s;
     return Printer.write(Factory.makeList(log.ToArray()));
   }
 
-  static SObject switchValue(string name) { return Trampoline.call(g(name)); }
+  static SObject switchValue(string name) { return Trampoline.call(global(name)); }
 
   [Fact]
   public void Assemble1HandsEachInstructionToTheTableAndRetriesOnRequest() {
@@ -167,7 +167,7 @@ public class CompilerDriverTests {
 
   [Fact]
   public void TheCommoningPassNamesTheArgumentRegisters() {
-    SObject nregs = g("*nregs*"), registers = g("argument-registers");
+    SObject nregs = global("*nregs*"), registers = global("argument-registers");
     try {
       SGlobalCell.get("*nregs*").value = SFixnum.make(5);
       Trampoline.call(ns_src_compiler_pass3commoning_508c46.Loader_1.load());

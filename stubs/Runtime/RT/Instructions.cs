@@ -29,10 +29,10 @@ namespace Scheme.RT {
     /// register n+1 receives the list of the rest.
     /// </summary>
     public static void argsge(int n) {
-      int j = ((SFixnum) Reg.Result).value;
-      if (j < n) throw Exn.wrongArgCount(Exn.procedureName(self), "at least " + n, j);
-      SObject rest = j > 30 ? Factory.makeList(Globals.listToArray("argsge", Reg.Register31).ToArray()) : Factory.Null;
-      for (int i = System.Math.Min(j, 30); i > n; i--) rest = Factory.makePair(Reg.get(i), rest);
+      int count = ((SFixnum) Reg.Result).value;
+      if (count < n) throw Exn.wrongArgCount(Exn.procedureName(self), "at least " + n, count);
+      SObject rest = count > 30 ? Factory.makeList(Globals.listToArray("argsge", Reg.Register31).ToArray()) : Factory.Null;
+      for (int i = System.Math.Min(count, 30); i > n; i--) rest = Factory.makePair(Reg.get(i), rest);
       Reg.set(n + 1, rest);
     }
 
