@@ -29,10 +29,10 @@ namespace Scheme.RT {
     /// register n+1 receives the list of the rest.
     /// </summary>
     public static void argsge(int n) {
-      int j = ((SFixnum) Reg.Result).value;
-      if (j < n) throw Exn.wrongArgCount(Exn.procedureName(self), "at least " + n, j);
-      SObject rest = j > 30 ? Factory.makeList(Globals.listToArray("argsge", Reg.Register31).ToArray()) : Factory.Null;
-      for (int i = System.Math.Min(j, 30); i > n; i--) rest = Factory.makePair(Reg.get(i), rest);
+      int count = ((SFixnum) Reg.Result).value;
+      if (count < n) throw Exn.wrongArgCount(Exn.procedureName(self), "at least " + n, count);
+      SObject rest = count > 30 ? Factory.makeList(Globals.listToArray("argsge", Reg.Register31).ToArray()) : Factory.Null;
+      for (int i = System.Math.Min(count, 30); i > n; i--) rest = Factory.makePair(Reg.get(i), rest);
       Reg.set(n + 1, rest);
     }
 
@@ -42,7 +42,7 @@ namespace Scheme.RT {
         throw new SchemeError("attempt to apply a non-procedure: " + Reg.Result);
       Reg.Register0 = p;
       Reg.Result = SFixnum.make(n);
-      return new CodeAddress(p.entrypoint, 0);
+      return new CodeAddress(p.entrypoint, CodeVector.ArgCountSV);
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ namespace Scheme.RT {
       SObject[] args = Globals.listToArray("apply", Reg.get(l)).ToArray();
       if (!(Reg.get(f) is Procedure p)) throw new SchemeError("attempt to apply a non-procedure: " + Reg.get(f));
       Reg.setArgs(p, args);
-      return new CodeAddress(p.entrypoint, 0);
+      return new CodeAddress(p.entrypoint, CodeVector.ArgCountSV);
     }
 
     /// <summary>
