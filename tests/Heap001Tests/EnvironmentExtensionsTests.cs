@@ -16,7 +16,7 @@ public class EnvironmentExtensionsTests {
   }
 
   /// <summary>The extensions, newest first: Loader 19's, 18's, then 15's.</summary>
-  static SObject extension(int i) { return Globals.listToArray("test", value("*larceny-environment-extensions*"))[i]; }
+  static SObject extension(int i) { return Globals.listElements("test", value("*larceny-environment-extensions*"))[i]; }
 
   /// <summary>The names that a Loader's extension exports: the symbols of its procedure's constants.</summary>
   static List<SSymbol> exported(SObject loaderConstants) {

@@ -30,7 +30,7 @@ namespace Scheme.RT {
       // (emit-datum as datum): adds datum at the end of the output of as.
       define("emit-datum", 2, 2, a => {
         SObject[] s = assembly("emit-datum", a[0]);
-        List<SObject> output = listToArray("emit-datum", s[11]);
+        List<SObject> output = listElements("emit-datum", s[11]);
         output.Add(a[1]);
         s[11] = Factory.makeList(output.ToArray());
         return Factory.Unspecified;

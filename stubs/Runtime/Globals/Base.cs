@@ -7,7 +7,7 @@ using Scheme.Rep;
 namespace Scheme.RT {
   public static partial class Globals {
     /// <summary>The elements of a proper list; anything else is an error of op.</summary>
-    public static List<SObject> listToArray(string op, SObject l) {
+    public static List<SObject> listElements(string op, SObject l) {
       var r = new List<SObject>();
       SObject x = l;
       for (; x is SPair p; x = p.rest) r.Add(p.first);
@@ -66,7 +66,7 @@ namespace Scheme.RT {
 
     /// <summary>The first pair of alist whose car is x by same (assq, assoc), else #f; an improper list is an error of op.</summary>
     static SObject assoc(string op, SObject x, SObject alist, Func<SObject, SObject, bool> same) {
-      foreach (SObject e in listToArray(op, alist))
+      foreach (SObject e in listElements(op, alist))
         if (e is SPair p && same(p.first, x)) return e;
       return Factory.False;
     }
@@ -80,23 +80,23 @@ namespace Scheme.RT {
       defineTail("apply", 2, -1, a => {
         var args = new List<SObject>();
         for (int i = 1; i < a.Length - 1; i++) args.Add(a[i]);
-        args.AddRange(listToArray("apply", a[a.Length - 1]));
+        args.AddRange(listElements("apply", a[a.Length - 1]));
         return Trampoline.tailCall(a[0], args.ToArray());
       });
       define("list", 0, -1, a => Factory.makeList(a));
       define("car", 1, 1, a => a[0].op_car());
       define("procedure?", 1, 1, a => a[0].op_procedurep());
-      define("length", 1, 1, a => SFixnum.make(listToArray("length", a[0]).Count));
+      define("length", 1, 1, a => SFixnum.make(listElements("length", a[0]).Count));
       define("reverse", 1, 1, a => {
         SObject r = Factory.Null;
-        foreach (SObject x in listToArray("reverse", a[0])) r = Factory.makePair(x, r);
+        foreach (SObject x in listElements("reverse", a[0])) r = Factory.makePair(x, r);
         return r;
       });
       define("append", 0, -1, a => {
         if (a.Length == 0) return Factory.Null;
         SObject r = a[a.Length - 1];
         for (int i = a.Length - 2; i >= 0; i--) {
-          List<SObject> xs = listToArray("append", a[i]);
+          List<SObject> xs = listElements("append", a[i]);
           for (int j = xs.Count - 1; j >= 0; j--) r = Factory.makePair(xs[j], r);
         }
         return r;

@@ -352,7 +352,7 @@ namespace Scheme.RT {
       define("wrap-clr-object", 1, 1, a => FFI.unbox(FFI.of<object>("wrap-clr-object", a[0], true)));
 
       define("reverse!", 1, 1, a => {
-        listToArray("reverse!", a[0]);
+        listElements("reverse!", a[0]);
         SObject r = Factory.Null;
         for (SObject l = a[0]; l is SPair p; ) { SObject next = p.rest; p.rest = r; r = p; l = next; }
         return r;

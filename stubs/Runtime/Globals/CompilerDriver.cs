@@ -101,8 +101,8 @@ namespace Scheme.RT {
       // output file, then, for each datum of each input file in turn, what processer gives for it,
       // each with (writer x port) and a newline.
       define("process-files", 5, 5, a => {
-        List<SObject> infiles = listToArray("process-files", a[0]);
-        List<SObject> decls = listToArray("process-files", a[2]);
+        List<SObject> infiles = listElements("process-files", a[0]);
+        List<SObject> decls = listElements("process-files", a[2]);
         return withFile("process-files", a[1], true, output => {
           TextWriter w = stream("process-files", output, false).writer;
           foreach (SObject d in decls) {
@@ -123,11 +123,11 @@ namespace Scheme.RT {
       });
 
       // A code vector, as these stand-ins take it, is the list of its instructions in symbolic form.
-      define("disassemble-codevector", 1, 1, a => Factory.makeList(listToArray("disassemble-codevector", a[0]).ToArray()));
+      define("disassemble-codevector", 1, 1, a => Factory.makeList(listElements("disassemble-codevector", a[0]).ToArray()));
       // (print-instructions instructions port): each instruction written on a line of its own, indented.
       define("print-instructions", 1, 2, a => {
         TextWriter w = outputOf("print-instructions", a, 1);
-        foreach (SObject i in listToArray("print-instructions", a[0])) w.Write("  " + Printer.write(i) + "\n");
+        foreach (SObject i in listElements("print-instructions", a[0])) w.Write("  " + Printer.write(i) + "\n");
         return Factory.Unspecified;
       });
 

@@ -17,7 +17,7 @@ namespace Scheme.RT {
         if (!(cms.value is SPair top)) throw Exn.signal("sys$replace-mark/call-thunk", cms.value);
         SObject marks = Factory.makePair(Factory.makePair(a[0], a[1]), Factory.Null);
         SPair last = (SPair) marks;
-        foreach (SObject e in listToArray("sys$replace-mark/call-thunk", top.first))
+        foreach (SObject e in listElements("sys$replace-mark/call-thunk", top.first))
           if (!(e is SPair p && p.first == a[0])) last = (SPair) (last.rest = Factory.makePair(e, Factory.Null));
         cms.value = Factory.makePair(marks, top.rest);
         return Trampoline.tailCall(a[2]);

@@ -127,7 +127,7 @@ namespace Scheme.RT {
       defineTail("call-without-interrupts", 1, 1, a => Trampoline.tailCall(a[0]));
       // (remq! x list): the list without the elements eq? to x, taken out in place.
       define("remq!", 2, 2, a => {
-        listToArray("remq!", a[1]);
+        listElements("remq!", a[1]);
         SObject head = a[1];
         while (head is SPair h && h.first == a[0]) head = h.rest;
         for (SPair prev = head as SPair; prev != null && prev.rest is SPair next;)

@@ -116,7 +116,7 @@ namespace Scheme.RT {
     /// <summary>The class precedence list of a class with the direct superclasses supers (C3 linearization).</summary>
     static SObject computeCpl(Procedure c, List<SObject> supers, SObject name) {
       var seqs = new List<List<SObject>>();
-      foreach (SObject s in supers) seqs.Add(listToArray("make", fields((Procedure) s)[CPL]));
+      foreach (SObject s in supers) seqs.Add(listElements("make", fields((Procedure) s)[CPL]));
       seqs.Add(new List<SObject>(supers));
       var cpl = new List<SObject> { c };
       while (seqs.Any(q => q.Count > 0)) {
@@ -156,21 +156,21 @@ namespace Scheme.RT {
     static void initializeClass(Procedure c, SObject initargs) {
       SObject[] f = fields(c);
       SObject name = plistGet(initargs, ":name", Factory.False);
-      List<SObject> supers = listToArray("make", plistGet(initargs, ":direct-supers", Factory.Null));
+      List<SObject> supers = listElements("make", plistGet(initargs, ":direct-supers", Factory.Null));
       foreach (SObject s in supers) checkClass("make", s);
       if (supers.Count == 0) {
         SObject dflt = parameterValue("*default-object-class*");
         if (isClass(dflt)) supers.Add(dflt);
       }
       SObject directSlots = plistGet(initargs, ":direct-slots", Factory.Null);
-      listToArray("make", directSlots);
+      listElements("make", directSlots);
       f[NAME] = name;
       f[DIRECT_SUPERS] = Factory.makeList(supers.ToArray());
       f[DIRECT_SLOTS] = directSlots;
       f[CPL] = computeCpl(c, supers, name);
       var slots = new List<SObject>();
-      foreach (SObject k in listToArray("make", f[CPL]).AsEnumerable().Reverse())
-        foreach (SObject spec in listToArray("make", fields((Procedure) k)[DIRECT_SLOTS]))
+      foreach (SObject k in listElements("make", f[CPL]).AsEnumerable().Reverse())
+        foreach (SObject spec in listElements("make", fields((Procedure) k)[DIRECT_SLOTS]))
           if (!slots.Any(s => slotName(s) == slotName(spec))) slots.Add(spec);
       f[SLOTS] = Factory.makeList(slots.ToArray());
       f[NFIELDS] = SFixnum.make(slots.Count);
@@ -194,7 +194,7 @@ namespace Scheme.RT {
       SObject[] f = fields(m);
       SObject specs = trimSpecializers(plistGet(initargs, ":specializers", Factory.Null));
       // A .NET type, a foreign System.Type, is its own specializer (see clr-object->class).
-      foreach (SObject s in listToArray("make", specs)) if (!(s is SForeign t && t.value is System.Type)) checkClass("make", s);
+      foreach (SObject s in listElements("make", specs)) if (!(s is SForeign t && t.value is System.Type)) checkClass("make", s);
       f[M_SPECIALIZERS] = specs;
       f[M_PROCEDURE] = plistGet(initargs, ":procedure", Factory.False) as Procedure
                        ?? throw new SchemeError("make: a method needs a :procedure");
@@ -205,7 +205,7 @@ namespace Scheme.RT {
 
     /// <summary>The specializers without their trailing &lt;top&gt;s, which every argument matches anyway.</summary>
     static SObject trimSpecializers(SObject specs) {
-      List<SObject> l = listToArray("trim-method-specializers", specs);
+      List<SObject> l = listElements("trim-method-specializers", specs);
       while (l.Count > 0 && l[l.Count - 1] == topClass) l.RemoveAt(l.Count - 1);
       return Factory.makeList(l.ToArray());
     }
@@ -225,9 +225,9 @@ namespace Scheme.RT {
     /// </summary>
     static CodeAddress dispatch(Procedure g, SObject[] args) {
       var applicable = new List<SObject[]>();
-      foreach (SObject m in listToArray("generic", fields(g)[G_METHODS])) {
+      foreach (SObject m in listElements("generic", fields(g)[G_METHODS])) {
         SObject[] f = fields((Procedure) m);
-        List<SObject> specs = listToArray("generic", f[M_SPECIALIZERS]);
+        List<SObject> specs = listElements("generic", f[M_SPECIALIZERS]);
         if (specs.Count <= args.Length && specs.Select((s, i) => isInstanceOf(args[i], (Procedure) s)).All(b => b))
           applicable.Add(f);
       }
@@ -238,11 +238,11 @@ namespace Scheme.RT {
     }
 
     static int specificity(SObject[] m1, SObject[] m2, SObject[] args) {
-      List<SObject> s1 = listToArray("generic", m1[M_SPECIALIZERS]), s2 = listToArray("generic", m2[M_SPECIALIZERS]);
+      List<SObject> s1 = listElements("generic", m1[M_SPECIALIZERS]), s2 = listElements("generic", m2[M_SPECIALIZERS]);
       for (int i = 0; i < args.Length && (i < s1.Count || i < s2.Count); i++) {
         SObject c1 = i < s1.Count ? s1[i] : topClass, c2 = i < s2.Count ? s2[i] : topClass;
         if (c1 == c2) continue;
-        List<SObject> cpl = listToArray("generic", fields(classOf(args[i]))[CPL]);
+        List<SObject> cpl = listElements("generic", fields(classOf(args[i]))[CPL]);
         return cpl.IndexOf(c1).CompareTo(cpl.IndexOf(c2));
       }
       return 0;
@@ -278,10 +278,10 @@ namespace Scheme.RT {
     /// <summary>Adds method m to generic g in place of any method with the same specializers and qualifier.</summary>
     static void addMethod(Procedure g, Procedure m) {
       SObject[] fm = fields(m), fg = fields(g);
-      List<SObject> specs = listToArray("extend-generic", fm[M_SPECIALIZERS]);
-      var kept = listToArray("extend-generic", fg[G_METHODS]).Where(o => {
+      List<SObject> specs = listElements("extend-generic", fm[M_SPECIALIZERS]);
+      var kept = listElements("extend-generic", fg[G_METHODS]).Where(o => {
         SObject[] fo = fields((Procedure) o);
-        return !(fo[M_QUALIFIER] == fm[M_QUALIFIER] && listToArray("extend-generic", fo[M_SPECIALIZERS]).SequenceEqual(specs));
+        return !(fo[M_QUALIFIER] == fm[M_QUALIFIER] && listElements("extend-generic", fo[M_SPECIALIZERS]).SequenceEqual(specs));
       });
       fg[G_METHODS] = Factory.makeList(new[] { (SObject) m }.Concat(kept).ToArray());
       fg[G_APP_CACHE] = Factory.False;

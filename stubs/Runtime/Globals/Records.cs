@@ -141,7 +141,7 @@ namespace Scheme.RT {
       // (make-record-type name field-names): a record type with no parent and mutable fields.
       define("make-record-type", 2, 2, a => {
         if (!(a[0] is SSymbol || a[0] is SUString)) throw Exn.signal("make-record-type", a[0], a[1]);
-        List<SObject> fields = listToArray("make-record-type", a[1]);
+        List<SObject> fields = listElements("make-record-type", a[1]);
         if (!fields.TrueForAll(f => f is SSymbol)) throw Exn.signal("make-record-type", a[0], a[1]);
         return makeRtd(a[0], Factory.False, Factory.False, false, false, fields.ToArray(), Array.ConvertAll(fields.ToArray(), f => true));
       });
@@ -160,7 +160,7 @@ namespace Scheme.RT {
         var fieldMutable = new bool[specs.Length];
         SObject mutableSym = SSymbol.intern("mutable"), immutableSym = SSymbol.intern("immutable");
         for (int i = 0; i < specs.Length; i++) {
-          List<SObject> spec = listToArray(op, specs[i]);
+          List<SObject> spec = listElements(op, specs[i]);
           if (spec.Count != 2 || !(spec[0] == mutableSym || spec[0] == immutableSym) || !(spec[1] is SSymbol))
             throw Exn.signal(op, specs[i]);
           fieldNames[i] = spec[1];
@@ -216,7 +216,7 @@ namespace Scheme.RT {
       printerHook("structure-printer", a => Trampoline.tailCall(globalValue("display"), Factory.makeUString("#<structure>"), a[1]));
       printerHook("code-object-printer", a => Trampoline.tailCall(globalValue("display"), Factory.makeUString("#<code-object>"), a[1]));
 
-      define("list->vector", 1, 1, a => Factory.makeVector(listToArray("list->vector", a[0]).ToArray()));
+      define("list->vector", 1, 1, a => Factory.makeVector(listElements("list->vector", a[0]).ToArray()));
       define("vector->list", 1, 1, a => Factory.makeList(vector("vector->list", a[0]).elements));
       // list-copy copies the pairs of a list, keeping its tail.
       define("list-copy", 1, 1, a => {

@@ -48,7 +48,7 @@ namespace Scheme.RT {
 
     /// <summary>Makes new frames from a data structure that capture gave the current continuation.</summary>
     public static void reinstate(SObject structure) {
-      var frames = Globals.listToArray("reinstate", structure);
+      var frames = Globals.listElements("reinstate", structure);
       ContinuationFrame f = null;
       for (int i = frames.Count - 1; i >= 0; i--) {
         SObject[] v = ((SVL) frames[i]).elements;

@@ -31,7 +31,7 @@ namespace Scheme.RT {
     public static void argsge(int n) {
       int count = ((SFixnum) Reg.Result).value;
       if (count < n) throw Exn.wrongArgCount(Exn.procedureName(self), "at least " + n, count);
-      SObject rest = count > 30 ? Factory.makeList(Globals.listToArray("argsge", Reg.Register31).ToArray()) : Factory.Null;
+      SObject rest = count > 30 ? Factory.makeList(Globals.listElements("argsge", Reg.Register31).ToArray()) : Factory.Null;
       for (int i = System.Math.Min(count, 30); i > n; i--) rest = Factory.makePair(Reg.get(i), rest);
       Reg.set(n + 1, rest);
     }
@@ -50,7 +50,7 @@ namespace Scheme.RT {
     /// arguments, spread over the registers as the calling convention has them; a tail call.
     /// </summary>
     public static CodeAddress apply(int f, int l) {
-      SObject[] args = Globals.listToArray("apply", Reg.get(l)).ToArray();
+      SObject[] args = Globals.listElements("apply", Reg.get(l)).ToArray();
       if (!(Reg.get(f) is Procedure p)) throw new SchemeError("attempt to apply a non-procedure: " + Reg.get(f));
       Reg.setArgs(p, args);
       return new CodeAddress(p.entrypoint, CodeVector.ArgCountSV);
@@ -61,7 +61,7 @@ namespace Scheme.RT {
     /// syscall gateway serves it) on the arguments listed in Register2.
     /// </summary>
     public static void syscall() {
-      var a = Globals.listToArray("syscall", Reg.Register2);
+      var a = Globals.listElements("syscall", Reg.Register2);
       a.Insert(0, Reg.Register1);
       Reg.Result = Globals.runSyscall(a.ToArray());
     }
